@@ -1,0 +1,160 @@
+using System;
+
+/// <summary>
+/// Holds one 64-bit signed integer and converts other value kinds into it; reads and writes go
+/// through the overloaded Value methods.
+/// </summary>
+internal sealed class LongValue : ValueBase
+{
+    private long value;
+
+    public LongValue()
+    {
+    }
+
+    public long Value()
+    {
+        return value;
+    }
+
+    public void Value(long value)
+    {
+        this.value = value;
+    }
+
+    public override object GetBoxedValue()
+    {
+        return Value();
+    }
+
+    public override void SetValue(object value)
+    {
+        // An unsigned 64-bit input is reinterpreted in an unchecked context, so values above
+        // long.MaxValue wrap to negatives instead of throwing as Convert.ToInt64 would.
+        if (value is System.UInt64)
+        {
+            Value((long)((ulong)value));
+            return;
+        }
+        // Float and double inputs are cast, which truncates toward zero (2.9 becomes 2);
+        // Convert.ToInt64 would round instead.
+        if (value is System.Single)
+        {
+            Value((long)((float)value));
+            return;
+        }
+        if (value is System.Double)
+        {
+            Value((long)((double)value));
+            return;
+        }
+        // Any other input goes through Convert.ToInt64, which throws on null-free non-convertible
+        // objects and on out-of-range values.
+        Value(System.Convert.ToInt64(value));
+    }
+
+    public override ValueBase Clone()
+    {
+        LongValue copy = new LongValue();
+        copy.Value(value);
+        copy.Tag(Tag());
+        return copy;
+    }
+
+    public override ValueKind3 GetKind()
+    {
+        return ValueKind3.Int64;
+    }
+
+    /// <summary>
+    /// Copies the tag first, then converts the source's value by its kind; an unlisted kind throws
+    /// ArgumentOutOfRangeException after the tag has already been overwritten.
+    /// </summary>
+    public override ValueBase CopyFrom(ValueBase source)
+    {
+        Tag(source.Tag());
+        switch (source.GetKind())
+        {
+            case ValueKind3.SByte:
+            {
+                Value((long)((BoolValue)source).Value());
+                break;
+            }
+            case ValueKind3.Int16:
+            {
+                Value((long)((SingleValueItem)source).Value());
+                break;
+            }
+            case ValueKind3.Byte:
+            {
+                Value((long)((ByteValue2)source).Value());
+                break;
+            }
+            case ValueKind3.UInt16:
+            {
+                Value((long)((ByteValue)source).Value());
+                break;
+            }
+            case ValueKind3.Int32:
+            {
+                Value((long)((IntegerValue)source).GetValue());
+                break;
+            }
+            case ValueKind3.Int64:
+            {
+                Value(((LongValue)source).Value());
+                break;
+            }
+            case ValueKind3.Double:
+            {
+                Value((long)((DoubleValue)source).Value());
+                break;
+            }
+            case ValueKind3.Char:
+            {
+                Value((long)((CharValue)source).Value());
+                break;
+            }
+            case ValueKind3.UInt32:
+            {
+                Value((long)((UIntValueItem)source).GetValue());
+                break;
+            }
+            case ValueKind3.UInt64:
+            {
+                Value((long)((UnsignedLongVariant)source).GetValue());
+                break;
+            }
+            case ValueKind3.IntPtr:
+            {
+                Value((long)((System.IntPtr)((NativeHandleValue)source).GetHandle()));
+                break;
+            }
+            case ValueKind3.UIntPtr:
+            {
+                Value((long)(ulong)((System.UIntPtr)((NativeIntegerValue)source).GetNativeValue()));
+                break;
+            }
+            case ValueKind3.Boolean:
+            {
+                Value((long)System.Convert.ToByte(((BooleanHolder)source).Value()));
+                break;
+            }
+            case ValueKind3.Object:
+            {
+                Value(System.Convert.ToInt64(((ValueBox)source).Value()));
+                break;
+            }
+            case ValueKind3.Convertible:
+            {
+                Value(System.Convert.ToInt64((object)((ConvertibleHolder)source).Value()));
+                break;
+            }
+            default:
+            {
+                throw new System.ArgumentOutOfRangeException();
+            }
+        }
+        return this;
+    }
+}

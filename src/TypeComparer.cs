@@ -1,0 +1,69 @@
+using System;
+
+internal static class TypeComparer
+{
+    public static bool TypesMatch(Type left, Type right)
+    {
+        if (left == right)
+        {
+            return true;
+        }
+        if ((left == null) || (right == null))
+        {
+            return false;
+        }
+        if (left.IsByRef)
+        {
+            if (!right.IsByRef)
+            {
+                return false;
+            }
+            return TypesMatch(left.GetElementType(), right.GetElementType());
+        }
+        if (right.IsByRef)
+        {
+            return false;
+        }
+        if (left.IsPointer)
+        {
+            if (!right.IsPointer)
+            {
+                return false;
+            }
+            return TypesMatch(left.GetElementType(), right.GetElementType());
+        }
+        if (right.IsPointer)
+        {
+            return false;
+        }
+        if (left.IsArray)
+        {
+            if (!right.IsArray)
+            {
+                return false;
+            }
+            if (left.GetArrayRank() != right.GetArrayRank())
+            {
+                return false;
+            }
+            return TypesMatch(left.GetElementType(), right.GetElementType());
+        }
+        if (right.IsArray)
+        {
+            return false;
+        }
+        if (left.IsGenericType && !left.IsGenericTypeDefinition)
+        {
+            left = left.GetGenericTypeDefinition();
+        }
+        if (right.IsGenericType && !right.IsGenericTypeDefinition)
+        {
+            right = right.GetGenericTypeDefinition();
+        }
+        if (left == right)
+        {
+            return true;
+        }
+        return false;
+    }
+}
