@@ -27,7 +27,7 @@ using Newtonsoft.Json;
 using Npgsql;
 
 
-public sealed class AppUtilities
+public sealed partial class AppUtilities
 {
     public static String Resource01 = "Bc4fK1923";
     public static String Resource02 = "Bcv5f192g";

@@ -4,7 +4,7 @@
 /// </summary>
 internal sealed class ProfileState
 {
-    private ValueHolder[] entries;
+    private ValueBase[] entries;
 
     private PrintOptions[] slots;
 
@@ -20,12 +20,12 @@ internal sealed class ProfileState
     {
     }
 
-    public ValueHolder[] GetEntries()
+    public ValueBase[] GetEntries()
     {
         return this.entries;
     }
 
-    public void SetEntries(ValueHolder[] value)
+    public void SetEntries(ValueBase[] value)
     {
         this.entries = value;
     }

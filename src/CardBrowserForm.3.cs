@@ -1,4 +1,7 @@
 using System;
+using Alignment = PrintBuffer.Alignment;
+using WrapMode = PrintBuffer.WrapMode;
+using StatementKind = SqlBatch.StatementKind;
 using System.Collections;
 using System.Data;
 using System.Diagnostics;

@@ -62,7 +62,7 @@ internal sealed class IntegerValue : ValueBase
         IntegerValue loc1;
         loc1 = new IntegerValue();
         loc1.SetValue(_Storage);
-        loc1.Nillable(this.Nillable());
+        loc1.SetValueType(this.GetValueType());
         return loc1;
     }
 
@@ -77,16 +77,16 @@ internal sealed class IntegerValue : ValueBase
     /// </summary>
     public override ValueBase CopyFrom(ValueBase other)
     {
-        this.Nillable(other.Nillable());
+        this.SetValueType(other.GetValueType());
         switch (other.GetKind())
         {
             case ValueKind3.Boolean:
                 SetValue((int)Convert.ToByte(((BooleanHolder)other).GetValue()));
                 break;
-            case ValueKind3.Byte2:
+            case ValueKind3.Byte:
                 SetValue((int)((ByteValue2)other).Value());
                 break;
-            case ValueKind3.Byte:
+            case ValueKind3.SByte:
                 SetValue((int)((ByteValue)other).GetValue());
                 break;
             case ValueKind3.Integer:
@@ -104,13 +104,13 @@ internal sealed class IntegerValue : ValueBase
             case ValueKind3.Convertible:
                 SetValue(Convert.ToInt32(((ConvertibleHolder)other).GetValue()));
                 break;
-            case ValueKind3.Box:
-                SetValue(Convert.ToInt32(((ValueBox)other).GetValue()));
+            case ValueKind3.Object:
+                SetValue(Convert.ToInt32(((ValueBox)other).GetObject()));
                 break;
             case ValueKind3.NativeHandle:
                 SetValue((int)((NativeHandleValue)other).GetHandle());
                 break;
-            case ValueKind3.NativeInteger:
+            case ValueKind3.NativeUInt:
                 // The native value is first cast to uint and then to int, so values of 2^31 and
                 // above come out negative.
                 SetValue((int)(uint)((NativeIntegerValue)other).GetNativeValue());
@@ -118,7 +118,7 @@ internal sealed class IntegerValue : ValueBase
             case ValueKind3.Single:
                 SetValue((int)((SingleValueItem)other).GetValue());
                 break;
-            case ValueKind3.Bool:
+            case ValueKind3.Short:
                 SetValue((int)((BoolValue)other).GetValue());
                 break;
             case ValueKind3.ULong:

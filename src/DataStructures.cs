@@ -5,7 +5,7 @@ using System.Data;
 
 /****** Float *****/
 
-internal sealed class SingleValueItem : ValueBase
+internal sealed partial class SingleValueItem : ValueBase
 {
     private float theValue;
 
@@ -69,7 +69,7 @@ internal sealed class SingleValueItem : ValueBase
         SingleValueItem r = new SingleValueItem();
 
         r.SetValue(GetValue());
-        r.isDBNull(isDBNull());
+        r.SetValueType(GetValueType());
 
         return r;
     }
@@ -146,7 +146,7 @@ internal sealed class UIntValueItem : ValueBase
         UIntValueItem r = new UIntValueItem();
 
         r.SetValue(GetValue());
-        r.isDBNull(isDBNull());
+        r.SetValueType(GetValueType());
 
         return r;
     }
@@ -164,26 +164,26 @@ internal sealed class UIntValueItem : ValueBase
     /// </summary>
     public override ValueBase CopyFrom(ValueBase source)
     {
-        isDBNull(source.isDBNull());
+        SetValueType(source.GetValueType());
         switch (source.GetKind())
         {
-            case ValueKind3.BooleanHolder:
-                SetValue((uint)Convert.ToByte(((BooleanHolder)source).dbf()));
-                break;
-            case ValueKind3.Byte2:
-                SetValue((uint)((ByteValue2)source).Value());
+            case ValueKind3.Boolean:
+                SetValue((uint)Convert.ToByte(((BooleanHolder)source).GetValue()));
                 break;
             case ValueKind3.Byte:
-                SetValue((uint)((ByteValue)source).bki());
+                SetValue((uint)((ByteValue2)source).Value());
+                break;
+            case ValueKind3.SByte:
+                SetValue((uint)((ByteValue)source).GetValue());
                 break;
             case ValueKind3.Integer:
                 SetValue((uint)((IntegerValue)source).GetValue());
                 break;
             case ValueKind3.Double:
-                SetValue((uint)((DoubleValue)source).fkn());
+                SetValue((uint)((DoubleValue)source).GetValue());
                 break;
             case ValueKind3.Char:
-                SetValue((uint)((CharValue)source).ila());
+                SetValue((uint)((CharValue)source).GetValue());
                 break;
             case ValueKind3.UInt:
                 SetValue(((UIntValueItem)source).GetValue());
@@ -195,10 +195,10 @@ internal sealed class UIntValueItem : ValueBase
                 SetValue((uint)((UnsignedLongVariant)source).GetValue());
                 break;
             case ValueKind3.Convertible:
-                SetValue(Convert.ToUInt32((object)((ConvertibleHolder)source).fkl()));
+                SetValue(Convert.ToUInt32((object)((ConvertibleHolder)source).GetValue()));
                 break;
-            case ValueKind3.Boxed:
-                SetValue(Convert.ToUInt32(((ValueBox)source).kjw()));
+            case ValueKind3.Object:
+                SetValue(Convert.ToUInt32(((ValueBox)source).GetObject()));
                 break;
             case ValueKind3.NativeHandle:
                 // The handle is first narrowed to int, then reinterpreted as uint.
@@ -210,8 +210,8 @@ internal sealed class UIntValueItem : ValueBase
             case ValueKind3.Single:
                 SetValue((uint)((SingleValueItem)source).GetValue());
                 break;
-            case ValueKind3.Boolean:
-                SetValue((uint)((BoolValue)source).iky());
+            case ValueKind3.Short:
+                SetValue((uint)((BoolValue)source).GetValue());
                 break;
             // An unknown source kind throws. The DBNull flag has already been copied by then.
             default:

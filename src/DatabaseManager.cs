@@ -78,23 +78,23 @@ internal sealed class DatabaseManager
         }
         else if (key == StringTable.bju(-3971153))
         {
-            AppSettings.dka = value.Equals(StringTable.bju(-3991041));
+            AppSettings.UseNetworkServer = value.Equals(StringTable.bju(-3991041));
         }
         else if (key == StringTable.bju(-3971181))
         {
-            AppSettings.dkb = value;
+            AppSettings.ServerName = value;
         }
         else if (key == StringTable.bju(-3971198))
         {
-            AppSettings.dkc = value;
+            AppSettings.DatabaseName = value;
         }
         else if (key == StringTable.bju(-3971073))
         {
-            AppSettings.dkd = value.Equals(StringTable.bju(-3991041));
+            AppSettings.GeneralOption1 = value.Equals(StringTable.bju(-3991041));
         }
         else if (key == StringTable.bju(-3971104))
         {
-            AppSettings.dmz = value.Equals(StringTable.bju(-3991041));
+            AppSettings.GeneralOption2 = value.Equals(StringTable.bju(-3991041));
         }
         else if (key == StringTable.bju(-3971126))
         {
@@ -102,7 +102,7 @@ internal sealed class DatabaseManager
         }
         else if (key == StringTable.bju(-3971131))
         {
-            AppSettings.dkf = value;
+            AppSettings.LogoPath = value;
         }
         else if (key == StringTable.bju(-3971530))
         {
@@ -118,33 +118,33 @@ internal sealed class DatabaseManager
         }
         else if (key == StringTable.bju(-3971501))
         {
-            AppSettings.dkw = value;
+            AppSettings.DisplayLineOne = value;
         }
         else if (key == StringTable.bju(-3971406))
         {
-            AppSettings.dkx = value;
+            AppSettings.DisplayLineTwo = value;
         }
         else if (key == StringTable.bju(-3971427))
         {
-            AppSettings.dms = value;
+            AppSettings.DefaultRecord = value;
         }
         else if (key == StringTable.bju(-3971449))
         {
-            AppSettings.dkg = value;
+            AppSettings.HiddenOption = value;
         }
         else if (key == StringTable.bju(-3971347))
         {
-            // The companion setting dmu is set only for the two recognised values; for any other
+            // The companion setting ReportFileExtension is set only for the two recognised values; for any other
             // value it keeps what it held before.
             AppSettings.dmt = value;
 
             if (AppSettings.dmt.Equals(StringTable.bju(-3972402)))
             {
-                AppSettings.dmu = StringTable.bju(-3972409);
+                AppSettings.ReportFileExtension = StringTable.bju(-3972409);
             }
             else if (AppSettings.dmt.Equals(StringTable.bju(-3972814)))
             {
-                AppSettings.dmu = StringTable.bju(-3972821);
+                AppSettings.ReportFileExtension = StringTable.bju(-3972821);
             }
         }
         else if (key == StringTable.bju(-3971370))

@@ -1,4 +1,5 @@
 using System;
+using bc = StringTable;
 using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;

@@ -1,4 +1,6 @@
 using System;
+using FormMode = AppUtilities.FormMode;
+using StatementKind = SqlBatch.StatementKind;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;

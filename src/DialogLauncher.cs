@@ -14,8 +14,8 @@ internal sealed class DialogLauncher
     /// </summary>
     public static void ShowDetailDialog(string s, string formName)
     {
-        AboutDialog frm = new AboutDialog();
-        frm.ExtraInfo = formName;
+        AboutDialog2 frm = new AboutDialog2();
+        frm.AdditionalInfo = formName;
         frm.Text = s;
         frm.ShowDialog();
     }

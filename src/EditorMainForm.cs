@@ -946,6 +946,11 @@ public sealed class EditorMainForm : RibbonForm
         Params[2] = e;
         ApplicationHost.GetInvoker().Invoke(ApplicationHost.GetInstance(), "\"psJUjQ5Oe", Params);
     }
+    /// <summary>Shows the given text on the main window's status bar; an empty text clears it.</summary>
+    public void duv(string text)
+    {
+        ribbonStatusBar.Text = text;
+    }
     public void forceRefreshAllMdiChild()
     {
         object[] Params = new object[1];

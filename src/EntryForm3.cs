@@ -1028,7 +1028,7 @@ public sealed class EntryForm3 : XtraForm
 	}
 	private void btnAbout_Click(object sender, EventArgs e)
 	{
-		AboutDialog3 f = new AboutDialog3();
+		AboutForm f = new AboutForm();
 		f.ShowDialog();
 	}
 	private void repoCode_EditValueChanged(object sender, EventArgs e)

@@ -5,7 +5,7 @@
 // с помощью такого средства, как ResGen или Visual Studio.
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-internal sealed class ImageResources {
+internal sealed partial class ImageResources {
     
     private static global::System.Resources.ResourceManager resourceMan;
     

@@ -1,3 +1,4 @@
+using Resto;
 using System;
 using System.Data;
 using System.Runtime.CompilerServices;
@@ -26,7 +27,7 @@ internal sealed class ReferenceValue : ValueProvider
 	}
 
 	[SpecialName]
-	public override ValueKind3 Kind()
+	public override ValueKind3 GetKind()
 	{
 		return ValueKind3.Reference;
 	}
@@ -38,8 +39,8 @@ internal sealed class ReferenceValue : ValueProvider
 	/// </summary>
 	public override ValueBase CopyFrom(ValueBase source)
 	{
-		nv(source.nv());
-		ValueKind3 kind = source.Kind();
+		SetValueType(source.GetValueType());
+		ValueKind3 kind = source.GetKind();
 		if (kind == ValueKind3.Reference)
 		{
 			Target(((ReferenceValue)source).Target());
@@ -57,7 +58,7 @@ internal sealed class ReferenceValue : ValueProvider
 		// The copy points at the same target object; the target itself is not duplicated.
 		ReferenceValue copy = new ReferenceValue();
 		copy.Target(Target());
-		copy.nv(nv());
+		copy.SetValueType(GetValueType());
 		return copy;
 	}
 }
@@ -131,7 +132,7 @@ internal sealed class StatusPoller
 			{
 				// Both settings are read again on every pass, so changing either one takes effect
 				// on the next cycle without a restart. If either is false, no query runs.
-				if (AppSettings.dkd)
+				if (AppSettings.GeneralOption1)
 				{
 					if (AppSettings.dkq)
 					{
@@ -296,12 +297,12 @@ internal sealed class ArrayElementReference : ComparableValue
 		copy.Elements(Elements());
 		copy.Indices(Indices());
 		copy.dif(dif());
-		copy.nv(nv());
+		copy.SetValueType(GetValueType());
 		return copy;
 	}
 
 	[SpecialName]
-	public override ValueKind3 Kind()
+	public override ValueKind3 GetKind()
 	{
 		return ValueKind3.ArrayElement;
 	}
@@ -310,8 +311,8 @@ internal sealed class ArrayElementReference : ComparableValue
 	{
 		// As in ReferenceValue, nv is copied before the kind check, so a failed copy still leaves
 		// it changed.
-		nv(source.nv());
-		ValueKind3 kind = source.Kind();
+		SetValueType(source.GetValueType());
+		ValueKind3 kind = source.GetKind();
 		if (kind == ValueKind3.ArrayElement)
 		{
 			ArrayElementReference other = (ArrayElementReference)source;

@@ -247,7 +247,7 @@ internal sealed class LicenseGuard2
         int ProgErr = -1;
         // The context mode and hash key are set before the ResourceLoader is created, because the
         // loader's Encrypt and Decrypt calls depend on this state.
-        security.CanSwitchTo(SecurityContext.ContextMode.Hardware);
+        security.CanSwitchTo(SecurityContext.SecurityMode.Hardware);
         security.SetHashedValue(hashKey);
         ResourceLoader loader = new ResourceLoader();
         // Блокируем отработку
@@ -379,7 +379,7 @@ internal sealed class LicenseGuard2
     {
         int ProgErr = -1;
         string s1 = string.Empty;
-        security.CanSwitchTo(SecurityContext.ContextMode.Hardware);
+        security.CanSwitchTo(SecurityContext.SecurityMode.Hardware);
         security.SetHashedValue(hashKey);
         ResourceLoader loader = new ResourceLoader();
         lastResult = SdxFind();
@@ -425,7 +425,7 @@ internal sealed class LicenseGuard2
     {
         int ProgErr = -1;
         string s1 = string.Empty;
-        security.CanSwitchTo(SecurityContext.ContextMode.Hardware);
+        security.CanSwitchTo(SecurityContext.SecurityMode.Hardware);
         security.SetHashedValue(hashKey);
         ResourceLoader loader = new ResourceLoader();
         lastResult = SdxFind();
@@ -616,7 +616,7 @@ internal sealed class LicenseGuard2
         int cod = -1;
         result = CheckResult.Failed;
         // Инициализация библиотеки
-        security.CanSwitchTo(SecurityContext.ContextMode.Hardware);
+        security.CanSwitchTo(SecurityContext.SecurityMode.Hardware);
         security.SetHashedValue(hashKey);
         ResourceLoader loader = new ResourceLoader();
         // Блокируем отработку

@@ -57,13 +57,13 @@ internal sealed class LongValue : ValueBase
     {
         LongValue copy = new LongValue();
         copy.Value(value);
-        copy.Tag(Tag());
+        copy.SetValueType(GetValueType());
         return copy;
     }
 
     public override ValueKind3 GetKind()
     {
-        return ValueKind3.Int64;
+        return ValueKind3.Long;
     }
 
     /// <summary>
@@ -72,17 +72,17 @@ internal sealed class LongValue : ValueBase
     /// </summary>
     public override ValueBase CopyFrom(ValueBase source)
     {
-        Tag(source.Tag());
+        SetValueType(source.GetValueType());
         switch (source.GetKind())
         {
-            case ValueKind3.SByte:
+            case ValueKind3.Short:
             {
-                Value((long)((BoolValue)source).Value());
+                Value((long)((BoolValue)source).GetValue());
                 break;
             }
-            case ValueKind3.Int16:
+            case ValueKind3.Single:
             {
-                Value((long)((SingleValueItem)source).Value());
+                Value((long)((SingleValueItem)source).GetValue());
                 break;
             }
             case ValueKind3.Byte:
@@ -90,64 +90,64 @@ internal sealed class LongValue : ValueBase
                 Value((long)((ByteValue2)source).Value());
                 break;
             }
-            case ValueKind3.UInt16:
+            case ValueKind3.SByte:
             {
-                Value((long)((ByteValue)source).Value());
+                Value((long)((ByteValue)source).GetValue());
                 break;
             }
-            case ValueKind3.Int32:
+            case ValueKind3.Integer:
             {
                 Value((long)((IntegerValue)source).GetValue());
                 break;
             }
-            case ValueKind3.Int64:
+            case ValueKind3.Long:
             {
                 Value(((LongValue)source).Value());
                 break;
             }
             case ValueKind3.Double:
             {
-                Value((long)((DoubleValue)source).Value());
+                Value((long)((DoubleValue)source).GetValue());
                 break;
             }
             case ValueKind3.Char:
             {
-                Value((long)((CharValue)source).Value());
+                Value((long)((CharValue)source).GetValue());
                 break;
             }
-            case ValueKind3.UInt32:
+            case ValueKind3.UInt:
             {
                 Value((long)((UIntValueItem)source).GetValue());
                 break;
             }
-            case ValueKind3.UInt64:
+            case ValueKind3.ULong:
             {
                 Value((long)((UnsignedLongVariant)source).GetValue());
                 break;
             }
-            case ValueKind3.IntPtr:
+            case ValueKind3.NativeHandle:
             {
                 Value((long)((System.IntPtr)((NativeHandleValue)source).GetHandle()));
                 break;
             }
-            case ValueKind3.UIntPtr:
+            case ValueKind3.NativeUInt:
             {
                 Value((long)(ulong)((System.UIntPtr)((NativeIntegerValue)source).GetNativeValue()));
                 break;
             }
             case ValueKind3.Boolean:
             {
-                Value((long)System.Convert.ToByte(((BooleanHolder)source).Value()));
+                Value((long)System.Convert.ToByte(((BooleanHolder)source).GetValue()));
                 break;
             }
             case ValueKind3.Object:
             {
-                Value(System.Convert.ToInt64(((ValueBox)source).Value()));
+                Value(System.Convert.ToInt64(((ValueBox)source).GetObject()));
                 break;
             }
             case ValueKind3.Convertible:
             {
-                Value(System.Convert.ToInt64((object)((ConvertibleHolder)source).Value()));
+                Value(System.Convert.ToInt64((object)((ConvertibleHolder)source).GetValue()));
                 break;
             }
             default:

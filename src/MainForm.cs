@@ -786,7 +786,7 @@ public sealed class MainForm : DevExpress.XtraEditors.XtraForm
 }
 
 //------------------------------------------------------------------------------
-internal sealed class SeparatorHolder : ValueBase
+internal sealed partial class SeparatorHolder : ValueBase
 {
     private char separator;
 

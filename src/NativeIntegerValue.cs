@@ -25,7 +25,7 @@ internal sealed class NativeIntegerValue : ValueBase
         valueClone.SetNativeValue(_nUserId);
         // The clone carries over the reserved-token flag as well as the number, so a copy compares
         // like the source in both respects.
-        valueClone.bIsReservedToken(bIsReservedToken());
+        valueClone.SetValueType(GetValueType());
         return valueClone;
     }
 
@@ -50,7 +50,7 @@ internal sealed class NativeIntegerValue : ValueBase
     {
         // The reserved-token flag is copied before the switch, so it has already changed on this
         // instance if an unknown kind throws below.
-        this.bIsReservedToken(other.bIsReservedToken());
+        this.SetValueType(other.GetValueType());
         switch (other.GetKind())
         {
             case ValueKind3.NativeUInt:
@@ -89,11 +89,11 @@ internal sealed class NativeIntegerValue : ValueBase
                     this.SetNativeValue((UIntPtr) ((UnsignedLongVariant) other).GetValue());
                     break;
                 }
-            case ValueKind3.NativeInt:
+            case ValueKind3.NativeHandle:
                 {
                     // The native signed value is widened to long first so that its sign bits are
                     // kept before it is reinterpreted as unsigned.
-                    this.SetNativeValue((UIntPtr)(ulong)(long) ((ValueBox) other).GetValue());
+                    this.SetNativeValue((UIntPtr)(ulong)(long) ((NativeHandleValue) other).GetHandle());
                     break;
                 }
             case ValueKind3.Single:
@@ -110,7 +110,7 @@ internal sealed class NativeIntegerValue : ValueBase
                     this.SetNativeValue(new UIntPtr(Convert.ToUInt64(((ConvertibleHolder) other).GetValue())));
                     break;
                 }
-            case ValueKind3.Bool:
+            case ValueKind3.Short:
                 {
                     this.SetNativeValue((UIntPtr)(ulong) ((BoolValue) other).GetValue());
                     break;

@@ -450,7 +450,7 @@ public sealed class PhotoRecordForm : XtraForm
         this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
         this.btnClose.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
         this.btnClose.Appearance.Options.UseFont = true;
-        this.btnClose.Image = ImageResources.Cancel;
+        this.btnClose.Image = ImageResources.Cancel();
         this.btnClose.Location = new System.Drawing.Point(419, 306);
         this.btnClose.Name = "btnClose";
         this.btnClose.Size = new System.Drawing.Size(108, 27);

@@ -432,7 +432,7 @@ public sealed partial class QueryExecutor
         }
         catch (NpgsqlException ex)
         {
-            string code = ex.Code;
+            string code = (ex as PostgresException)?.SqlState;
             // Two known error codes are replaced by fixed messages; every other code passes the
             // server message through.
             if (code == StringTable.Get(-3984652))
@@ -449,7 +449,7 @@ public sealed partial class QueryExecutor
             }
 
             iReturnVal = 1;
-            throw new DbException(strSqlCmd, ex.Code);
+            throw new DbException(strSqlCmd, code);
         }
         // Only the insert and where lists are cleared, so the batch-update lists remain until the
         // next SetMode call.

@@ -631,12 +631,12 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm
     void ChooseOptionAndStore(object sender, EventArgs e)
     {
         ValueSelector selector = new ValueSelector();
-        selector.Initialize(NextNumber);
-        int result = selector.ShowSelector();
+        selector.SetValue(NextNumber);
+        int result = selector.ShowPicker();
 
         var prm = result == 1;
         if (prm)
-        { NextNumber = selector.GetSelectedValue(); }
+        { NextNumber = selector.GetValue(); }
     }
 
     void ResetProgressIndicator(object sender, EventArgs e) { ConfigLoader.RunStartup(false); }

@@ -6,7 +6,7 @@ using System.Data;
 /// Reads the schema version from the Version table and creates the tables for every later step, in
 /// order.
 /// </summary>
-internal sealed class ResultSaver
+internal sealed partial class ResultSaver
 {
     private PostgresDatabase database;
     private QueryExecutor executor;

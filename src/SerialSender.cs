@@ -274,11 +274,11 @@ internal sealed class SerialSender
 			}
 			return;
 		}
-		// In any other mode the same text, control character first, goes to FileWriter.lmy with
+		// In any other mode the same text, control character first, goes to FileWriter.WriteText with
 		// PortName as its target.
 		string text = string.Empty;
 		text = SerialSender.GetControlCharacter() + SerialSender.ExpandTemplate(SerialSender.FirstField, first) + SerialSender.ExpandTemplate(SerialSender.SecondField, second);
-		FileWriter.lmy(SerialSender.PortName, text);
+		FileWriter.WriteText(SerialSender.PortName, text);
 	}
 
 	public static void SendControlCharacter()
@@ -301,7 +301,7 @@ internal sealed class SerialSender
 			}
 			return;
 		}
-		FileWriter.lmy(SerialSender.PortName, SerialSender.GetControlCharacter());
+		FileWriter.WriteText(SerialSender.PortName, SerialSender.GetControlCharacter());
 	}
 
 	public static void SendPadded(string first, string second)

@@ -134,23 +134,23 @@ internal sealed class SettingsStore2
                     case 0:
                         // Convert.ToInt32 throws FormatException for text that is not numeric, and
                         // the rest of the load stops.
-                        AppSettings.djn = Convert.ToInt32(value);
+                        AppSettings.QuantityDigits = Convert.ToInt32(value);
                         return;
                     case 1:
-                        AppSettings.djp = Convert.ToInt32(value);
+                        AppSettings.PriceDigits = Convert.ToInt32(value);
                         return;
                     case 2:
-                        AppSettings.djr = Convert.ToInt32(value);
+                        AppSettings.DecimalDigits = Convert.ToInt32(value);
                         return;
                     case 3:
                         // Only an exact match with this string turns the flag on. Any other value,
                         // including a different letter case, sets it off.
                         if (value.Equals(StringTable.bju(-3991041)))
                         {
-                            AppSettings.dmz = true;
+                            AppSettings.GeneralOption2 = true;
                             return;
                         }
-                        AppSettings.dmz = false;
+                        AppSettings.GeneralOption2 = false;
                         return;
                     case 4:
                         AppSettings.djv = Convert.ToInt32(value);
@@ -179,25 +179,25 @@ internal sealed class SettingsStore2
                         AppSettings.djy = false;
                         return;
                     case 11:
-                        AppSettings.djx = value;
+                        AppSettings.DefaultPeriod = value;
                         return;
                     case 12:
-                        AppSettings.dmv = value;
+                        AppSettings.ExtraSetting1 = value;
                         return;
                     case 13:
-                        AppSettings.dmw = value;
+                        AppSettings.ExtraSetting2 = value;
                         return;
                     case 14:
-                        AppSettings.dmx = value;
+                        AppSettings.ExtraSetting3 = value;
                         return;
                     case 15:
                         AppSettings.dnl = value;
                         return;
                     case 16:
-                        AppSettings.dnj = value;
+                        AppSettings.ModeOption = value;
                         return;
                     case 17:
-                        AppSettings.dnk = value;
+                        AppSettings.ExtraSetting4 = value;
                         return;
                 }
             }

@@ -82,12 +82,12 @@ internal sealed class ByteValue2 : ValueBase
         this.Value(Convert.ToByte(input));
     }
 
-    public override ValueKind3 Kind() => ValueKind3.Byte;
+    public override ValueKind3 GetKind() => ValueKind3.Byte;
 
     public override ValueBase CopyFrom(ValueBase source)
     {
         this.SetValueType(source.GetValueType());
-        switch (source.Kind())
+        switch (source.GetKind())
         {
             case ValueKind3.Boolean:
                 this.Value(Convert.ToByte(((BooleanHolder) source).GetValue()));
@@ -98,7 +98,7 @@ internal sealed class ByteValue2 : ValueBase
             case ValueKind3.SByte:
                 this.Value((byte) ((ByteValue) source).GetValue());
                 break;
-            case ValueKind3.Int:
+            case ValueKind3.Integer:
                 this.Value((byte) ((IntegerValue) source).GetValue());
                 break;
             case ValueKind3.Long:
@@ -116,10 +116,10 @@ internal sealed class ByteValue2 : ValueBase
             case ValueKind3.Single:
                 this.Value((byte) ((SingleValueItem) source).GetValue());
                 break;
-            case ValueKind3.IntPtr:
+            case ValueKind3.NativeHandle:
                 this.Value((byte) (int) ((NativeHandleValue) source).GetHandle());
                 break;
-            case ValueKind3.UIntPtr:
+            case ValueKind3.NativeUInt:
                 this.Value((byte) (uint) ((NativeIntegerValue) source).GetNativeValue());
                 break;
             case ValueKind3.Char:
@@ -132,7 +132,7 @@ internal sealed class ByteValue2 : ValueBase
                 this.Value((byte) ((UnsignedLongVariant) source).GetValue());
                 break;
             case ValueKind3.Object:
-                this.Value(Convert.ToByte(((ValueBox) source).GetValue()));
+                this.Value(Convert.ToByte(((ValueBox) source).GetObject()));
                 break;
             default:
                 throw new ArgumentOutOfRangeException();
@@ -145,7 +145,7 @@ internal sealed class ByteValue2 : ValueBase
 /// <summary>
 /// Clase que maneja la conexión a una base de datos PostgreSQL.
 /// </summary>
-public sealed class PostgresDatabase
+public sealed partial class PostgresDatabase
 {
     #region Atributos
 
@@ -295,7 +295,7 @@ public sealed class PostgresDatabase
         catch (Npgsql.NpgsqlException e)
         {
             // Mostramos el mensaje en Caja de Dialogo con Error
-            string mensaje = string.Format(@"ERROR ({0}) Base de Datos {1}.", e.Code.ToString(), e.Message);
+            string mensaje = string.Format(@"ERROR ({0}) Base de Datos {1}.", (e as Npgsql.PostgresException)?.SqlState, e.Message);
             MessageBox.Show(mensaje, @"Conexión", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             // Enviamos la variable resultado con Error
@@ -320,7 +320,7 @@ public sealed class PostgresDatabase
         catch (Npgsql.NpgsqlException exc)
         {
             // Mostramos el Error en Mensaje con Cadena de Error y Lo Mostramos en Pantalla con Caja de Dialogo.
-            string msg = string.Format(@"ERROR ({0}) Base de Datos {1}.", exc.Code.ToString(), exc.Message);
+            string msg = string.Format(@"ERROR ({0}) Base de Datos {1}.", (exc as Npgsql.PostgresException)?.SqlState, exc.Message);
             MessageBox.Show(msg, @"Conexión", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
     }

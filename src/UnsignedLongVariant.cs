@@ -14,7 +14,7 @@ internal sealed class UnsignedLongVariant : ValueBase
 	{
 		storedValue = value;
 	}
-	public override object BoxedValue()
+	public override object GetBoxedValue()
 	{
 		return GetValue();
 	}
@@ -60,65 +60,65 @@ internal sealed class UnsignedLongVariant : ValueBase
 	{
 		UnsignedLongVariant copy = new UnsignedLongVariant();
 		copy.SetValue(storedValue);
-		copy.nv(nv());
+		copy.SetValueType(GetValueType());
 		return copy;
 	}
 	public override ValueKind3 GetKind()
 	{
-		return ValueKind3.kl;
+		return ValueKind3.ULong;
 	}
 	public override ValueBase CopyFrom(ValueBase source)
 	{
 		// nv is copied before the switch, so it is already changed if the kind is unsupported and
 		// an exception follows.
-		nv(source.nv());
+		SetValueType(source.GetValueType());
 		switch (source.GetKind())
 		{
-			case ValueKind3.iol:
-				SetValue((UInt64)Convert.ToByte(((BooleanHolder)source).dbf()));
+			case ValueKind3.Boolean:
+				SetValue((UInt64)Convert.ToByte(((BooleanHolder)source).GetValue()));
 				break;
-			case ValueKind3.cu:
+			case ValueKind3.Byte:
 				SetValue((UInt64)((ByteValue2)source).Value());
 				break;
-			case ValueKind3.ceq:
-				SetValue((UInt64)((ByteValue)source).bki());
+			case ValueKind3.SByte:
+				SetValue((UInt64)((ByteValue)source).GetValue());
 				break;
-			case ValueKind3.cer:
+			case ValueKind3.Integer:
 				SetValue((UInt64)((IntegerValue)source).GetValue());
 				break;
-			case ValueKind3.co:
-				SetValue((UInt64)((DoubleValue)source).fkn());
+			case ValueKind3.Double:
+				SetValue((UInt64)((DoubleValue)source).GetValue());
 				break;
-			case ValueKind3.cp:
-				SetValue((UInt64)((CharValue)source).ila());
+			case ValueKind3.Char:
+				SetValue((UInt64)((CharValue)source).GetValue());
 				break;
-			case ValueKind3.cq:
+			case ValueKind3.UInt:
 				SetValue((UInt64)((UIntValueItem)source).GetValue());
 				break;
-			case ValueKind3.cn:
+			case ValueKind3.Long:
 				SetValue((UInt64)((LongValue)source).Value());
 				break;
-			case ValueKind3.kl:
+			case ValueKind3.ULong:
 				SetValue(((UnsignedLongVariant)source).GetValue());
 				break;
-			case ValueKind3.ipg:
-				SetValue(Convert.ToUInt64(((ConvertibleHolder)source).fkl()));
+			case ValueKind3.Convertible:
+				SetValue(Convert.ToUInt64(((ConvertibleHolder)source).GetValue()));
 				break;
-			case ValueKind3.iqj:
-				SetValue(Convert.ToUInt64(((ValueBox)source).kjw()));
+			case ValueKind3.Object:
+				SetValue(Convert.ToUInt64(((ValueBox)source).GetObject()));
 				break;
-			case ValueKind3.kbb:
+			case ValueKind3.NativeHandle:
 				// The handle is widened to Int64 first, then reinterpreted as unsigned.
 				SetValue((UInt64)(Int64)((NativeHandleValue)source).GetHandle());
 				break;
-			case ValueKind3.kbc:
+			case ValueKind3.NativeUInt:
 				SetValue((UInt64)((NativeIntegerValue)source).GetNativeValue());
 				break;
-			case ValueKind3.cs:
-				SetValue((UInt64)((SingleValueItem)source).kct());
+			case ValueKind3.Single:
+				SetValue((UInt64)((SingleValueItem)source).GetValue());
 				break;
-			case ValueKind3.cm:
-				SetValue((UInt64)((BoolValue)source).iky());
+			case ValueKind3.Short:
+				SetValue((UInt64)((BoolValue)source).GetValue());
 				break;
 			default:
 				// Kinds not listed have no conversion to an unsigned 64-bit value.

@@ -27,7 +27,7 @@ internal sealed class ValueBox : ValueBase
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	public override object GetValue()
+	public override object GetBoxedValue()
 	{
 		return GetObject();
 	}
@@ -49,8 +49,8 @@ internal sealed class ValueBox : ValueBase
 	/// </summary>
 	public override ValueBase CopyFrom(ValueBase @as)
 	{
-		SetTag(@as.GetTag());
-		SetObject(@as.GetValue());
+		SetValueType(@as.GetValueType());
+		SetObject(@as.GetBoxedValue());
 		return this;
 	}
 
@@ -61,7 +61,7 @@ internal sealed class ValueBox : ValueBase
 	{
 		ValueBox @as = new ValueBox();
 		@as.SetObject(value);
-		@as.SetTag(GetTag());
+		@as.SetValueType(GetValueType());
 		return @as;
 	}
 }

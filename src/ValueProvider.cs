@@ -9,7 +9,7 @@ internal abstract class ValueProvider : ValueBase
  }
 
  [System.Runtime.CompilerServices.SpecialName]
- public override object Kind ()
+ public override object GetBoxedValue ()
  {
  throw new System.InvalidOperationException ();
  }

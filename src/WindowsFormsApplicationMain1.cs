@@ -8,7 +8,7 @@ static class Program
     /// 应用程序的主入口点。
     /// </summary>
     [STAThread]
-    static void Main()
+    static void Main(string[] args)
     {
         // Runs before any visual style or skin is set up, so whatever it checks happens before the
         // first window exists.
@@ -34,7 +34,30 @@ static class Program
         jdt.Refresh();
 
         //创建主菜单
-        Application.Run(new EditorMainForm());
+        Application.Run(args.Length > 0 ? CreateForm(args) : new EditorMainForm());
+    }
+
+    /// <summary>
+    /// Creates the form class that the first argument names, handing the further arguments to the
+    /// constructor that takes as many, each converted to its parameter's type.
+    /// </summary>
+    internal static Form CreateForm(string[] args)
+    {
+        Type type = Type.GetType(args[0], true);
+        foreach (System.Reflection.ConstructorInfo ctor in type.GetConstructors())
+        {
+            System.Reflection.ParameterInfo[] parameters = ctor.GetParameters();
+            if (parameters.Length != args.Length - 1)
+                continue;
+            object[] values = new object[parameters.Length];
+            for (int i = 0; i < parameters.Length; i++)
+            {
+                Type t = parameters[i].ParameterType;
+                values[i] = t.IsEnum ? Enum.Parse(t, args[i + 1]) : Convert.ChangeType(args[i + 1], t);
+            }
+            return (Form)ctor.Invoke(values);
+        }
+        throw new MissingMethodException(args[0]);
     }
 }
 
@@ -50,7 +73,7 @@ internal sealed class ValueHolder2 : ValueProvider
 
     public void SetValue(int value) { _value = value; }
 
-    public override ValueKind3 Kind()
+    public override ValueKind3 GetKind()
     {
         return ValueKind3.UUID;
     }
@@ -61,8 +84,8 @@ internal sealed class ValueHolder2 : ValueProvider
     /// </summary>
     public override ValueBase CopyFrom(ValueBase m)
     {
-        base.nv(m.nv());
-        ValueKind3 num = m.Kind();
+        base.SetValueType(m.GetValueType());
+        ValueKind3 num = m.GetKind();
         if (num == ValueKind3.UUID)
         {
             SetValue(((ValueHolder2)m).GetValue());
@@ -78,7 +101,7 @@ internal sealed class ValueHolder2 : ValueProvider
     {
         ValueHolder2 UUID = new ValueHolder2();
         UUID.SetValue(_value);
-        UUID.nv(base.nv());
+        UUID.SetValueType(base.GetValueType());
         return UUID;
     }
 }

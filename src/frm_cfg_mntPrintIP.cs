@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 internal sealed class ViewState
 {
-    private UserProfile _Profile;
+    private ProfileState _Profile;
     private int _Level;
     private ResultProvider _Options;
 
@@ -12,12 +12,12 @@ internal sealed class ViewState
     {
     }
 
-    public UserProfile GetProfile()
+    public ProfileState GetProfile()
     {
         return _Profile;
     }
 
-    public void SetProfile(UserProfile profile)
+    public void SetProfile(ProfileState profile)
     {
         _Profile = profile;
     }

@@ -1,0 +1,12 @@
+using System;
+
+/// <summary>
+/// A file that cannot be decrypted: a wrong password, a damaged file or a length mismatch.
+/// </summary>
+internal sealed class id : Exception
+{
+    public id(string message)
+        : base(message)
+    {
+    }
+}

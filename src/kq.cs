@@ -1,0 +1,8 @@
+/// <summary>
+/// A kind held in the top eight bits of a 32-bit code (see KindHelper.GetKind); the lower 24 bits
+/// are always zero.
+/// </summary>
+internal enum kq : long
+{
+    None = 0
+}

@@ -1,0 +1,8 @@
+// Stand-in for DevExpress's XtraEditors.DXErrorProvider namespace: the program's files import it without naming a type
+// from it, so this one empty marker type is all it holds.
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    public static class DXErrorProviderNamespace
+    {
+    }
+}

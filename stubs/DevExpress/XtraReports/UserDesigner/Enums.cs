@@ -1,0 +1,61 @@
+// Stand-in for DevExpress's report designer enums: ReportCommand (what a designer bar item does) and ToolboxType.
+namespace DevExpress.XtraReports.UserDesigner
+{
+    public enum ReportCommand
+    {
+        None,
+        NewReport,
+        NewReportWizard,
+        OpenFile,
+        SaveFile,
+        SaveFileAs,
+        Exit,
+        Undo,
+        Redo,
+        Cut,
+        Copy,
+        Paste,
+        Delete,
+        SelectAll,
+        ForeColor,
+        BackColor,
+        FontBold,
+        FontItalic,
+        FontUnderline,
+        JustifyLeft,
+        JustifyCenter,
+        JustifyRight,
+        JustifyJustify,
+        AlignLeft,
+        AlignVerticalCenters,
+        AlignRight,
+        AlignTop,
+        AlignHorizontalCenters,
+        AlignBottom,
+        AlignToGrid,
+        SizeToControlWidth,
+        SizeToGrid,
+        SizeToControlHeight,
+        SizeToControl,
+        HorizSpaceMakeEqual,
+        HorizSpaceIncrease,
+        HorizSpaceDecrease,
+        HorizSpaceConcatenate,
+        VertSpaceMakeEqual,
+        VertSpaceIncrease,
+        VertSpaceDecrease,
+        VertSpaceConcatenate,
+        CenterHorizontally,
+        CenterVertically,
+        BringToFront,
+        SendToBack,
+        ZoomIn,
+        ZoomOut
+    }
+
+    public enum ToolboxType
+    {
+        None,
+        Standard
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace App.Tests
+{
+    /// <summary>Starts the program as its start does, and acts on the window it opens.</summary>
+    internal static class Screens
+    {
+        /// <summary>The texts of the message boxes that the last start showed, answered with OK.</summary>
+        public static readonly List<string> Messages = new List<string>();
+
+        /// <summary>
+        /// Runs Program.Main with the given arguments (none: the main window; else a form class and
+        /// its constructor's arguments). Message boxes are answered with OK and their texts kept in
+        /// Messages. Once the window is open, act gets it; then every window is closed so that Main
+        /// returns. What act throws is thrown here.
+        /// </summary>
+        public static void Start(string[] args, Action<Form> act)
+        {
+            MethodInfo main = typeof(EditorMainForm).Assembly.GetType("Program")
+                .GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+            Messages.Clear();
+            Exception failure = null;
+            bool acted = false;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form target = null;
+                foreach (Form open in new List<Form>(OpenForms()))
+                {
+                    if (!open.Visible)
+                        continue;
+                    if (open.GetType().Name == "MessageBoxForm")
+                    {
+                        FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        Messages.Add(text != null ? (string)text.GetValue(open) : open.Text);
+                        open.DialogResult = DialogResult.OK;
+                        return;
+                    }
+                    if (args.Length == 0 ? open is EditorMainForm : open.GetType().Name == args[0])
+                        target = open;
+                }
+                if (target == null)
+                    return;
+                timer.Stop();
+                try { act(target); acted = true; }
+                catch (Exception ex) { failure = ex; }
+                foreach (Form open in new List<Form>(OpenForms()))
+                    open.Close();
+                Application.ExitThread();
+            };
+            timer.Start();
+            try { main.Invoke(null, new object[] { args }); }
+            finally { timer.Dispose(); }
+            if (failure != null)
+                throw new Exception("acting on the window failed", failure);
+            Assert.True(acted, "no window opened");
+        }
+
+        private static IEnumerable<Form> OpenForms()
+        {
+            foreach (Form form in Application.OpenForms)
+                yield return form;
+        }
+    }
+}
