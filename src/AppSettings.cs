@@ -1,5 +1,8 @@
 using System;
 
+// The tests (tests/App.Tests) call the program's internal classes directly.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("App.Tests")]
+
 /// <summary>
 /// The program's settings, shared by every form. The database settings point at the PostgreSQL
 /// server on this machine; the rest start from plain defaults and are replaced by what

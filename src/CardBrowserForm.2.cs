@@ -537,7 +537,7 @@ public sealed partial class CardBrowserForm : XtraForm
             // Yes submits and returns at once, skipping the reset and the name prompt below.
             if (dr3 == DialogResult.Yes)
             {
-                OnSubmitClick(sender, e);
+                OnConfirmClick(sender, e);
                 return;
             }
             else

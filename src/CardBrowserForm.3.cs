@@ -285,7 +285,7 @@ public sealed partial class CardBrowserForm : DevExpress.XtraEditors.XtraForm
             DialogResult answer = MessageBox.Show(message, Messages.Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (answer == DialogResult.Yes)
             {
-                SaveOrder(sender, e);
+                OnConfirmClick(sender, e);
             }
             else
             {

@@ -494,9 +494,9 @@ this.filterPanel.Margin = new System.Windows.Forms.Padding(4);
 this.filterPanel.Name = StringTable.Get(-3992987);
 this.filterPanel.Size = new System.Drawing.Size(243, 57);
 this.filterPanel.TabIndex = 12;
-// OnFilterPanelEnter runs when focus enters the panel. OnAmountEditEnter runs when focus reaches
+// OnPanelChanged runs when focus enters the panel. OnFilterChanged runs when focus reaches
 // the amount box inside it, which happens even though the box is read-only.
-this.filterPanel.Enter += new global::System.EventHandler(this.OnFilterPanelEnter);
+this.filterPanel.Enter += new global::System.EventHandler(this.OnPanelChanged);
 this.amountEdit.Location = new System.Drawing.Point(5, 5);
 this.amountEdit.Name = StringTable.Get(-4088178);
 this.amountEdit.Properties.Appearance.Font = new System.Drawing.Font(StringTable.Get(-3981799), 24F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -518,7 +518,7 @@ this.amountEdit.Properties.ReadOnly = true;
 this.amountEdit.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
 this.amountEdit.Size = new System.Drawing.Size(232, 45);
 this.amountEdit.TabIndex = 12;
-this.amountEdit.Enter += new global::System.EventHandler(this.OnAmountEditEnter);
+this.amountEdit.Enter += new global::System.EventHandler(this.OnFilterChanged);
 this.menuManager.DockControls.Add(this.barDockTop);
 this.menuManager.DockControls.Add(this.barDockBottom);
 this.menuManager.DockControls.Add(this.barDockLeft);
@@ -851,8 +851,8 @@ StringTable.Get(-3983566),
 StringTable.Get(-3983574),
 StringTable.Get(-4020835)});
 this.categoryRepository.Name = StringTable.Get(-4183609);
-// Clicking the category editor runs OnCategoryClick.
-this.categoryRepository.Click += new global::System.EventHandler(this.OnCategoryClick);
+// Clicking the category editor runs OnCategoryChanged.
+this.categoryRepository.Click += new global::System.EventHandler(this.OnCategoryChanged);
 this.gridView.Appearance.ColumnFilterButton.BackColor = System.Drawing.Color.Silver;
 this.gridView.Appearance.ColumnFilterButton.BackColor2 = System.Drawing.Color.FromArgb(212, 212, 212);
 this.gridView.Appearance.ColumnFilterButton.BorderColor = System.Drawing.Color.Silver;
@@ -1212,9 +1212,9 @@ this.dataGrid.Size = new System.Drawing.Size(1157, 233);
 this.dataGrid.TabIndex = 8;
 this.dataGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
 this.gridView});
-// A click on the item grid runs OnStubThree. OnDataGridEnter runs when focus enters the grid.
+// A click on the item grid runs OnStubThree. OnGridChanged runs when focus enters the grid.
 this.dataGrid.Click += new global::System.EventHandler(this.OnStubThree);
-this.dataGrid.Enter += new global::System.EventHandler(this.OnDataGridEnter);
+this.dataGrid.Enter += new global::System.EventHandler(this.OnGridChanged);
 this.exportButton.Appearance.Font = new System.Drawing.Font(StringTable.Get(-3981799), 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 this.exportButton.Appearance.Options.UseFont = true;
 this.exportButton.Image = ImageResources.GetListImage();

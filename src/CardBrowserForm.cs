@@ -80,7 +80,7 @@ public sealed partial class CardBrowserForm : XtraForm
     private GridColumn remarkColumn;
     private RepositoryItemComboBox statusRepository;
     private RepositoryItemTextEdit descriptionRepository;
-    private RepositoryItemTextEdit noteRepository;
+    private RepositoryItemTextEdit plainTextRepository;
     private RepositoryItemHyperLinkEdit urlRepository;
     private RepositoryItemComboBox categoryRepository;
     private SimpleButton exportButton;
@@ -93,7 +93,7 @@ public sealed partial class CardBrowserForm : XtraForm
     private LayoutViewField dateField;
     private LayoutViewField statusField;
     private LayoutViewField noteField;
-    private LayoutViewField codeField;
+    private LayoutViewField cardImageField;
     private LayoutViewField rankField;
     private LayoutViewCard detailCard;
     private DevExpress.XtraLayout.SimpleSeparator topSeparator;
@@ -101,7 +101,7 @@ public sealed partial class CardBrowserForm : XtraForm
     private SimpleButton reloadButton;
     private CheckButton LaunchCheck;
     private SimpleButton closeButton;
-    private SimpleButton optionsButton;
+    private SimpleButton auxiliaryButton;
 
     System.Data.DataTable gridTable = null;
     System.Data.DataTable cardTable = null;

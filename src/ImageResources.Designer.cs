@@ -21,6 +21,8 @@ internal sealed partial class ImageResources {
     internal static global::System.Resources.ResourceManager GetResourceManager() {
         if (object.ReferenceEquals(resourceMan, null)) {
             global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Resto.Front.Api.UI.Properties.Resources", typeof(ImageResources).Assembly);
+            // A resource set holds one image per name whatever its case ("Cancel" and "cancel").
+            temp.IgnoreCase = true;
             resourceMan = temp;
         }
         return resourceMan;

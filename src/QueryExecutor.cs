@@ -104,6 +104,7 @@ public sealed partial class QueryExecutor
             if (isOpen != true)
             {
                 prsConn = SettingsStore.Source.GetConnection();
+                prsCmd.Connection = prsConn;
                 base_dbTable = SettingsStore.Source;
             }
             else

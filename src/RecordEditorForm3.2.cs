@@ -42,7 +42,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
         }
 
         Items.LoadSettings();
-        AppUtilities.ApplyRepositoryBasicMask(exp);
+        AppUtilities.ApplyRepositoryBasicMask(QuantityRepository);
         AppUtilities.ApplyColumnFormatType(LinesColumnFour);
         AppUtilities.ApplyRepositoryMask(NoteRepository);
         AppUtilities.ApplyRepositoryBasicMask(CommentRepository);

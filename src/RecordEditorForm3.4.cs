@@ -46,12 +46,12 @@ excess=Convert.ToDouble(QuantityEdit.EditValue)+Convert.ToDouble(TotalEdit.EditV
 {System.Windows.Forms.MessageBox.Show(StringTable.Get(-3989794)+error,Messages.Caption,System.Windows.Forms.MessageBoxButtons.OK,System.Windows.Forms.MessageBoxIcon.Hand);return;}AddButton.Text=StringTable.Get(-3989673);AddButton.ImageIndex=0;DefaultType=StringTable.Get(-3995438);CancelButton.Text=StringTable.Get(-3989694);CancelButton.ImageIndex=3;DefaultStatus=StringTable.Get(-3995447);EditButton.Enabled=true;HistoryButton.Enabled=true;SaveButton.Enabled=false;skip=(!(DefaultTitle!=StringTable.Get(-4088485)));if(!skip)
 {ReloadButton.Enabled=true;}SetActionButtonsEnabled(false);code=Convert.ToString(NameEdit.EditValue);LoadSettings(code);LoadGrid(code);ExportButton.Enabled=false;FilterButton.Enabled=true;Mode=AppUtilities.FormMode.View;}else
 {skip=(!(DefaultStatus==StringTable.Get(-3995447)));if(!skip)
-{confirmed=AskConfirmation(StringTable.Get(-3955909),StringTable.Get(-3989694),true);skip=confirmed;if(!skip)
+{confirmed=CheckPermission(StringTable.Get(-3955909),StringTable.Get(-3989694),true);skip=confirmed;if(!skip)
 {return;}CancelButton.Text=StringTable.Get(-3989590);CancelButton.ImageIndex=2;AddButton.Text=StringTable.Get(-3997153);AddButton.ImageIndex=1;DefaultType=StringTable.Get(-4097067);DefaultStatus=StringTable.Get(-4091190);EditButton.Enabled=false;HistoryButton.Enabled=false;ReloadButton.Enabled=false;SetActionButtonsEnabled(true);ExportButton.Enabled=true;SaveButton.Enabled=true;FilterButton.Enabled=false;Mode=AppUtilities.FormMode.Edit;}}}}else
 {skip=(!(Title==StringTable.Get(-3995447)));if(!skip)
 {skip=(!(DefaultStatus==StringTable.Get(-3995447)));if(!skip)
 {skip=IsNew;if(!skip)
-{confirmed=AskConfirmation(StringTable.Get(-3955909),StringTable.Get(-3989694),true);skip=confirmed;if(!skip)
+{confirmed=CheckPermission(StringTable.Get(-3955909),StringTable.Get(-3989694),true);skip=confirmed;if(!skip)
 {return;}}Mode=AppUtilities.FormMode.Edit;CancelButton.Text=StringTable.Get(-3989590);CancelButton.ImageIndex=2;AddButton.Text=StringTable.Get(-3997153);AddButton.ImageIndex=1;DefaultType=StringTable.Get(-4097067);DefaultStatus=StringTable.Get(-4091190);EditButton.Enabled=false;HistoryButton.Enabled=false;SaveButton.Enabled=true;SetActionButtonsEnabled(true);ExportButton.Enabled=true;AddButton.Enabled=true;SaveButton.Enabled=true;ReloadButton.Enabled=false;FilterButton.Enabled=false;}else
 {skip=(!(DefaultStatus==StringTable.Get(-4091190)));if(!skip)
 {error=string.Empty;batch=new SqlBatch();FillAlternateFields(batch);WriteCancelHeader(batch);WriteRowsToExport(batch);skip=(!OldSupplier.Equals(string.Empty));if(!skip)

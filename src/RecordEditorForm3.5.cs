@@ -37,7 +37,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
         SelectionForm3 dialog = new SelectionForm3();
 
         dialog.ShowDialog();
-        Lookups.iyj(this.StatusLookup);
+        Lookups.LoadLookUpWithoutClear(this.StatusLookup);
     }
 
     private void OnSaveOrEditClick(object sender, EventArgs e)
@@ -49,7 +49,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
         {
             // The user is asked to confirm before the form is cleared; declining leaves the
             // current record untouched.
-            if (!ezf(StringTable.bju(-3955909), StringTable.bju(-3989673), true))
+            if (!CheckPermission(StringTable.bju(-3955909), StringTable.bju(-3989673), true))
                 return;
 
             ResetForm();

@@ -279,7 +279,7 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm 
             // 
             this.PictureRepository.Name = "bh3328";
             this.PictureRepository.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Squeeze;
-            this.PictureRepository.Click += new System.EventHandler(this.OnGridIdle);
+            this.PictureRepository.Click += new System.EventHandler(this.OnIdle);
             this.DetailFieldThree.EditorPreferredWidth = 81;
             this.DetailFieldThree.ImageAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.DetailFieldThree.Location = new System.Drawing.Point(0, 16);
@@ -496,7 +496,7 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm 
             this.SearchButton.TabIndex = 45;
             this.SearchButton.Text = "Anulare vânzări";
             this.SearchButton.Click += new System.EventHandler(this.OnCloseClick);
-            this.SearchButton.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnRowKeyDown2);
+            this.SearchButton.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnRowKeyDown);
             // 
             // AddButton
             // 
@@ -510,7 +510,7 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm 
             this.AddButton.TabIndex = 37;
             this.AddButton.Text = "Ștergere";
             this.AddButton.Click += new System.EventHandler(this.OnSaveOrEditClick);
-            this.AddButton.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnDateKeyDown);
+            this.AddButton.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnKeyDownAddRow);
             // 
             // EditButton
             // 
@@ -524,8 +524,8 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm 
             this.EditButton.TabIndex = 39;
             this.EditButton.Text = "Adaugă";
             this.EditButton.Visible = false;
-            this.EditButton.Click += new System.EventHandler(this.SaveEntry);
-            this.EditButton.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnItemKeyDown);
+            this.EditButton.Click += new System.EventHandler(this.OnSaveClick);
+            this.EditButton.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnKeyDownValidate);
             // 
             // SaveButton
             // 
@@ -539,7 +539,7 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm 
             this.SaveButton.TabIndex = 40;
             this.SaveButton.Text = "Anulare";
             this.SaveButton.Click += new System.EventHandler(this.ConfirmAndSave);
-            this.SaveButton.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnListKeyDown);
+            this.SaveButton.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnKeyDownPrevious);
             // 
             // CancelButton
             // 
@@ -553,7 +553,7 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm 
             this.CancelButton.TabIndex = 38;
             this.CancelButton.Text = "Eliminare";
             this.CancelButton.Click += new System.EventHandler(this.OnSaveClick);
-            this.CancelButton.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnTotalKeyDown);
+            this.CancelButton.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleEditKey);
             // 
             // ContentPanel
             // 
@@ -579,8 +579,8 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm 
             this.ItemGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.DetailView});
             this.ItemGrid.Visible = false;
-            this.ItemGrid.Click += new System.EventHandler(this.OnSearchPainted);
-            this.ItemGrid.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnCategoryKeyDown);
+            this.ItemGrid.Click += new System.EventHandler(this.OnBlankClick);
+            this.ItemGrid.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleGridKey);
             // 
             // DetailView
             // 
@@ -639,7 +639,7 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm 
             this.DetailView.SortInfo.AddRange(new DevExpress.XtraGrid.Columns.GridColumnSortInfo[] {
             new DevExpress.XtraGrid.Columns.GridColumnSortInfo(this.DetailColumnTwo, DevExpress.Data.ColumnSortOrder.Ascending)});
             this.DetailView.TemplateCard = null;
-            this.DetailView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnDescriptionKeyDown);
+            this.DetailView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleGridKey);
             // 
             // DetailColumnOne
             // 
@@ -809,8 +809,8 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm 
             this.CategoryLookup.Properties.PopupWidth = 400;
             this.CategoryLookup.Size = new System.Drawing.Size(223, 21);
             this.CategoryLookup.TabIndex = 4;
-            this.CategoryLookup.EditValueChanged += new System.EventHandler(this.OnPlaceholderClosed);
-            this.CategoryLookup.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnNoteKeyDown);
+            this.CategoryLookup.EditValueChanged += new System.EventHandler(this.OnPlaceholderEvent);
+            this.CategoryLookup.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleNavigationKey);
             // 
             // PrintButton
             // 
@@ -836,7 +836,7 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm 
             this.NoteEdit.Properties.Appearance.Options.UseFont = true;
             this.NoteEdit.Size = new System.Drawing.Size(266, 21);
             this.NoteEdit.TabIndex = 5;
-            this.NoteEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnSearchKeyDown);
+            this.NoteEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleNavigationKey);
             // 
             // SideLabel
             // 
@@ -849,7 +849,7 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm 
             this.SideLabel.Size = new System.Drawing.Size(51, 14);
             this.SideLabel.TabIndex = 10;
             this.SideLabel.Text = "Cod bare";
-            this.SideLabel.Click += new System.EventHandler(this.OnRowHeightChanged);
+            this.SideLabel.Click += new System.EventHandler(this.OnBlankClick);
             // 
             // UnitLookup
             // 
@@ -869,8 +869,8 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm 
             this.UnitLookup.Properties.PopupWidth = 400;
             this.UnitLookup.Size = new System.Drawing.Size(223, 21);
             this.UnitLookup.TabIndex = 3;
-            this.UnitLookup.EditValueChanged += new System.EventHandler(this.OnPlaceholderChanged);
-            this.UnitLookup.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnAmountKeyDown);
+            this.UnitLookup.EditValueChanged += new System.EventHandler(this.OnPlaceholderEvent);
+            this.UnitLookup.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleNavigationKey);
             // 
             // NoteLabel
             // 
@@ -915,7 +915,7 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm 
             this.SupplierLookup.Properties.PopupWidth = 400;
             this.SupplierLookup.Size = new System.Drawing.Size(197, 21);
             this.SupplierLookup.TabIndex = 1;
-            this.SupplierLookup.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnCodeKeyDown);
+            this.SupplierLookup.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleNavigationKey);
             // 
             // ItemAddButton
             // 
@@ -992,7 +992,7 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm 
             this.CustomerLookup.Size = new System.Drawing.Size(197, 21);
             this.CustomerLookup.TabIndex = 2;
             this.CustomerLookup.EditValueChanged += new System.EventHandler(this.OnLoadRecordsClick);
-            this.CustomerLookup.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnNameKeyDown);
+            this.CustomerLookup.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleNavigationKey);
             // 
             // NameEdit
             // 
@@ -1068,7 +1068,7 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm 
             this.ExportButton.Size = new System.Drawing.Size(103, 23);
             this.ExportButton.TabIndex = 0;
             this.ExportButton.Text = "Preferinţe";
-            this.ExportButton.Click += new System.EventHandler(this.EditSelectedRow);
+            this.ExportButton.Click += new System.EventHandler(this.OnSearchClick);
             this.ExportButton.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnKeyDownPrint);
             // 
             // amountEdit
@@ -1094,7 +1094,7 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm 
             this.amountEdit.Size = new System.Drawing.Size(233, 39);
             this.amountEdit.TabIndex = 21;
             this.amountEdit.Enter += new System.EventHandler(this.SelectAmountOnEnter);
-            this.amountEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnGridKeyDown);
+            this.amountEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnApplyKeyDown);
             // 
             // UnitLabel
             // 
@@ -2217,7 +2217,7 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm 
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.ClearStatusOnClosed);
             this.Load += new System.EventHandler(this.OnFormLoad);
             this.Enter += new System.EventHandler(this.OpenHelpTopic);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnFilterKeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleNavigationKey);
             this.Leave += new System.EventHandler(this.ClearStatusOnShown);
             ((System.ComponentModel.ISupportInitialize)(this.DetailFieldOne)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.DetailFieldTwo)).EndInit();

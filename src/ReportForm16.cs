@@ -136,7 +136,7 @@ public sealed class ReportForm16 : XtraForm
 
     private void buttonSearchCodeTo_Click(object sender, EventArgs e)
     {
-        reportHelper.SetEditValueByCode(textCodeFrom, StringTable.Get(-3955691));
+        reportHelper.SetEditValueByCode(textCodeTo, StringTable.Get(-3955691));
     }
 
     private void buttonSearchKeyFrom_Click(object sender, EventArgs e)
@@ -153,7 +153,7 @@ public sealed class ReportForm16 : XtraForm
 
     private void buttonSearchKeyTo_Click(object sender, EventArgs e)
     {
-        reportHelper.SetEditValueByKey(lookUpKeyFrom, StringTable.Get(-3955251));
+        reportHelper.SetEditValueByKey(lookUpKeyTo, StringTable.Get(-3955251));
     }
 
     private void buttonPreview_Click(object sender, EventArgs e)

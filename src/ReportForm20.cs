@@ -171,8 +171,8 @@ public sealed class ReportForm20 : DevExpress.XtraEditors.XtraForm
         }
 
 
-        // The lookup filter depends only on lkinicio's text; lkfinal is not checked here.
-        rs = (lkinicio.Text.Trim().Equals(String.Empty) || lkinicio.Text.Trim().Equals(String.Empty));
+        // Like the code range, the lookup range is added only when both ends are filled.
+        rs = (lkinicio.Text.Trim().Equals(String.Empty) || lkfinal.Text.Trim().Equals(String.Empty));
         if (!rs)
         {
             v_condicion += StringTable.bju(-3959213);

@@ -90,10 +90,10 @@ public sealed class ReportForm25 : XtraForm
 
         switch (s)
         {
-            case "Order key 1":
+            case "Order A":
                 r = "order_column_1";
                 break;
-            case "Order key 2":
+            case "Order B":
                 r = "order_column_2";
                 break;
             case "Order C":

@@ -107,9 +107,8 @@ public sealed class ReportForm3 : DevExpress.XtraEditors.XtraForm
 		bool @checked = this.checkButton2.Checked;
 		if (@checked)
 		{
-			// When checkButton2 is checked the quote after the group name is not closed here and
-			// no ordering is added; the text is sent as it stands.
-			query = query + " from base_spr bs where name='" + this.GetGroupName(this.comboBoxEdit2.Text);
+			// When checkButton2 is checked no ordering is added.
+			query = query + " from base_spr bs where name='" + this.GetGroupName(this.comboBoxEdit2.Text) + "'";
 		}
 		else
 		{

@@ -154,10 +154,10 @@ public sealed partial class ReportForm6 : XtraForm
         dsql.AddParameter(StringTable.bju(-3954032), lese.EditValue);
         dsql.AddParameter(StringTable.bju(-3954046), lese1.EditValue);
         DataTable dt = null;
-        // When the query returns no rows the table is left out of ds, so the layout receives only
-        // the profile table.
+        // When the query fails the table is left out of ds, so the layout receives only the
+        // profile table.
         int count = dsql.FillTable(StringTable.bju(-3944333), ref dt);
-        if (count > 0)
+        if (count <= 0)
             ds.Tables.Add(dt);
     }
 

@@ -26,8 +26,10 @@ public sealed class SplashForm : XtraForm
 
     /// <summary>
     /// The timer only runs once Application.Run has started the message loop, so the splash stays
-    /// up while the main window is being built. It closes as soon as another window is visible,
-    /// and after ten ticks in any case.
+    /// up while the main window is being built. It closes as soon as another window that is not a
+    /// modal dialog (such as a message box of the start) is visible, and after ten ticks in any
+    /// case. A form cannot close while a modal dialog disables it, so the timer keeps trying until
+    /// the close takes (closing disposes the timer with the form).
     /// </summary>
     private void closeTimer_Tick(object sender, EventArgs e)
     {
@@ -35,7 +37,7 @@ public sealed class SplashForm : XtraForm
         bool otherShown = false;
         foreach (Form form in Application.OpenForms)
         {
-            if (form != this && form.Visible)
+            if (form != this && form.Visible && !form.Modal)
             {
                 otherShown = true;
                 break;
@@ -43,7 +45,6 @@ public sealed class SplashForm : XtraForm
         }
         if ((otherShown && ticks >= 2) || ticks >= 10)
         {
-            closeTimer.Stop();
             Close();
         }
     }

@@ -33,6 +33,15 @@ static class Program
         // starts.
         jdt.Refresh();
 
+        // A screen started by name gets the database connection that the start's connection
+        // dialog (ServerPickerForm) would otherwise have made, from the program's settings.
+        if (args.Length > 0)
+        {
+            PostgresDatabase database = new PostgresDatabase(AppSettings.DatabaseName, AppSettings.DatabaseUser, AppSettings.InstallFolder, AppSettings.DatabaseHost, AppSettings.DatabasePort, false);
+            if (database.Open2() == 0)
+                SettingsStore.Current = database;
+        }
+
         //创建主菜单
         Application.Run(args.Length > 0 ? CreateForm(args) : new EditorMainForm());
     }
@@ -43,7 +52,10 @@ static class Program
     /// </summary>
     internal static Form CreateForm(string[] args)
     {
-        Type type = Type.GetType(args[0], true);
+        // A class inside a namespace (Calleren.AboutDialog4) is found by its class name as well.
+        Type type = Type.GetType(args[0], false) ?? Array.Find(typeof(Program).Assembly.GetTypes(), t => t.Name == args[0]);
+        if (type == null)
+            throw new TypeLoadException(args[0]);
         foreach (System.Reflection.ConstructorInfo ctor in type.GetConstructors())
         {
             System.Reflection.ParameterInfo[] parameters = ctor.GetParameters();

@@ -161,7 +161,8 @@ namespace DevExpress.XtraEditors.Repository
             {
                 control.ForeColor = appearance.ForeColor;
             }
-            if (appearance.Options.UseBackColor && !appearance.BackColor.IsEmpty)
+            // A see-through colour is left out: most WinForms controls refuse it.
+            if (appearance.Options.UseBackColor && !appearance.BackColor.IsEmpty && appearance.BackColor.A == 255)
             {
                 control.BackColor = appearance.BackColor;
             }
