@@ -206,6 +206,8 @@ public sealed class EditorMainForm : RibbonForm
     public EditorMainForm()
     {
         InitializeComponent();
+        // The program's screens find the main window by this name (AppUtilities.NotifyMainForm).
+        Name = "XtraForm1";
 
         m_cultureInfo = new System.Globalization.CultureInfo(StringTable.GetString(-4055166));
         m_licensed = false;
@@ -949,7 +951,9 @@ public sealed class EditorMainForm : RibbonForm
     /// <summary>Shows the given text on the main window's status bar; an empty text clears it.</summary>
     public void duv(string text)
     {
-        ribbonStatusBar.Text = text;
+        // The status bar is made by the designer code, which is hidden.
+        if (ribbonStatusBar != null)
+            ribbonStatusBar.Text = text;
     }
     public void forceRefreshAllMdiChild()
     {

@@ -252,8 +252,8 @@ public sealed class LookupPickerForm : XtraForm
         // brand and payment term to the caller.
         int rowHandle = this.pbView_Small.GetSelectedRows()[0];
 
-        this.Selection.SetPendingCode(this.pbView_Small.GetRowCellValue(rowHandle, "supplier_cd").ToString());
-        this.Selection.SetPendingDescription(this.pbView_Small.GetRowCellValue(rowHandle, "supplier_nm").ToString());
+        this.Selection.SetPendingCode(this.pbView_Small.GetRowCellValue(rowHandle, "kode_supplier").ToString());
+        this.Selection.SetPendingDescription(this.pbView_Small.GetRowCellValue(rowHandle, "nama_supplier").ToString());
         this.Selection.SetPendingPrice(this.pbView_Small.GetRowCellValue(rowHandle, "product_brand").ToString());
         this.Selection.SetPendingAmount(this.pbView_Small.GetRowCellValue(rowHandle, "top_cd").ToString());
 
@@ -277,8 +277,8 @@ public sealed class LookupPickerForm : XtraForm
 
         int rowHandle = selectedRows[0];
 
-        this.Selection.SetPendingCode(this.pbView_Small.GetRowCellValue(rowHandle, "supplier_cd").ToString());
-        this.Selection.SetPendingDescription(this.pbView_Small.GetRowCellValue(rowHandle, "supplier_nm").ToString());
+        this.Selection.SetPendingCode(this.pbView_Small.GetRowCellValue(rowHandle, "kode_supplier").ToString());
+        this.Selection.SetPendingDescription(this.pbView_Small.GetRowCellValue(rowHandle, "nama_supplier").ToString());
         this.Selection.SetPendingPrice(this.pbView_Small.GetRowCellValue(rowHandle, "product_brand").ToString());
         this.Selection.SetPendingAmount(this.pbView_Small.GetRowCellValue(rowHandle, "top_cd").ToString());
 
@@ -477,8 +477,8 @@ public sealed class LookupPickerForm : XtraForm
             {
                 int rowHandle = selectedRows[0];
 
-                this.Selection.SetPendingCode(this.pbView_Small.GetRowCellValue(rowHandle, "supplier_cd").ToString());
-                this.Selection.SetPendingDescription(this.pbView_Small.GetRowCellValue(rowHandle, "supplier_nm").ToString());
+                this.Selection.SetPendingCode(this.pbView_Small.GetRowCellValue(rowHandle, "kode_supplier").ToString());
+                this.Selection.SetPendingDescription(this.pbView_Small.GetRowCellValue(rowHandle, "nama_supplier").ToString());
                 this.Selection.SetPendingPrice(this.pbView_Small.GetRowCellValue(rowHandle, "product_brand").ToString());
                 this.Selection.SetPendingAmount(this.pbView_Small.GetRowCellValue(rowHandle, "top_cd").ToString());
 

@@ -1278,7 +1278,7 @@ public sealed class TransactionForm : XtraForm {
                 newRow["DISCOUNT"] = AppUtilities.ToDoubleOrZero(table.Rows[index]["DISCOUNT"]);
                 newRow["PRICE"] = AppUtilities.ToDoubleOrZero(table.Rows[index]["PRICE"]);
                 newRow["SEQ"] = AppUtilities.ToDoubleOrZero(table.Rows[index]["SEQ"]);
-                newRow["STATUS_POST"] = AppUtilities.ToIntOrZero(table.Rows[index]["STATUS_POST"]);
+                newRow["STATUS_POST"] = AppUtilities.ToStringOrEmpty(table.Rows[index]["STATUS_POST"]);
                 detailTable.Rows.Add(newRow);
             }
         }

@@ -1144,7 +1144,7 @@ on hrh.BillCreater=u.Code ";
         this.Controls.Add(this.filterPanel);
         this.Controls.Add(this.bottomPanel);
         this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-        this.Name = "AccountsReportForm";
+        this.Name = "CashBank";
         this.Text = "فواتير المبيعات";
         this.Load += new System.EventHandler(this.TransactionsForm_Load);
         this.Shown += new System.EventHandler(this.TransactionsForm_Shown);

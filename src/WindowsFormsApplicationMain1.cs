@@ -35,7 +35,7 @@ static class Program
 
         // A screen started by name gets the database connection that the start's connection
         // dialog (ServerPickerForm) would otherwise have made, from the program's settings.
-        if (args.Length > 0)
+        if (args.Length > 0 && SettingsStore.Current == null)
         {
             PostgresDatabase database = new PostgresDatabase(AppSettings.DatabaseName, AppSettings.DatabaseUser, AppSettings.InstallFolder, AppSettings.DatabaseHost, AppSettings.DatabasePort, false);
             if (database.Open2() == 0)
@@ -43,7 +43,12 @@ static class Program
         }
 
         //创建主菜单
-        Application.Run(args.Length > 0 ? CreateForm(args) : new EditorMainForm());
+        EditorMainForm mainForm = new EditorMainForm();
+        // A screen started by name opens over the main window, which the screens' code expects
+        // to be open (AppUtilities.NotifyMainForm).
+        if (args.Length > 0)
+            mainForm.Show();
+        Application.Run(args.Length > 0 ? CreateForm(args) : mainForm);
     }
 
     /// <summary>

@@ -117,7 +117,7 @@ public sealed class WelcomeForm : XtraForm {
 	private void WelcomeForm_Resize(object sender, EventArgs e) {
 		// Keeps the checkbox 5 pixels above the bottom edge and the close button 3 pixels higher,
 		// so both follow the form when it is resized.
-		this.showAtStartupCheckEdit.Top = base.Height - this.showAtStartupCheckEdit.Height - 5;
+		this.showAtStartupCheckEdit.Top = base.ClientSize.Height - this.showAtStartupCheckEdit.Height - 5;
 		this.closeButton.Top = this.showAtStartupCheckEdit.Top - 3;
 	}
 	private void CloseButton_Click(object sender, EventArgs e) {

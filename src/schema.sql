@@ -6,6 +6,13 @@
 CREATE TABLE IF NOT EXISTS cfg_printer (sertag text, serip numeric);
 
 -- shell
+-- LoginForm (the users who may log in), UserEditForm (the user table it writes; the statement
+-- itself is a hidden text), ReportForm9 (panel transactions and their products).
+CREATE TABLE IF NOT EXISTS useradmin (usernr text, password text, departmentnr integer, descriptn text, tag text);
+CREATE TABLE IF NOT EXISTS UserData (UserName text, Name text, DepartmentCode text, UsrPwd text);
+CREATE TABLE IF NOT EXISTS Trans (PrID integer, PrName text, Qty numeric, PrUnit text, ItemAmount numeric, TrDate timestamp,
+    TrType integer, Comment1 text);
+CREATE TABLE IF NOT EXISTS Product (PrID integer);
 
 -- reports-a
 -- ReportForm2 (rights check), ReportForm3 (account list, balance), ReportForm11 (kitchen report),
@@ -69,6 +76,13 @@ CREATE TABLE IF NOT EXISTS retail.ms_supplier (supplier_id serial, supplier_cd t
     product_brand_nm text, top_cd text, status_id integer, user_id integer, update_dt timestamp);
 
 -- items
+-- ItemSearchForm (sales of a period, by seller and payment; the user's profile and its right to
+-- print, action 35).
+CREATE TABLE IF NOT EXISTS leia_perfil (idusuario integer, idperfil integer);
+CREATE TABLE IF NOT EXISTS leia_acaoperfil (idperfil integer, idacao integer, exclusao boolean);
+CREATE TABLE IF NOT EXISTS leia_venda (idvenda serial PRIMARY KEY, entrada timestamp, mesa text,
+    vlrtotal double precision, desconto double precision, acrescimo double precision, taxaserv double precision,
+    pagamento text, vendedor text, atraso text, impresso boolean, cancelado boolean, retirar boolean);
 
 -- orders
 -- OrderEntryForm (rights, warehouse, next number, stored lines), PurchaseEntryForm (rights,
@@ -103,6 +117,15 @@ CREATE TABLE IF NOT EXISTS user_positions (id_pos integer);
 CREATE TABLE IF NOT EXISTS user_accounts (username text);
 
 -- transfer
+-- ImportForm2 (the catalog the CSV rows go to), DataTransferForm (the stock card of an item, read
+-- through a function with a column list of its own; the business header of kat 56).
+CREATE TABLE IF NOT EXISTS catalog (code text, name text, short_name text, group_name text, unit_name text,
+    price double precision, note text);
+CREATE OR REPLACE FUNCTION func_lap_kartu_stok(text) RETURNS SETOF record LANGUAGE sql AS
+    $$ SELECT NULL::date, ''::varchar(50), ''::varchar(20), 0, ''::varchar(50), 0, 0::real, 0::real, 0::real,
+       $1::varchar(20), 0, 0, 0, 0 WHERE false $$;
+CREATE TABLE IF NOT EXISTS t_cafe (kat int, nama text, alamat text, kota text, telepon text, fax text, email text,
+    npwp text, logo bytea);
 
 -- documents
 -- CardBrowserForm (the stored status of the table's order; the prompt text KeyEntryForm reads).

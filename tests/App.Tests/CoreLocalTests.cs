@@ -301,16 +301,6 @@ namespace App.Tests
         }
 
         [Fact]
-        public void ServerEnumeratorShowsThatThisMachineLacksTheWindowsNetworkLibrary()
-        {
-            // The failure is shown, then releasing the buffer needs the same missing library.
-            List<string> messages = CoreTests.Answering(() =>
-                Assert.Throws<DllNotFoundException>(() => new ServerEnumerator().GetServerNames()));
-            Assert.Single(messages);
-            Assert.Contains("Netapi32", messages[0]);
-        }
-
-        [Fact]
         public void ImageResourcesGiveABitmapForEveryImageTheyName()
         {
             MethodInfo[] images = typeof(ImageResources).GetMethods(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -20,16 +21,26 @@ namespace App.Tests
         /// Messages. Once the window is open, act gets it; then every window is closed so that Main
         /// returns. What act throws is thrown here.
         /// </summary>
-        public static void Start(string[] args, Action<Form> act)
+        public static void Start(string[] args, Action<Form> act, int seconds = 60)
         {
             MethodInfo main = typeof(EditorMainForm).Assembly.GetType("Program")
                 .GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
             Messages.Clear();
             Exception failure = null;
             bool acted = false;
+            Stopwatch clock = Stopwatch.StartNew();
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
+                if (clock.Elapsed.TotalSeconds > seconds)
+                {
+                    // The window did not open in time: close what is open, so that Main returns.
+                    timer.Stop();
+                    foreach (Form open in new List<Form>(OpenForms()))
+                        open.Close();
+                    Application.ExitThread();
+                    return;
+                }
                 Form target = null;
                 foreach (Form open in new List<Form>(OpenForms()))
                 {

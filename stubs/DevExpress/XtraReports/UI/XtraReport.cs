@@ -66,7 +66,8 @@ namespace DevExpress.XtraReports.UI
             DataSet dataSet = DataSource as DataSet;
             if (dataSet != null && dataSet.Tables.Count > 0)
             {
-                grid.DataMember = dataSet.Tables[0].TableName;
+                // The table itself, not its name: a table name may hold dots, which a data member reads as a path.
+                grid.DataSource = dataSet.Tables[0];
             }
             form.Controls.Add(grid);
             form.Show();
