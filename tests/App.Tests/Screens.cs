@@ -65,9 +65,36 @@ namespace App.Tests
                     open.Close();
                 Application.ExitThread();
             };
+            // Under Mono a timer does not fire while its own handler runs, so a message box that
+            // act brings up is answered by a second timer, once it has stayed up for a tick (a
+            // test's own answering timer, where it has one, comes first).
+            Form seen = null;
+            Timer watchdog = new Timer { Interval = 500 };
+            watchdog.Tick += (s, e) =>
+            {
+                Form box = null;
+                foreach (Form open in new List<Form>(OpenForms()))
+                    if (open.Visible && open.GetType().Name == "MessageBoxForm")
+                        box = open;
+                if (box != null && box == seen)
+                {
+                    FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    Messages.Add(text != null ? (string)text.GetValue(box) : box.Text);
+                    box.DialogResult = DialogResult.OK;
+                    box = null;
+                }
+                seen = box;
+            };
             timer.Start();
-            try { main.Invoke(null, new object[] { args }); }
-            finally { timer.Dispose(); }
+            watchdog.Start();
+            try
+            {
+                main.Invoke(null, new object[] { args });
+                // A quit left over from an earlier test ends the first loop at once: start again.
+                if (!acted && failure == null && clock.Elapsed.TotalSeconds < 1)
+                    main.Invoke(null, new object[] { args });
+            }
+            finally { timer.Dispose(); watchdog.Dispose(); }
             if (failure != null)
                 throw new Exception("acting on the window failed", failure);
             Assert.True(acted, "no window opened");
