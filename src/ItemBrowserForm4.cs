@@ -1,64 +1,18 @@
-using System;
-using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 
 /// <summary>
 /// List of the records edited by RecordEditForm5, read with the statement their lookups are filled
 /// from (LookUpBinder.LoadLookUpWithDisplayRowAlt). It opens the editor for new and existing rows,
 /// and in picker mode (ShowPicker) hands back the picked code.
 /// </summary>
-public sealed class ItemBrowserForm4 : XtraForm
+public sealed class ItemBrowserForm4 : RecordListBase
 {
-    private PostgresDatabase database;
-    private QueryExecutor query;
-    private GridControl gridControl;
-    private GridView gridView;
-    private GridColumn codeColumn;
-    private GridColumn nameColumn;
-    private PanelControl buttonPanel;
-    private SimpleButton newButton;
-    private SimpleButton editButton;
-    private SimpleButton selectButton;
-    private SimpleButton refreshButton;
-    private SimpleButton closeButton;
-
-    /// <summary>
-    /// 1 once a row was picked in picker mode, -1 when the form was closed any other way.
-    /// </summary>
-    private int pickResult = -1;
-    private string selectedValue = string.Empty;
-    private bool pickerMode = false;
-    private System.ComponentModel.IContainer components = null;
-
     public ItemBrowserForm4()
+        : base(StringTable.Get(-4034367), "List",
+            Column(StringTable.bju(-3951736), StringTable.bju(-3951424), "codeColumn", 0, 80),
+            Column(StringTable.bju(-4118104), StringTable.bju(-4034190), "nameColumn", 1, 300))
     {
-        InitializeComponent();
-        database = SettingsStore.Source;
-        query = new QueryExecutor(database);
-        ReloadItems();
-    }
-
-    public string GetSelectedValue()
-    {
-        return selectedValue;
-    }
-
-    /// <summary>
-    /// Shows the list modally with the Select button. Returns 1 when a row was picked (its value is
-    /// then read with GetSelectedValue) and -1 otherwise.
-    /// </summary>
-    public int ShowPicker()
-    {
-        pickerMode = true;
-        pickResult = -1;
-        selectButton.Visible = true;
-        ShowDialog();
-        return pickResult;
     }
 
     /// <summary>
@@ -67,233 +21,21 @@ public sealed class ItemBrowserForm4 : XtraForm
     /// </summary>
     public void ReloadItems()
     {
-        if (database.GetConnection() == null)
-        {
-            MessageBox.Show(StringTable.bju(-3992001), Messages.Caption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            return;
-        }
-        int focused = gridView.FocusedRowHandle;
-        query = new QueryExecutor(database);
-        query.SetCommandText(StringTable.bju(-4118120));
-        DataTable table = null;
-        if (query.FillTable(StringTable.bju(-3995302), ref table) > 0 || table == null)
-        {
-            return;
-        }
-        gridControl.DataSource = table;
-        if (focused > 0 && focused < table.Rows.Count)
-        {
-            gridView.FocusedRowHandle = focused;
-        }
+        RefreshGrid();
     }
 
-    private string GetFocusedValue()
+    protected override string ListQuery
     {
-        string value = string.Empty;
-        try
-        {
-            int row = gridView.GetSelectedRows()[0];
-            value = Convert.ToString(gridView.GetRowCellValue(row, StringTable.bju(-3951424)));
-        }
-        catch (Exception)
-        {
-        }
-        return value;
+        get { return StringTable.bju(-4118120); }
     }
 
-    private void selectButton_Click(object sender, EventArgs e)
+    protected override string ValueField
     {
-        string value = GetFocusedValue();
-        if (value == string.Empty)
-        {
-            return;
-        }
-        selectedValue = value;
-        pickResult = 1;
-        Close();
+        get { return StringTable.bju(-3951424); }
     }
 
-    /// <summary>
-    /// A double click picks the row in picker mode and opens it in the editor otherwise.
-    /// </summary>
-    private void gridView_DoubleClick(object sender, EventArgs e)
+    protected override Form CreateEditor(string value)
     {
-        if (pickerMode)
-        {
-            selectButton_Click(sender, e);
-        }
-        else
-        {
-            editButton_Click(sender, e);
-        }
-    }
-
-    private void newButton_Click(object sender, EventArgs e)
-    {
-        RecordEditForm5 form = new RecordEditForm5();
-        form.ShowDialog();
-        ReloadItems();
-    }
-
-    private void editButton_Click(object sender, EventArgs e)
-    {
-        string value = GetFocusedValue();
-        if (value == string.Empty)
-        {
-            return;
-        }
-        RecordEditForm5 form = new RecordEditForm5(value);
-        form.ShowDialog();
-        ReloadItems();
-    }
-
-    private void refreshButton_Click(object sender, EventArgs e)
-    {
-        ReloadItems();
-    }
-
-    private void closeButton_Click(object sender, EventArgs e)
-    {
-        Close();
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-        if (disposing && components != null)
-        {
-            components.Dispose();
-        }
-        base.Dispose(disposing);
-    }
-
-    private void InitializeComponent()
-    {
-        this.gridControl = new GridControl();
-        this.gridView = new GridView();
-        this.codeColumn = new GridColumn();
-        this.nameColumn = new GridColumn();
-        this.buttonPanel = new PanelControl();
-        this.newButton = new SimpleButton();
-        this.editButton = new SimpleButton();
-        this.selectButton = new SimpleButton();
-        this.refreshButton = new SimpleButton();
-        this.closeButton = new SimpleButton();
-        ((System.ComponentModel.ISupportInitialize)(this.gridControl)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(this.gridView)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(this.buttonPanel)).BeginInit();
-        this.buttonPanel.SuspendLayout();
-        this.SuspendLayout();
-        // 
-        // gridControl
-        // 
-        this.gridControl.Dock = DockStyle.Fill;
-        this.gridControl.MainView = this.gridView;
-        this.gridControl.Name = "gridControl";
-        this.gridControl.TabIndex = 0;
-        this.gridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView });
-        // 
-        // gridView
-        // 
-        this.gridView.Columns.AddRange(new GridColumn[] {
-            this.codeColumn,
-            this.nameColumn
-        });
-        this.gridView.GridControl = this.gridControl;
-        this.gridView.Name = "gridView";
-        this.gridView.OptionsBehavior.Editable = false;
-        this.gridView.OptionsView.ShowGroupPanel = false;
-        this.gridView.DoubleClick += new EventHandler(gridView_DoubleClick);
-        // 
-        // codeColumn
-        // 
-        this.codeColumn.Caption = StringTable.bju(-3951736);
-        this.codeColumn.FieldName = StringTable.bju(-3951424);
-        this.codeColumn.Name = "codeColumn";
-        this.codeColumn.Visible = true;
-        this.codeColumn.VisibleIndex = 0;
-        this.codeColumn.Width = 80;
-        // 
-        // nameColumn
-        // 
-        this.nameColumn.Caption = StringTable.bju(-4118104);
-        this.nameColumn.FieldName = StringTable.bju(-4034190);
-        this.nameColumn.Name = "nameColumn";
-        this.nameColumn.Visible = true;
-        this.nameColumn.VisibleIndex = 1;
-        this.nameColumn.Width = 300;
-        // 
-        // buttonPanel
-        // 
-        this.buttonPanel.Controls.Add(this.newButton);
-        this.buttonPanel.Controls.Add(this.editButton);
-        this.buttonPanel.Controls.Add(this.selectButton);
-        this.buttonPanel.Controls.Add(this.refreshButton);
-        this.buttonPanel.Controls.Add(this.closeButton);
-        this.buttonPanel.Dock = DockStyle.Bottom;
-        this.buttonPanel.Name = "buttonPanel";
-        this.buttonPanel.Size = new Size(600, 40);
-        this.buttonPanel.TabIndex = 1;
-        // 
-        // newButton
-        // 
-        this.newButton.Location = new Point(8, 8);
-        this.newButton.Name = "newButton";
-        this.newButton.Size = new Size(84, 24);
-        this.newButton.TabIndex = 0;
-        this.newButton.Text = "New";
-        this.newButton.Click += new EventHandler(newButton_Click);
-        // 
-        // editButton
-        // 
-        this.editButton.Location = new Point(98, 8);
-        this.editButton.Name = "editButton";
-        this.editButton.Size = new Size(84, 24);
-        this.editButton.TabIndex = 1;
-        this.editButton.Text = "Edit";
-        this.editButton.Click += new EventHandler(editButton_Click);
-        // 
-        // selectButton
-        // 
-        this.selectButton.Location = new Point(328, 8);
-        this.selectButton.Name = "selectButton";
-        this.selectButton.Size = new Size(84, 24);
-        this.selectButton.TabIndex = 10;
-        this.selectButton.Text = "Select";
-        this.selectButton.Visible = false;
-        this.selectButton.Click += new EventHandler(selectButton_Click);
-        // 
-        // refreshButton
-        // 
-        this.refreshButton.Location = new Point(418, 8);
-        this.refreshButton.Name = "refreshButton";
-        this.refreshButton.Size = new Size(84, 24);
-        this.refreshButton.TabIndex = 11;
-        this.refreshButton.Text = "Refresh";
-        this.refreshButton.Click += new EventHandler(refreshButton_Click);
-        // 
-        // closeButton
-        // 
-        this.closeButton.Location = new Point(508, 8);
-        this.closeButton.Name = "closeButton";
-        this.closeButton.Size = new Size(84, 24);
-        this.closeButton.TabIndex = 12;
-        this.closeButton.Text = "Close";
-        this.closeButton.Click += new EventHandler(closeButton_Click);
-        // 
-        // ItemBrowserForm4
-        // 
-        this.AutoScaleDimensions = new SizeF(6F, 13F);
-        this.AutoScaleMode = AutoScaleMode.Font;
-        this.ClientSize = new Size(600, 400);
-        this.Controls.Add(this.gridControl);
-        this.Controls.Add(this.buttonPanel);
-        this.Name = StringTable.Get(-4034367);
-        this.StartPosition = FormStartPosition.CenterParent;
-        this.Text = "List";
-        ((System.ComponentModel.ISupportInitialize)(this.gridControl)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(this.gridView)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(this.buttonPanel)).EndInit();
-        this.buttonPanel.ResumeLayout(false);
-        this.ResumeLayout(false);
+        return value == null ? new RecordEditForm5() : new RecordEditForm5(value);
     }
 }

@@ -1,322 +1,33 @@
-using System;
-using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 
 /// <summary>
 /// List of the invoices ItemEntryForm saves (its header table and columns). It opens an invoice in
 /// ItemEntryForm, which refreshes it after each save.
 /// </summary>
-public sealed class RecordBrowserForm3 : XtraForm
+public sealed class RecordBrowserForm3 : RecordListBase
 {
-    private PostgresDatabase database;
-    private QueryExecutor query;
-    private GridControl gridControl;
-    private GridView gridView;
-    private GridColumn numberColumn;
-    private GridColumn dateColumn;
-    private GridColumn customerColumn;
-    private GridColumn notesColumn;
-    private PanelControl buttonPanel;
-    private SimpleButton newButton;
-    private SimpleButton editButton;
-    private SimpleButton selectButton;
-    private SimpleButton refreshButton;
-    private SimpleButton closeButton;
-
-    /// <summary>
-    /// 1 once a row was picked in picker mode, -1 when the form was closed any other way.
-    /// </summary>
-    private int pickResult = -1;
-    private string selectedValue = string.Empty;
-    private bool pickerMode = false;
-    private System.ComponentModel.IContainer components = null;
-
     public RecordBrowserForm3()
+        : base(StringTable.bju(-4111325), "Invoices",
+            Column(StringTable.bju(-4097392), StringTable.bju(-4097392), "numberColumn", 0, 100),
+            Column(StringTable.bju(-3992807), StringTable.bju(-3992807), "dateColumn", 1, 90),
+            Column(StringTable.bju(-4098419), StringTable.bju(-4098419), "customerColumn", 2, 120),
+            Column(StringTable.bju(-3993072), StringTable.bju(-3993072), "notesColumn", 3, 240))
     {
-        InitializeComponent();
-        database = SettingsStore.Source;
-        query = new QueryExecutor(database);
-        RefreshGrid();
     }
 
-    public string GetSelectedValue()
+    protected override string ListQuery
     {
-        return selectedValue;
+        get { return "SELECT * FROM " + StringTable.bju(-4000468); }
     }
 
-    /// <summary>
-    /// Shows the list modally with the Select button. Returns 1 when a row was picked (its value is
-    /// then read with GetSelectedValue) and -1 otherwise.
-    /// </summary>
-    public int ShowPicker()
+    protected override string ValueField
     {
-        pickerMode = true;
-        pickResult = -1;
-        selectButton.Visible = true;
-        ShowDialog();
-        return pickResult;
+        get { return StringTable.bju(-4097392); }
     }
 
-    /// <summary>
-    /// Reloads the rows and keeps the focused position, so an open list follows the changes made in
-    /// the editor that calls this.
-    /// </summary>
-    public void RefreshGrid()
+    protected override Form CreateEditor(string value)
     {
-        if (database.GetConnection() == null)
-        {
-            MessageBox.Show(StringTable.bju(-3992001), Messages.Caption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            return;
-        }
-        int focused = gridView.FocusedRowHandle;
-        query = new QueryExecutor(database);
-        query.SetCommandText("SELECT * FROM " + StringTable.bju(-4000468));
-        DataTable table = null;
-        if (query.FillTable(StringTable.bju(-3995302), ref table) > 0 || table == null)
-        {
-            return;
-        }
-        gridControl.DataSource = table;
-        if (focused > 0 && focused < table.Rows.Count)
-        {
-            gridView.FocusedRowHandle = focused;
-        }
-    }
-
-    private string GetFocusedValue()
-    {
-        string value = string.Empty;
-        try
-        {
-            int row = gridView.GetSelectedRows()[0];
-            value = Convert.ToString(gridView.GetRowCellValue(row, StringTable.bju(-4097392)));
-        }
-        catch (Exception)
-        {
-        }
-        return value;
-    }
-
-    private void selectButton_Click(object sender, EventArgs e)
-    {
-        string value = GetFocusedValue();
-        if (value == string.Empty)
-        {
-            return;
-        }
-        selectedValue = value;
-        pickResult = 1;
-        Close();
-    }
-
-    /// <summary>
-    /// A double click picks the row in picker mode and opens it in the editor otherwise.
-    /// </summary>
-    private void gridView_DoubleClick(object sender, EventArgs e)
-    {
-        if (pickerMode)
-        {
-            selectButton_Click(sender, e);
-        }
-        else
-        {
-            editButton_Click(sender, e);
-        }
-    }
-
-    private void newButton_Click(object sender, EventArgs e)
-    {
-        ItemEntryForm form = new ItemEntryForm();
-        form.ShowDialog();
-        RefreshGrid();
-    }
-
-    private void editButton_Click(object sender, EventArgs e)
-    {
-        string value = GetFocusedValue();
-        if (value == string.Empty)
-        {
-            return;
-        }
-        ItemEntryForm form = new ItemEntryForm(value);
-        form.ShowDialog();
-        RefreshGrid();
-    }
-
-    private void refreshButton_Click(object sender, EventArgs e)
-    {
-        RefreshGrid();
-    }
-
-    private void closeButton_Click(object sender, EventArgs e)
-    {
-        Close();
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-        if (disposing && components != null)
-        {
-            components.Dispose();
-        }
-        base.Dispose(disposing);
-    }
-
-    private void InitializeComponent()
-    {
-        this.gridControl = new GridControl();
-        this.gridView = new GridView();
-        this.numberColumn = new GridColumn();
-        this.dateColumn = new GridColumn();
-        this.customerColumn = new GridColumn();
-        this.notesColumn = new GridColumn();
-        this.buttonPanel = new PanelControl();
-        this.newButton = new SimpleButton();
-        this.editButton = new SimpleButton();
-        this.selectButton = new SimpleButton();
-        this.refreshButton = new SimpleButton();
-        this.closeButton = new SimpleButton();
-        ((System.ComponentModel.ISupportInitialize)(this.gridControl)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(this.gridView)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(this.buttonPanel)).BeginInit();
-        this.buttonPanel.SuspendLayout();
-        this.SuspendLayout();
-        // 
-        // gridControl
-        // 
-        this.gridControl.Dock = DockStyle.Fill;
-        this.gridControl.MainView = this.gridView;
-        this.gridControl.Name = "gridControl";
-        this.gridControl.TabIndex = 0;
-        this.gridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView });
-        // 
-        // gridView
-        // 
-        this.gridView.Columns.AddRange(new GridColumn[] {
-            this.numberColumn,
-            this.dateColumn,
-            this.customerColumn,
-            this.notesColumn
-        });
-        this.gridView.GridControl = this.gridControl;
-        this.gridView.Name = "gridView";
-        this.gridView.OptionsBehavior.Editable = false;
-        this.gridView.OptionsView.ShowGroupPanel = false;
-        this.gridView.DoubleClick += new EventHandler(gridView_DoubleClick);
-        // 
-        // numberColumn
-        // 
-        this.numberColumn.Caption = StringTable.bju(-4097392);
-        this.numberColumn.FieldName = StringTable.bju(-4097392);
-        this.numberColumn.Name = "numberColumn";
-        this.numberColumn.Visible = true;
-        this.numberColumn.VisibleIndex = 0;
-        this.numberColumn.Width = 100;
-        // 
-        // dateColumn
-        // 
-        this.dateColumn.Caption = StringTable.bju(-3992807);
-        this.dateColumn.FieldName = StringTable.bju(-3992807);
-        this.dateColumn.Name = "dateColumn";
-        this.dateColumn.Visible = true;
-        this.dateColumn.VisibleIndex = 1;
-        this.dateColumn.Width = 90;
-        // 
-        // customerColumn
-        // 
-        this.customerColumn.Caption = StringTable.bju(-4098419);
-        this.customerColumn.FieldName = StringTable.bju(-4098419);
-        this.customerColumn.Name = "customerColumn";
-        this.customerColumn.Visible = true;
-        this.customerColumn.VisibleIndex = 2;
-        this.customerColumn.Width = 120;
-        // 
-        // notesColumn
-        // 
-        this.notesColumn.Caption = StringTable.bju(-3993072);
-        this.notesColumn.FieldName = StringTable.bju(-3993072);
-        this.notesColumn.Name = "notesColumn";
-        this.notesColumn.Visible = true;
-        this.notesColumn.VisibleIndex = 3;
-        this.notesColumn.Width = 240;
-        // 
-        // buttonPanel
-        // 
-        this.buttonPanel.Controls.Add(this.newButton);
-        this.buttonPanel.Controls.Add(this.editButton);
-        this.buttonPanel.Controls.Add(this.selectButton);
-        this.buttonPanel.Controls.Add(this.refreshButton);
-        this.buttonPanel.Controls.Add(this.closeButton);
-        this.buttonPanel.Dock = DockStyle.Bottom;
-        this.buttonPanel.Name = "buttonPanel";
-        this.buttonPanel.Size = new Size(600, 40);
-        this.buttonPanel.TabIndex = 1;
-        // 
-        // newButton
-        // 
-        this.newButton.Location = new Point(8, 8);
-        this.newButton.Name = "newButton";
-        this.newButton.Size = new Size(84, 24);
-        this.newButton.TabIndex = 0;
-        this.newButton.Text = "New";
-        this.newButton.Click += new EventHandler(newButton_Click);
-        // 
-        // editButton
-        // 
-        this.editButton.Location = new Point(98, 8);
-        this.editButton.Name = "editButton";
-        this.editButton.Size = new Size(84, 24);
-        this.editButton.TabIndex = 1;
-        this.editButton.Text = "Edit";
-        this.editButton.Click += new EventHandler(editButton_Click);
-        // 
-        // selectButton
-        // 
-        this.selectButton.Location = new Point(328, 8);
-        this.selectButton.Name = "selectButton";
-        this.selectButton.Size = new Size(84, 24);
-        this.selectButton.TabIndex = 10;
-        this.selectButton.Text = "Select";
-        this.selectButton.Visible = false;
-        this.selectButton.Click += new EventHandler(selectButton_Click);
-        // 
-        // refreshButton
-        // 
-        this.refreshButton.Location = new Point(418, 8);
-        this.refreshButton.Name = "refreshButton";
-        this.refreshButton.Size = new Size(84, 24);
-        this.refreshButton.TabIndex = 11;
-        this.refreshButton.Text = "Refresh";
-        this.refreshButton.Click += new EventHandler(refreshButton_Click);
-        // 
-        // closeButton
-        // 
-        this.closeButton.Location = new Point(508, 8);
-        this.closeButton.Name = "closeButton";
-        this.closeButton.Size = new Size(84, 24);
-        this.closeButton.TabIndex = 12;
-        this.closeButton.Text = "Close";
-        this.closeButton.Click += new EventHandler(closeButton_Click);
-        // 
-        // RecordBrowserForm3
-        // 
-        this.AutoScaleDimensions = new SizeF(6F, 13F);
-        this.AutoScaleMode = AutoScaleMode.Font;
-        this.ClientSize = new Size(600, 400);
-        this.Controls.Add(this.gridControl);
-        this.Controls.Add(this.buttonPanel);
-        this.Name = StringTable.bju(-4111325);
-        this.StartPosition = FormStartPosition.CenterParent;
-        this.Text = "Invoices";
-        ((System.ComponentModel.ISupportInitialize)(this.gridControl)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(this.gridView)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(this.buttonPanel)).EndInit();
-        this.buttonPanel.ResumeLayout(false);
-        this.ResumeLayout(false);
+        return value == null ? new ItemEntryForm() : new ItemEntryForm(value);
     }
 }

@@ -1,51 +1,18 @@
-using System;
-using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 
 /// <summary>
 /// List of the records that RecordEditorForm edits (its table, keyed by the same column it updates
 /// by). RecordEditorForm refreshes it after saving; in picker mode (ShowAsPicker) it hands back the
 /// picked key.
 /// </summary>
-public sealed class RecordListForm5 : XtraForm
+public sealed class RecordListForm5 : RecordListBase
 {
-    private PostgresDatabase database;
-    private QueryExecutor query;
-    private GridControl gridControl;
-    private GridView gridView;
-    private GridColumn keyColumn;
-    private GridColumn valueColumn;
-    private PanelControl buttonPanel;
-    private SimpleButton newButton;
-    private SimpleButton editButton;
-    private SimpleButton selectButton;
-    private SimpleButton refreshButton;
-    private SimpleButton closeButton;
-
-    /// <summary>
-    /// 1 once a row was picked in picker mode, -1 when the form was closed any other way.
-    /// </summary>
-    private int pickResult = -1;
-    private string selectedValue = string.Empty;
-    private bool pickerMode = false;
-    private System.ComponentModel.IContainer components = null;
-
     public RecordListForm5()
+        : base(StringTable.bju(-4040357), "List",
+            Column(StringTable.bju(-3992536), StringTable.bju(-3992536), "keyColumn", 0, 200),
+            Column(StringTable.bju(-3992728), StringTable.bju(-3992728), "valueColumn", 1, 200))
     {
-        InitializeComponent();
-        database = SettingsStore.Source;
-        query = new QueryExecutor(database);
-        RefreshGrid();
-    }
-
-    public string GetSelectedValue()
-    {
-        return selectedValue;
     }
 
     /// <summary>
@@ -54,246 +21,21 @@ public sealed class RecordListForm5 : XtraForm
     /// </summary>
     public int ShowAsPicker()
     {
-        pickerMode = true;
-        pickResult = -1;
-        selectButton.Visible = true;
-        ShowDialog();
-        return pickResult;
+        return ShowPicker();
     }
 
-    /// <summary>
-    /// Reloads the rows and keeps the focused position, so an open list follows the changes made in
-    /// the editor that calls this.
-    /// </summary>
-    public void RefreshGrid()
+    protected override string ListQuery
     {
-        if (database.GetConnection() == null)
-        {
-            MessageBox.Show(StringTable.bju(-3992001), Messages.Caption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            return;
-        }
-        int focused = gridView.FocusedRowHandle;
-        query = new QueryExecutor(database);
-        query.SetCommandText("SELECT * FROM " + StringTable.bju(-4040060));
-        DataTable table = null;
-        if (query.FillTable(StringTable.bju(-3995302), ref table) > 0 || table == null)
-        {
-            return;
-        }
-        gridControl.DataSource = table;
-        if (focused > 0 && focused < table.Rows.Count)
-        {
-            gridView.FocusedRowHandle = focused;
-        }
+        get { return "SELECT * FROM " + StringTable.bju(-4040060); }
     }
 
-    private string GetFocusedValue()
+    protected override string ValueField
     {
-        string value = string.Empty;
-        try
-        {
-            int row = gridView.GetSelectedRows()[0];
-            value = Convert.ToString(gridView.GetRowCellValue(row, StringTable.bju(-3992536)));
-        }
-        catch (Exception)
-        {
-        }
-        return value;
+        get { return StringTable.bju(-3992536); }
     }
 
-    private void selectButton_Click(object sender, EventArgs e)
+    protected override Form CreateEditor(string value)
     {
-        string value = GetFocusedValue();
-        if (value == string.Empty)
-        {
-            return;
-        }
-        selectedValue = value;
-        pickResult = 1;
-        Close();
-    }
-
-    /// <summary>
-    /// A double click picks the row in picker mode and opens it in the editor otherwise.
-    /// </summary>
-    private void gridView_DoubleClick(object sender, EventArgs e)
-    {
-        if (pickerMode)
-        {
-            selectButton_Click(sender, e);
-        }
-        else
-        {
-            editButton_Click(sender, e);
-        }
-    }
-
-    private void newButton_Click(object sender, EventArgs e)
-    {
-        RecordEditorForm form = new RecordEditorForm();
-        form.ShowDialog();
-        RefreshGrid();
-    }
-
-    private void editButton_Click(object sender, EventArgs e)
-    {
-        string value = GetFocusedValue();
-        if (value == string.Empty)
-        {
-            return;
-        }
-        RecordEditorForm form = new RecordEditorForm(value);
-        form.ShowDialog();
-        RefreshGrid();
-    }
-
-    private void refreshButton_Click(object sender, EventArgs e)
-    {
-        RefreshGrid();
-    }
-
-    private void closeButton_Click(object sender, EventArgs e)
-    {
-        Close();
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-        if (disposing && components != null)
-        {
-            components.Dispose();
-        }
-        base.Dispose(disposing);
-    }
-
-    private void InitializeComponent()
-    {
-        this.gridControl = new GridControl();
-        this.gridView = new GridView();
-        this.keyColumn = new GridColumn();
-        this.valueColumn = new GridColumn();
-        this.buttonPanel = new PanelControl();
-        this.newButton = new SimpleButton();
-        this.editButton = new SimpleButton();
-        this.selectButton = new SimpleButton();
-        this.refreshButton = new SimpleButton();
-        this.closeButton = new SimpleButton();
-        ((System.ComponentModel.ISupportInitialize)(this.gridControl)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(this.gridView)).BeginInit();
-        ((System.ComponentModel.ISupportInitialize)(this.buttonPanel)).BeginInit();
-        this.buttonPanel.SuspendLayout();
-        this.SuspendLayout();
-        // 
-        // gridControl
-        // 
-        this.gridControl.Dock = DockStyle.Fill;
-        this.gridControl.MainView = this.gridView;
-        this.gridControl.Name = "gridControl";
-        this.gridControl.TabIndex = 0;
-        this.gridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView });
-        // 
-        // gridView
-        // 
-        this.gridView.Columns.AddRange(new GridColumn[] {
-            this.keyColumn,
-            this.valueColumn
-        });
-        this.gridView.GridControl = this.gridControl;
-        this.gridView.Name = "gridView";
-        this.gridView.OptionsBehavior.Editable = false;
-        this.gridView.OptionsView.ShowGroupPanel = false;
-        this.gridView.DoubleClick += new EventHandler(gridView_DoubleClick);
-        // 
-        // keyColumn
-        // 
-        this.keyColumn.Caption = StringTable.bju(-3992536);
-        this.keyColumn.FieldName = StringTable.bju(-3992536);
-        this.keyColumn.Name = "keyColumn";
-        this.keyColumn.Visible = true;
-        this.keyColumn.VisibleIndex = 0;
-        this.keyColumn.Width = 200;
-        // 
-        // valueColumn
-        // 
-        this.valueColumn.Caption = StringTable.bju(-3992728);
-        this.valueColumn.FieldName = StringTable.bju(-3992728);
-        this.valueColumn.Name = "valueColumn";
-        this.valueColumn.Visible = true;
-        this.valueColumn.VisibleIndex = 1;
-        this.valueColumn.Width = 200;
-        // 
-        // buttonPanel
-        // 
-        this.buttonPanel.Controls.Add(this.newButton);
-        this.buttonPanel.Controls.Add(this.editButton);
-        this.buttonPanel.Controls.Add(this.selectButton);
-        this.buttonPanel.Controls.Add(this.refreshButton);
-        this.buttonPanel.Controls.Add(this.closeButton);
-        this.buttonPanel.Dock = DockStyle.Bottom;
-        this.buttonPanel.Name = "buttonPanel";
-        this.buttonPanel.Size = new Size(600, 40);
-        this.buttonPanel.TabIndex = 1;
-        // 
-        // newButton
-        // 
-        this.newButton.Location = new Point(8, 8);
-        this.newButton.Name = "newButton";
-        this.newButton.Size = new Size(84, 24);
-        this.newButton.TabIndex = 0;
-        this.newButton.Text = "New";
-        this.newButton.Click += new EventHandler(newButton_Click);
-        // 
-        // editButton
-        // 
-        this.editButton.Location = new Point(98, 8);
-        this.editButton.Name = "editButton";
-        this.editButton.Size = new Size(84, 24);
-        this.editButton.TabIndex = 1;
-        this.editButton.Text = "Edit";
-        this.editButton.Click += new EventHandler(editButton_Click);
-        // 
-        // selectButton
-        // 
-        this.selectButton.Location = new Point(328, 8);
-        this.selectButton.Name = "selectButton";
-        this.selectButton.Size = new Size(84, 24);
-        this.selectButton.TabIndex = 10;
-        this.selectButton.Text = "Select";
-        this.selectButton.Visible = false;
-        this.selectButton.Click += new EventHandler(selectButton_Click);
-        // 
-        // refreshButton
-        // 
-        this.refreshButton.Location = new Point(418, 8);
-        this.refreshButton.Name = "refreshButton";
-        this.refreshButton.Size = new Size(84, 24);
-        this.refreshButton.TabIndex = 11;
-        this.refreshButton.Text = "Refresh";
-        this.refreshButton.Click += new EventHandler(refreshButton_Click);
-        // 
-        // closeButton
-        // 
-        this.closeButton.Location = new Point(508, 8);
-        this.closeButton.Name = "closeButton";
-        this.closeButton.Size = new Size(84, 24);
-        this.closeButton.TabIndex = 12;
-        this.closeButton.Text = "Close";
-        this.closeButton.Click += new EventHandler(closeButton_Click);
-        // 
-        // RecordListForm5
-        // 
-        this.AutoScaleDimensions = new SizeF(6F, 13F);
-        this.AutoScaleMode = AutoScaleMode.Font;
-        this.ClientSize = new Size(600, 400);
-        this.Controls.Add(this.gridControl);
-        this.Controls.Add(this.buttonPanel);
-        this.Name = StringTable.bju(-4040357);
-        this.StartPosition = FormStartPosition.CenterParent;
-        this.Text = "List";
-        ((System.ComponentModel.ISupportInitialize)(this.gridControl)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(this.gridView)).EndInit();
-        ((System.ComponentModel.ISupportInitialize)(this.buttonPanel)).EndInit();
-        this.buttonPanel.ResumeLayout(false);
-        this.ResumeLayout(false);
+        return value == null ? new RecordEditorForm() : new RecordEditorForm(value);
     }
 }
