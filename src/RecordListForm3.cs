@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Views.Grid;
 /// the same statement, run for today, with the same columns. The picked row's value member is
 /// returned, so the caller can reload its lookup and set the value.
 /// </summary>
-public sealed class RecordListForm3 : XtraForm
+public class RecordListForm3 : XtraForm
 {
     private PostgresDatabase database;
     private QueryExecutor query;
@@ -53,11 +53,26 @@ public sealed class RecordListForm3 : XtraForm
     /// </summary>
     public int ShowAsDialog()
     {
-        pickerMode = true;
+        ShowSelectButton();
         pickResult = -1;
-        selectButton.Visible = true;
         ShowDialog();
         return pickResult;
+    }
+
+    /// <summary>
+    /// Puts the list in picker mode: the Select button shows, and a double click picks.
+    /// </summary>
+    protected void ShowSelectButton()
+    {
+        pickerMode = true;
+        selectButton.Visible = true;
+    }
+
+    /// <summary>
+    /// Called with the picked value before the list closes.
+    /// </summary>
+    protected virtual void OnPicked(string value)
+    {
     }
 
     /// <summary>
@@ -109,6 +124,7 @@ public sealed class RecordListForm3 : XtraForm
             return;
         }
         selectedValue = value;
+        OnPicked(value);
         pickResult = 1;
         Close();
     }
