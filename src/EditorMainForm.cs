@@ -208,6 +208,9 @@ public sealed class EditorMainForm : RibbonForm
         InitializeComponent();
         // The program's screens find the main window by this name (AppUtilities.NotifyMainForm).
         Name = "XtraForm1";
+        // The screens open as its MDI children (MdiParent = Form.ActiveForm) under its tabbed MDI
+        // manager, which the hidden designer code sets up with the rest of the window.
+        IsMdiContainer = true;
 
         m_cultureInfo = new System.Globalization.CultureInfo(StringTable.GetString(-4055166));
         m_licensed = false;

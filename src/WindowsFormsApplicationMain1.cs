@@ -44,11 +44,18 @@ static class Program
 
         //创建主菜单
         EditorMainForm mainForm = new EditorMainForm();
-        // A screen started by name opens over the main window, which the screens' code expects
-        // to be open (AppUtilities.NotifyMainForm).
+        // A screen started by name opens inside the main window, as the program's screens open
+        // theirs: its code looks the main window up (AppUtilities.NotifyMainForm) and opens
+        // further screens beside itself (this.MdiParent).
+        Form screen = mainForm;
         if (args.Length > 0)
+        {
+            mainForm.Bounds = Screen.PrimaryScreen.WorkingArea;
             mainForm.Show();
-        Application.Run(args.Length > 0 ? CreateForm(args) : mainForm);
+            screen = CreateForm(args);
+            screen.MdiParent = mainForm;
+        }
+        Application.Run(screen);
     }
 
     /// <summary>

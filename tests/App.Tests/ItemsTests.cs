@@ -441,55 +441,70 @@ namespace App.Tests
             Assert.Single(toolTexts);
             Assert.False(toolChecked);
         }
-        private static void Invoke(object form, string method)
-        {
-            form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
-        }
 
         /// <summary>
-        /// The item entry (invoice) screen and the item browser started by name end their Load in
-        /// AppUtilities.NotifyMainForm, which needs the main window (core/shell gap), so these take
-        /// the form as the start makes it, unshown, and run the button's handler as its click does.
-        /// An invoice with no item lines is refused with a message.
+        /// The invoice entry opened on an invoice number (the list's edit does so) refuses to save
+        /// an invoice with no item lines: one message, and the screen stays open. (Opened without
+        /// a number it stops in its constructor, reading a file whose name is a hidden string.)
         /// </summary>
         [Fact]
         public void ItemEntryRefusesToSaveAnInvoiceWithoutItems()
         {
             CoreTests.OpenSource();
-            // The currency file it reads beside the program (its name is a hidden string).
-            string currency = Application.StartupPath + "BorgGHNMN";
-            System.IO.File.WriteAllText(currency, "EUR\n");
-            ItemEntryForm form = null;
-            try
+            Screens.Start(new[] { "ItemEntryForm", "1" }, form =>
             {
-                CoreTests.Answering(() => form = new ItemEntryForm());
-                Assert.Equal("EUR", Field<TextEdit>(form, "currencyEdit").Text);
-                List<string> texts = CoreTests.Answering(() => Invoke(form, "SaveButton_Click"));
+                List<string> texts = CoreTests.Answering(() => Field<SimpleButton>(form, "saveButton").PerformClick());
                 Assert.Single(texts);
-                Assert.Equal(string.Empty, Field<TextEdit>(form, "invoiceNumberEdit").EditValue);
-            }
-            finally
-            {
-                form?.Dispose();
-                System.IO.File.Delete(currency);
-            }
+                Assert.True(form.Visible);
+            });
         }
 
+        /// <summary>
+        /// Deleting the invoice goes on unless the question is answered No (its statements are
+        /// hidden strings) and then closes the screen.
+        /// </summary>
         [Fact]
-        public void ItemBrowserAsksForARowBeforeEditing()
+        public void ItemEntryDeleteGoesOnUnlessAnsweredNoAndCloses()
         {
             CoreTests.OpenSource();
-            ItemBrowserForm2 form = new ItemBrowserForm2();
-            try
+            Screens.Start(new[] { "ItemEntryForm", "1" }, form =>
             {
-                List<string> texts = CoreTests.Answering(() => Invoke(form, "EditButtonClick"));
-                Assert.Single(texts);
+                List<string> texts = CoreTests.Answering(() => Field<SimpleButton>(form, "deleteButton").PerformClick());
+                // The question (a hidden text) answered with OK, not No.
+                Assert.Equal(new[] { string.Empty }, texts);
+                Assert.False(form.Visible);
+            });
+        }
+
+        /// <summary>
+        /// The item list asks for a row before it edits or deletes one (its rows come from hidden
+        /// SQL, so none can be picked) and opens no editor.
+        /// </summary>
+        [Fact]
+        public void ItemListAsksForARowBeforeEditingOrDeleting()
+        {
+            CoreTests.OpenSource();
+            Screens.Start(new[] { "ItemBrowserForm2" }, form =>
+            {
+                Assert.Single(CoreTests.Answering(() => Field<SimpleButton>(form, "editButton").PerformClick()));
+                Assert.Single(CoreTests.Answering(() => Field<SimpleButton>(form, "deleteButton").PerformClick()));
                 Assert.Null(OpenForm("EntryForm"));
-            }
-            finally
+                Assert.True(form.Visible);
+            });
+        }
+
+        /// <summary>The item list's Add opens the entry dialog; the list stays open after it.</summary>
+        [Fact]
+        public void ItemListAddOpensTheEntryDialog()
+        {
+            CoreTests.OpenSource();
+            Screens.Start(new[] { "ItemBrowserForm2" }, form =>
             {
-                form.Dispose();
-            }
+                bool shown = false;
+                Watching("EntryForm", entry => shown = true, () => Field<SimpleButton>(form, "addButton").PerformClick());
+                Assert.True(shown);
+                Assert.True(form.Visible);
+            });
         }
     }
 }

@@ -29,9 +29,8 @@ namespace App.Tests
         }
 
         /// <summary>
-        /// Closing these windows ends in AppUtilities.NotifyMainForm, which needs the main window
-        /// that a screen started by its name does not have; so the test takes their closing
-        /// handlers off and lets the window go.
+        /// Closing these windows asks (Yes/No/Cancel) whether to save the open entry; the test
+        /// takes their closing handlers off and lets the window go without that question.
         /// </summary>
         private static void Release(Form form)
         {
@@ -183,6 +182,45 @@ namespace App.Tests
                 List<string> texts = Shown(() => Field<SimpleButton>(form, "saveButton").PerformClick());
 
                 Assert.Single(texts);
+                Release(form);
+            });
+        }
+
+        [Fact]
+        public void RecordEditorFormWillNotSaveWithoutAName()
+        {
+            CoreTests.OpenSource();
+            Screens.Start(new[] { "RecordEditorForm" }, form =>
+            {
+                List<string> texts = Shown(() => Field<SimpleButton>(form, "btn_edit").PerformClick());
+
+                // The name check comes before any caption is read, so nothing is written and the
+                // entry stays a new one.
+                Assert.Single(texts);
+                Assert.Equal(AppUtilities.FormMode.Create, Field<AppUtilities.FormMode>(form, "client_status"));
+                Release(form);
+            });
+        }
+
+        /// <summary>
+        /// The employee and rack editors check their code first; after the notice they reload the
+        /// open list windows, found by a form name that is a hidden string, so the cast to the list
+        /// class meets the editor's own window (its name is hidden too) and fails.
+        /// </summary>
+        [Theory]
+        [InlineData("RecordEditForm5", "sbEdit", "refreshData")]
+        [InlineData("RecordEditForm8", "btnIsi", "RefreshDaftar")]
+        public void EditorAsksForACodeBeforeSaving(string screen, string saveButton, string reload)
+        {
+            CoreTests.OpenSource();
+            Screens.Start(new[] { screen }, form =>
+            {
+                Exception stopped = null;
+                List<string> texts = Shown(() => stopped = Record.Exception(() => Field<SimpleButton>(form, saveButton).PerformClick()));
+
+                Assert.Single(texts);
+                Assert.IsType<InvalidCastException>(stopped);
+                Assert.Contains(reload, stopped.StackTrace);
                 Release(form);
             });
         }

@@ -282,6 +282,42 @@ namespace App.Tests
             });
         }
 
+        // ---- ReportForm2: daily meal sales ----
+
+        [Fact]
+        public void Report2ReadsTheServiceTimeOfTheUserAndKeepsShowEnabledWhenTheRightsQueryFails()
+        {
+            Rows("INSERT INTO tbl_service_time (uid, service_time_desc) VALUES ('test-st', 'Lunchtest')",
+                "DELETE FROM tbl_service_time WHERE uid = 'test-st'");
+            Rows("INSERT INTO tbl_currency_exchange (id, service_time) VALUES ('" + AppSettings.CurrentUser + "', 'test-st')",
+                "DELETE FROM tbl_currency_exchange WHERE service_time = 'test-st'");
+            Screens.Start(new[] { "ReportForm2" }, form =>
+            {
+                // Load read the user's service time; the rights query built around it is a hidden
+                // text, so the database refuses it and the button is left as it is.
+                Assert.Contains(Screens.Messages, m => m.StartsWith(Messages.DatabaseErrorMessage) && m.Contains("\"Lunchtest\""));
+                Assert.True(Field<SimpleButton>(form, "btnShow").Enabled);
+            });
+        }
+
+        // ---- ReportListForm: list of reports ----
+
+        [Fact]
+        public void ReportListAddOpensTheEditFormWhichClosesBackToTheList()
+        {
+            Screens.Start(new[] { "ReportListForm" }, form =>
+            {
+                Answering(() => Field<SimpleButton>(form, "btnAdd").PerformClick());
+                RecordEditForm editor = Application.OpenForms.OfType<RecordEditForm>().Single();
+                Assert.True(editor.Visible);
+                // The unsaved-record question is answered without Yes or Cancel: the form closes and
+                // tells the main window.
+                Assert.Null(Thrown(() => Answering(() => editor.Close())));
+                Assert.True(editor.IsDisposed);
+                Assert.True(form.Visible);
+            });
+        }
+
         // ---- Screens that open from the start ----
 
         [Fact]

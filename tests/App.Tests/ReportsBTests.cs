@@ -14,7 +14,7 @@ namespace App.Tests
 {
     /// <summary>
     /// Reports B: the date-range, account-statement and report-list screens, started by name as the
-    /// start does, with the database opened the way ServerPickerForm opens it.
+    /// start does (the start opens the database from the settings).
     /// </summary>
     public class ReportsBTests
     {
@@ -127,6 +127,21 @@ namespace App.Tests
         }
 
         [Fact]
+        public void ItemCard_WithoutAnItemCode_ShowsTheNoticeAndQueriesNothing()
+        {
+            bool previewed = true;
+            Start("DateRangeReportForm2", form =>
+            {
+                Screens.Messages.Clear();
+                Click(Field<SimpleButton>(form, "btnDialog"));
+                previewed = Application.OpenForms.Cast<Form>().Any(f => f.GetType() == typeof(Form) || f is ReportDesignerForm);
+            });
+            Assert.False(previewed);
+            // The notice's text is a hidden string (empty).
+            Assert.Equal(new[] { "" }, Screens.Messages);
+        }
+
+        [Fact]
         public void AccountStatement_BalanceBeforeTheRangeIsTheOpeningRow_AndRangeEndsAreIncluded()
         {
             AddAccount();
@@ -199,11 +214,10 @@ namespace App.Tests
 
         private static void Start(string formName, Action<Form> act)
         {
-            Connect();
             Screens.Start(new[] { formName }, act);
         }
 
-        /// <summary>Opens the database as ServerPickerForm.OpenSelectedDatabase does.</summary>
+        /// <summary>Opens the database as ServerPickerForm.OpenSelectedDatabase does (for a form built without the start).</summary>
         private static void Connect()
         {
             if (SettingsStore.Current != null && SettingsStore.Current.GetConnection() != null

@@ -88,11 +88,16 @@ namespace DevExpress.XtraEditors
         /// <summary>Closes the drop-down; an accepted value becomes the EditValue.</summary>
         protected void ClosePopup(object value, bool accept)
         {
-            CloseDropDown();
+            // The closed list is disposed only after the value's change handlers ran: a message
+            // box that they show enables every window again, the closed list too, as it goes.
+            ToolStripDropDown closing = dropDown;
+            dropDown = null;
+            closing?.Close();
             if (accept)
             {
                 SetEditValue(value, true);
             }
+            closing?.Dispose();
             MaskBox.Focus();
         }
 
