@@ -218,7 +218,8 @@ internal sealed partial class SqlBatch
         command.CommandText = sql.ToString();
         for (int index = 0; index < ParameterCount(); index++)
         {
-            command.Parameters.AddWithValue(parameterNames[index].ToString(), parameterValues[index]);
+            // An empty editor hands in null, which Npgsql takes only as DBNull.
+            command.Parameters.AddWithValue(parameterNames[index].ToString(), parameterValues[index] ?? DBNull.Value);
         }
         try
         {

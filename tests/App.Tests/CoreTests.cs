@@ -170,7 +170,8 @@ namespace App.Tests
             try
             {
                 SqlBatch batch = new SqlBatch();
-                foreach (object[] row in new[] { new object[] { first, 1m }, new object[] { second, 2m } })
+                // An empty value (null) is written as NULL.
+                foreach (object[] row in new[] { new object[] { first, 1m }, new object[] { second, null } })
                 {
                     batch.Start(SqlBatch.StatementKind.Raw, string.Empty);
                     batch.SetPrefix("INSERT INTO cfg_printer (sertag, serip) VALUES (@tag, @ip);");
@@ -182,7 +183,7 @@ namespace App.Tests
                 Assert.Equal(0, batch.Execute(out error));
                 Assert.Equal(string.Empty, error);
                 Assert.Equal(1m, Printers(SettingsStore.Source, first).Rows[0]["serip"]);
-                Assert.Equal(2m, Printers(SettingsStore.Source, second).Rows[0]["serip"]);
+                Assert.Equal(DBNull.Value, Printers(SettingsStore.Source, second).Rows[0]["serip"]);
             }
             finally
             {
