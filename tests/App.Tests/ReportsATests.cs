@@ -285,7 +285,7 @@ namespace App.Tests
         // ---- ReportForm2: daily meal sales ----
 
         [Fact]
-        public void Report2ReadsTheServiceTimeOfTheUserAndKeepsShowEnabledWhenTheRightsQueryFails()
+        public void Report2ReadsTheServiceTimeOfTheUserAndShowOpensThePurchaseEntryBesideIt()
         {
             Rows("INSERT INTO tbl_service_time (uid, service_time_desc) VALUES ('test-st', 'Lunchtest')",
                 "DELETE FROM tbl_service_time WHERE uid = 'test-st'");
@@ -297,6 +297,11 @@ namespace App.Tests
                 // text, so the database refuses it and the button is left as it is.
                 Assert.Contains(Screens.Messages, m => m.StartsWith(Messages.DatabaseErrorMessage) && m.Contains("\"Lunchtest\""));
                 Assert.True(Field<SimpleButton>(form, "btnShow").Enabled);
+                // Show opens the purchase entry in the main window that holds this screen.
+                Answering(() => Field<SimpleButton>(form, "btnShow").PerformClick());
+                PurchaseEntryForm entry = Application.OpenForms.OfType<PurchaseEntryForm>().Single();
+                Assert.Same(form.MdiParent, entry.MdiParent);
+                Assert.IsType<EditorMainForm>(entry.MdiParent);
             });
         }
 
