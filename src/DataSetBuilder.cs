@@ -1,45 +1,18 @@
-using System;
 using System.Data;
-using System.Windows.Forms;
 
 /// <summary>
-/// Report data for one document of DocumentEditForm: its header and its detail rows, read with the same
-/// statements the form loads them with, keyed by the document number.
+/// Report data for one document of DocumentEditForm: its header and its detail rows, keyed by the
+/// document number.
 /// </summary>
-internal sealed class DataSetBuilder
+internal sealed class DataSetBuilder : HeaderLinesData
 {
-    private QueryExecutor executor;
-    private string code = string.Empty;
-    private DataSet reportSet = new DataSet("Document");
-
     public DataSetBuilder(string code)
+        : base(code, "Document")
     {
-        this.executor = new QueryExecutor(SettingsStore.Source);
-        this.code = code;
     }
 
     public DataSet BuildDataSet()
     {
-        // Cleared first so repeated calls on one instance don't hit duplicate table names.
-        this.reportSet.Relations.Clear();
-        this.reportSet.Tables.Clear();
-        DataTable header = null;
-        DataTable lines = null;
-        this.executor.SetCommandText(StringTable.bju(-4091817));
-        this.executor.AddParameter(StringTable.bju(-3989525), this.code);
-        this.executor.FillTable("Header", ref header);
-        this.executor.SetCommandText(StringTable.bju(-4091745));
-        this.executor.AddParameter(StringTable.bju(-3989525), this.code);
-        this.executor.FillTable("Lines", ref lines);
-        try
-        {
-            this.reportSet.Tables.Add(header);
-            this.reportSet.Tables.Add(lines);
-        }
-        catch (Exception ex)
-        {
-            MessageBox.Show(ex.Message, Messages.Caption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-        }
-        return this.reportSet;
+        return Load(StringTable.bju(-4091817), StringTable.bju(-4091745));
     }
 }
