@@ -86,12 +86,15 @@ CREATE TABLE IF NOT EXISTS leia_venda (idvenda serial PRIMARY KEY, entrada times
 
 -- orders
 -- OrderEntryForm (rights, warehouse, next number, stored lines), PurchaseEntryForm (rights,
--- employees, monthly salaries), TransactionForm (rights, transaction, lines), EntryForm (users).
+-- employees, monthly salaries), TransactionForm (rights, transaction, lines), EntryForm (users),
+-- RecordPickerForm (the goods receipts OrderEntryForm stores).
 CREATE SCHEMA IF NOT EXISTS db_management;
 CREATE TABLE IF NOT EXISTS db_management.tb_dbset_orderstyle_to_state (ma_dbset text, enabled integer, state_map text);
 CREATE TABLE IF NOT EXISTS db_management.tb_dbset_orderstyle_state (ma text, order_state_ma text, map_access_doc_permission text);
 CREATE TABLE IF NOT EXISTS tb_dm_kho (ma_kho text, dien_giai text, dia_chi text, dien_thoai text);
 CREATE TABLE IF NOT EXISTS tb_dbset_usersetting (so_ct text);
+CREATE TABLE IF NOT EXISTS ACC_NHAP_HANG_HEADER (so_ct_m text, ngay_ct timestamp, ma_nha_cung_cap text, ten_nha_cung_cap text,
+    dien_giai text, thanh_tien double precision);
 CREATE TABLE IF NOT EXISTS tb_nhap_hang_detail (so_ct text, ma_hang_hoa text, ten_hang_hoa text, so_luong double precision,
     ma_lo text, gia_nhap double precision, chiet_khau double precision, thanh_tien double precision, stt double precision);
 CREATE TABLE IF NOT EXISTS tbl_resto_pegawai_fitur_akses (idLogin text, idUsers text);

@@ -538,5 +538,26 @@ namespace App.Tests
                 }
             });
         }
+
+        [Fact]
+        public void ReceiptListShowsTheStoredReceiptsNewestFirst()
+        {
+            string older = NewTag(), newer = NewTag();
+            Sql("INSERT INTO ACC_NHAP_HANG_HEADER (so_ct_m, ngay_ct, thanh_tien) VALUES (@a, '2026-01-01', 10), (@b, '2026-02-01', 20)",
+                "@a", older, "@b", newer);
+            try
+            {
+                Screens.Start(new[] { "RecordPickerForm" }, list =>
+                {
+                    DataTable rows = (DataTable)list.Controls.OfType<GridControl>().Single().DataSource;
+                    List<string> numbers = rows.Rows.Cast<DataRow>().Select(r => (string)r["so_ct_m"]).ToList();
+                    Assert.True(numbers.IndexOf(newer) >= 0 && numbers.IndexOf(newer) < numbers.IndexOf(older));
+                });
+            }
+            finally
+            {
+                Sql("DELETE FROM ACC_NHAP_HANG_HEADER WHERE so_ct_m = @a OR so_ct_m = @b", "@a", older, "@b", newer);
+            }
+        }
     }
 }
