@@ -31,10 +31,12 @@ namespace App.Tests
         }
 
         /// <summary>
-        /// Runs act while every message box it shows is answered with OK; returns their texts.
+        /// Runs act while every message box it shows is answered with OK; returns their texts, with
+        /// those that the start's own watcher answered meanwhile (Screens.Messages).
         /// </summary>
         internal static List<string> Answering(Action act)
         {
+            int before = Screens.Messages.Count;
             List<string> texts = new List<string>();
             using (Timer timer = new Timer { Interval = 100 })
             {
@@ -45,7 +47,7 @@ namespace App.Tests
                         open.Add(form);
                     foreach (Form form in open)
                     {
-                        if (form.Visible && form.GetType().Name == "MessageBoxForm")
+                        if (form.Visible && form.GetType().Name == "MessageBoxForm" && form.DialogResult != DialogResult.OK)
                         {
                             FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                             texts.Add(text != null ? (string)text.GetValue(form) : form.Text);
@@ -56,6 +58,7 @@ namespace App.Tests
                 timer.Start();
                 act();
             }
+            texts.AddRange(Screens.Messages.GetRange(before, Screens.Messages.Count - before));
             return texts;
         }
 

@@ -45,18 +45,6 @@ namespace App.Tests
             form.Dispose();
         }
 
-        /// <summary>
-        /// Runs act while its message boxes are answered with OK, and returns their texts (some
-        /// may be answered by the start's own watcher instead).
-        /// </summary>
-        private static List<string> Shown(Action act)
-        {
-            int before = Screens.Messages.Count;
-            List<string> texts = CoreTests.Answering(act);
-            texts.AddRange(Screens.Messages.GetRange(before, Screens.Messages.Count - before));
-            return texts;
-        }
-
         private static void Sql(string text, params object[] values)
         {
             using (NpgsqlConnection connection = new NpgsqlConnection(CoreTests.OpenSource().GetConnectionString()))
@@ -78,7 +66,7 @@ namespace App.Tests
             Screens.Start(new[] { "RecordEditForm" }, form =>
             {
                 AppUtilities.FormMode before = Field<AppUtilities.FormMode>(form, "mode");
-                List<string> texts = Shown(() => Field<SimpleButton>(form, "btnSave").PerformClick());
+                List<string> texts = CoreTests.Answering(() => Field<SimpleButton>(form, "btnSave").PerformClick());
 
                 Assert.Single(texts);
                 Assert.Equal(before, Field<AppUtilities.FormMode>(form, "mode"));
@@ -96,7 +84,7 @@ namespace App.Tests
                 Field<TextEdit>(form, "descriptionTextEdit").EditValue = "Rent";
                 Field<TextEdit>(form, "valueTextEdit").EditValue = 150m;
                 Field<DateEdit>(form, "dateEdit").EditValue = new DateTime(2026, 3, 1);
-                List<string> texts = Shown(() => Field<SimpleButton>(form, "saveButton").PerformClick());
+                List<string> texts = CoreTests.Answering(() => Field<SimpleButton>(form, "saveButton").PerformClick());
 
                 // Both updates go out; their table and column names are hidden strings, so the
                 // server gets statements with nothing to change, both count as done, the saved
@@ -115,7 +103,7 @@ namespace App.Tests
             {
                 Field<TextEdit>(form, "nameEdit").Text = "  ";
                 Field<DevExpress.XtraTab.XtraTabControl>(form, "tabControl").SelectedTabPageIndex = 1;
-                List<string> texts = Shown(() => Field<SimpleButton>(form, "finishButton").PerformClick());
+                List<string> texts = CoreTests.Answering(() => Field<SimpleButton>(form, "finishButton").PerformClick());
 
                 Assert.Single(texts);
                 Assert.Equal(0, Field<DevExpress.XtraTab.XtraTabControl>(form, "tabControl").SelectedTabPageIndex);
@@ -179,7 +167,7 @@ namespace App.Tests
             CoreTests.OpenSource();
             Screens.Start(new[] { "RecordEditForm9" }, form =>
             {
-                List<string> texts = Shown(() => Field<SimpleButton>(form, "saveButton").PerformClick());
+                List<string> texts = CoreTests.Answering(() => Field<SimpleButton>(form, "saveButton").PerformClick());
 
                 Assert.Single(texts);
                 Release(form);
@@ -192,7 +180,7 @@ namespace App.Tests
             CoreTests.OpenSource();
             Screens.Start(new[] { "RecordEditorForm" }, form =>
             {
-                List<string> texts = Shown(() => Field<SimpleButton>(form, "btn_edit").PerformClick());
+                List<string> texts = CoreTests.Answering(() => Field<SimpleButton>(form, "btn_edit").PerformClick());
 
                 // The name check comes before any caption is read, so nothing is written and the
                 // entry stays a new one.
@@ -216,7 +204,7 @@ namespace App.Tests
             Screens.Start(new[] { screen }, form =>
             {
                 Exception stopped = null;
-                List<string> texts = Shown(() => stopped = Record.Exception(() => Field<SimpleButton>(form, saveButton).PerformClick()));
+                List<string> texts = CoreTests.Answering(() => stopped = Record.Exception(() => Field<SimpleButton>(form, saveButton).PerformClick()));
 
                 Assert.Single(texts);
                 Assert.IsType<InvalidCastException>(stopped);

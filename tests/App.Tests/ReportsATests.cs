@@ -69,33 +69,6 @@ namespace App.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
-        /// <summary>
-        /// Runs act while the message boxes it opens are answered with OK (by a timer of its own as
-        /// well: the one of Screens does not always tick while act runs under Mono); returns their texts.
-        /// </summary>
-        private static List<string> Answering(Action act)
-        {
-            int from = Screens.Messages.Count;
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (open.Visible && open.GetType().Name == "MessageBoxForm" && open.DialogResult != DialogResult.OK)
-                    {
-                        FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        texts.Add(text != null ? (string)text.GetValue(open) : open.Text);
-                        open.DialogResult = DialogResult.OK;
-                    }
-                }
-            };
-            timer.Start();
-            try { act(); }
-            finally { timer.Dispose(); }
-            return texts.Concat(Screens.Messages.Skip(from)).ToList();
-        }
-
         private static Exception Thrown(Action act)
         {
             try { act(); return null; }
@@ -130,7 +103,7 @@ namespace App.Tests
         {
             Screens.Start(new[] { "ReportForm3" }, form =>
             {
-                List<string> messages = Answering(() => Field<SimpleButton>(form, "acheckA4").PerformClick());
+                List<string> messages = CoreTests.Answering(() => Field<SimpleButton>(form, "acheckA4").PerformClick());
                 Assert.Contains(messages, m => m.Contains("acc") && m.Contains("must have its value set"));
                 // No layout file 19.repx: the preview is refused with its own message.
                 Assert.Contains(messages, m => m.StartsWith("File not Exists."));
@@ -167,7 +140,7 @@ namespace App.Tests
                 Assert.Equal(1, list.Items.Count);
                 list.SelectedIndex = 0;
                 Exception stop = null;
-                List<string> messages = Answering(() => stop = Thrown(() => Field<SimpleButton>(form, "btnPreview").PerformClick()));
+                List<string> messages = CoreTests.Answering(() => stop = Thrown(() => Field<SimpleButton>(form, "btnPreview").PerformClick()));
                 // The order list's query is refused (empty bill range: a null parameter; its FROM names no
                 // table either); the shop query runs.
                 Assert.Contains(messages, m => m.StartsWith(Messages.DatabaseErrorMessage) && m.Contains("billfrom"));
@@ -229,7 +202,7 @@ namespace App.Tests
                     // caption <= 'dates': the Cyrillic kitchen captions and "zeta" sort after it.
                     Assert.Equal(new[] { "Beta", "Alpha" }, shown.Where(c => c == "Beta" || c == "Alpha" || c == "zeta" || c.StartsWith("Кухни")).ToArray());
                     list.SelectedIndex = Array.IndexOf(shown, "Alpha");
-                    List<string> messages = Answering(() => Field<SimpleButton>(form, "buildButton").PerformClick());
+                    List<string> messages = CoreTests.Answering(() => Field<SimpleButton>(form, "buildButton").PerformClick());
                     // The header query's text is garbled ("??Report???"): the database refuses it.
                     Assert.Contains(messages, m => m.Contains("\"??\""));
                     ReportDesignerForm designer = Application.OpenForms.OfType<ReportDesignerForm>().Single();
@@ -254,7 +227,7 @@ namespace App.Tests
                 {
                     ImageListBoxControl list = Field<ImageListBoxControl>(form, "reportListBox");
                     list.SelectedIndex = Enumerable.Range(0, list.Items.Count).First(i => list.Items[i].ToString() == "Beta");
-                    Answering(() => Field<SimpleButton>(form, "refreshButton").PerformClick());
+                    CoreTests.Answering(() => Field<SimpleButton>(form, "refreshButton").PerformClick());
                     Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.Text == "Beta");
                 });
             }
@@ -275,7 +248,7 @@ namespace App.Tests
                 Assert.Equal(2, list.Items.Count);
                 list.SelectedIndex = 0;
                 Exception stop = null;
-                Answering(() => stop = Thrown(() => Field<SimpleButton>(form, "btnPrintDesign").PerformClick()));
+                CoreTests.Answering(() => stop = Thrown(() => Field<SimpleButton>(form, "btnPrintDesign").PerformClick()));
                 // The report and profile queries are hidden strings, and so are ProfileTable's columns.
                 Assert.IsType<ArgumentException>(stop);
                 Assert.Empty(Field<DataSet>(form, "ds").Tables);
@@ -298,7 +271,7 @@ namespace App.Tests
                 Assert.Contains(Screens.Messages, m => m.StartsWith(Messages.DatabaseErrorMessage) && m.Contains("\"Lunchtest\""));
                 Assert.True(Field<SimpleButton>(form, "btnShow").Enabled);
                 // Show opens the purchase entry in the main window that holds this screen.
-                Answering(() => Field<SimpleButton>(form, "btnShow").PerformClick());
+                CoreTests.Answering(() => Field<SimpleButton>(form, "btnShow").PerformClick());
                 PurchaseEntryForm entry = Application.OpenForms.OfType<PurchaseEntryForm>().Single();
                 Assert.Same(form.MdiParent, entry.MdiParent);
                 Assert.IsType<EditorMainForm>(entry.MdiParent);
@@ -312,12 +285,12 @@ namespace App.Tests
         {
             Screens.Start(new[] { "ReportListForm" }, form =>
             {
-                Answering(() => Field<SimpleButton>(form, "btnAdd").PerformClick());
+                CoreTests.Answering(() => Field<SimpleButton>(form, "btnAdd").PerformClick());
                 RecordEditForm editor = Application.OpenForms.OfType<RecordEditForm>().Single();
                 Assert.True(editor.Visible);
                 // The unsaved-record question is answered without Yes or Cancel: the form closes and
                 // tells the main window.
-                Assert.Null(Thrown(() => Answering(() => editor.Close())));
+                Assert.Null(Thrown(() => CoreTests.Answering(() => editor.Close())));
                 Assert.True(editor.IsDisposed);
                 Assert.True(form.Visible);
             });
