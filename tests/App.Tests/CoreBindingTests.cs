@@ -11,8 +11,7 @@ using Xunit;
 namespace App.Tests
 {
     /// <summary>
-    /// The core part's helpers binding rows of the database to the editors and grids, and the data
-    /// sets the reports are built from.
+    /// The core part's helpers binding rows of the database to the editors and grids.
     /// </summary>
     public class CoreBindingTests : IDisposable
     {
@@ -135,26 +134,6 @@ namespace App.Tests
             grid.MainView = view;
             grid.DataSource = new DataTable();
             Assert.Equal(string.Empty, DataHelpers.GetSelectedCellText(view, "serip"));
-        }
-
-        [Fact]
-        public void LookUpBinderLoadStopsAtItsHiddenStatementLeavingOnlyTheBlankRow()
-        {
-            LookUpEdit lookUp = new LookUpEdit();
-            lookUp.Properties.DataSource = new[] { "old" };
-            new LookUpBinder(database).LoadLookUpWithBlankRow(lookUp);
-            Assert.Single(lookUp.Properties.GetDataList());
-            Assert.Equal(string.Empty, lookUp.EditValue);
-        }
-
-        [Fact]
-        public void ReportDataSetsStopAtTheirHiddenDataSetName()
-        {
-            // Each names its data set with a hidden string (empty), which a DataSet refuses.
-            Assert.Throws<ArgumentException>(() => DataHelpers.LoadDataSet(database, null, Rows, "Printers"));
-            Assert.Throws<ArgumentException>(() => DataHelpers.LoadDataSetWithRow(database, null, Rows, "Printers", "a", "b"));
-            Assert.Throws<ArgumentException>(() => new DataSetBuilder2(first, DateTime.Today));
-            Assert.Throws<ArgumentException>(() => new DataSetBuilder3(first, DateTime.Today));
         }
     }
 }

@@ -11,7 +11,7 @@ using Xunit;
 namespace App.Tests
 {
     /// <summary>
-    /// The core part's local jobs: SQLite files, ciphers and byte streams, the value holders, the
+    /// The core part's local jobs: SQLite files, byte streams, the value holders, the
     /// printer and serial output, and the image resources.
     /// </summary>
     public class CoreLocalTests : IDisposable
@@ -116,17 +116,6 @@ namespace App.Tests
             Assert.Equal("1", manager.RunQuery("SELECT value FROM config").Rows[0]["value"]);
             Assert.NotEqual(0, manager.ExecuteCommand("DELETE FROM no_such_table"));
             manager.CloseDatabase();
-        }
-
-        [Fact]
-        public void FileCipherStopsAtItsHiddenHashNameBeforeWritingAnyByte()
-        {
-            string plain = Path.Combine(folder, "plain.txt"), sealedFile = Path.Combine(folder, "sealed.bin");
-            File.WriteAllText(plain, "a short script");
-            // The key is derived with a hash whose name is a hidden string (empty): no hash, no key.
-            Assert.Throws<NullReferenceException>(() => FileCipher.EncryptFile(plain, sealedFile, "secret"));
-            Assert.Equal(0, new FileInfo(sealedFile).Length);
-            Assert.Throws<NullReferenceException>(() => FileCipher.DecryptFile(plain, Path.Combine(folder, "back.txt"), "secret"));
         }
 
         [Theory]

@@ -343,8 +343,7 @@ namespace App.Tests
             string level = "itm-" + Guid.NewGuid().ToString("N").Substring(0, 10);
             string currency = Application.StartupPath + "BorgGHNMN" + "Default Currency";
             System.IO.File.WriteAllText(currency, "IDR\n");
-            Scalar("INSERT INTO users_level (kode_users, id_level) VALUES (@u, @l)", "@u", AppSettings.UserCode, "@l", level);
-            Scalar("INSERT INTO level_menu (id_level, \"ADD\", edit, print, closing) VALUES (@l, 1, 1, 1, 0)", "@l", level);
+            OrdersTests.GiveTransactionRights(level);
             try
             {
                 CoreTests.OpenSource();
@@ -378,8 +377,7 @@ namespace App.Tests
             }
             finally
             {
-                Scalar("DELETE FROM level_menu WHERE id_level = @l", "@l", level);
-                Scalar("DELETE FROM users_level WHERE id_level = @l", "@l", level);
+                OrdersTests.RemoveTransactionRights(level);
                 System.IO.File.Delete(currency);
             }
         }

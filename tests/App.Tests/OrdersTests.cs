@@ -62,13 +62,13 @@ namespace App.Tests
         }
 
         /// <summary>The rights the transaction screen reads for the logged-in user (it indexes the first row).</summary>
-        private static void GiveTransactionRights(string level)
+        internal static void GiveTransactionRights(string level)
         {
             Sql("INSERT INTO users_level (kode_users, id_level) VALUES (@u, @l)", "@u", AppSettings.UserCode, "@l", level);
             Sql("INSERT INTO level_menu (id_level, \"ADD\", edit, print, closing) VALUES (@l, 1, 1, 1, 0)", "@l", level);
         }
 
-        private static void RemoveTransactionRights(string level)
+        internal static void RemoveTransactionRights(string level)
         {
             Sql("DELETE FROM level_menu WHERE id_level = @l", "@l", level);
             Sql("DELETE FROM users_level WHERE id_level = @l", "@l", level);

@@ -252,6 +252,8 @@ namespace App.Tests
             bool made = !System.IO.File.Exists(currency);
             if (made)
                 System.IO.File.WriteAllText(currency, "IDR\n");
+            string level = "rcb-" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            OrdersTests.GiveTransactionRights(level);
             try
             {
             OverMainWindow(() =>
@@ -268,6 +270,7 @@ namespace App.Tests
             }
             finally
             {
+                OrdersTests.RemoveTransactionRights(level);
                 if (made)
                     System.IO.File.Delete(currency);
             }

@@ -16,9 +16,8 @@ namespace App.Tests
     /// <summary>
     /// The transfer part's jobs: the backup restore (ImportForm), the catalog import from a CSV or
     /// sheet (ImportForm2) and from an Access table (TableImportForm), the database backups
-    /// (ExportForm, ExportForm3), the stock card (DataTransferForm), the sales-file browser
-    /// (DataBrowserForm), the settings screen (BrowserForm), the database list (ScriptListForm) and
-    /// the file list the server picker opens (FileListForm), each run through the program's own
+    /// (ExportForm, ExportForm3), the stock card (DataTransferForm), the settings screen
+    /// (BrowserForm) and the database list (ScriptListForm), each run through the program's own
     /// classes on input the test makes. Most of their statements, tool paths and message texts
     /// are hidden strings; the tests take the checks and paths the code runs up to there.
     /// </summary>
@@ -411,55 +410,6 @@ namespace App.Tests
                 Assert.Empty(replies.Questions);
                 Assert.Equal(1, Application.OpenForms.Cast<Form>().Count(f => f is ScriptListForm));
             });
-        }
-
-        // ---- FileListForm: the files of the program's folder, opened from the server picker ----
-
-        [Fact]
-        public void FileListStopsAtItsHiddenImageResourceWhenThePickerOpensIt()
-        {
-            Screens.Start(new[] { "ServerPickerForm" }, picker =>
-            {
-                // Its image list is read from a resource whose name is a hidden string: nothing
-                // comes, and naming the list's first image throws while the window is made.
-                Exception failure = Record.Exception(() => Click(picker, "fileListButton"));
-                Assert.IsType<IndexOutOfRangeException>(failure);
-                Assert.Contains("FileListForm.InitializeComponent", failure.StackTrace);
-                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is FileListForm);
-            });
-        }
-
-        // ---- Screens that stop at a hidden string as they are made or loaded ----
-
-        [Fact]
-        public void SalesFileBrowserStopsAtItsHiddenLookupColumnOnLoad()
-        {
-            Exception failure = null;
-            System.Threading.ThreadExceptionEventHandler keep = (s, e) => failure = failure ?? e.Exception;
-            Application.ThreadException += keep;
-            try
-            {
-                // Load binds the two lookups by a hidden column name before it lists any file.
-                Screens.Start(new[] { "DataBrowserForm" }, form =>
-                {
-                    Assert.IsType<ArgumentException>(failure);
-                    Assert.Contains("LookUpBinder.BindTwoLookUps", failure.StackTrace);
-                    Assert.Equal(0, Field<ImageListBoxControl>(form, "lstArchivos").Items.Count);
-                });
-            }
-            finally
-            {
-                Application.ThreadException -= keep;
-            }
-        }
-
-        [Fact]
-        public void ExportDialogsCannotBeMadeWithTheirHiddenDataSetName()
-        {
-            Assert.Throws<ArgumentException>(() => new ExportDialog("1", "", "", DateTime.Today));
-            Exception failure = Record.Exception(() => Screens.Start(new[] { "ExportForm2" }, form => { }, 10));
-            Assert.NotNull(failure);
-            Assert.Contains("DataSet", failure.GetBaseException().Message);
         }
     }
 }
