@@ -341,8 +341,7 @@ namespace App.Tests
         public void ItemPickerFromATransactionRefusesAChoiceWithoutARowAndClosesEmpty()
         {
             string level = "itm-" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            string currency = Application.StartupPath + "BorgGHNMN" + "Default Currency";
-            System.IO.File.WriteAllText(currency, "IDR\n");
+            string currency = OrdersTests.WriteCurrencyFile();
             OrdersTests.GiveTransactionRights(level);
             try
             {

@@ -75,7 +75,7 @@ namespace App.Tests
         }
 
         /// <summary>The currency file the transaction screen reads beside the program (AppUtilities.ReadTextFile).</summary>
-        private static string WriteCurrencyFile()
+        internal static string WriteCurrencyFile()
         {
             string path = Application.StartupPath + "BorgGHNMN" + "Default Currency";
             System.IO.File.WriteAllText(path, "IDR\n");

@@ -248,10 +248,7 @@ namespace App.Tests
         {
             List<string> texts = null;
             // TransactionForm reads its default currency from a file beside the program.
-            string currency = Application.StartupPath + "BorgGHNMNDefault Currency";
-            bool made = !System.IO.File.Exists(currency);
-            if (made)
-                System.IO.File.WriteAllText(currency, "IDR\n");
+            string currency = OrdersTests.WriteCurrencyFile();
             string level = "rcb-" + Guid.NewGuid().ToString("N").Substring(0, 10);
             OrdersTests.GiveTransactionRights(level);
             try
@@ -271,8 +268,7 @@ namespace App.Tests
             finally
             {
                 OrdersTests.RemoveTransactionRights(level);
-                if (made)
-                    System.IO.File.Delete(currency);
+                System.IO.File.Delete(currency);
             }
             return texts;
         }
