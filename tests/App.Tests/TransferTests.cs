@@ -8,7 +8,6 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Npgsql;
 using Xunit;
 
 namespace App.Tests
@@ -86,20 +85,6 @@ namespace App.Tests
             public void Dispose()
             {
                 timer.Dispose();
-            }
-        }
-
-        private static object Scalar(string text, params object[] pairs)
-        {
-            using (NpgsqlConnection connection = new NpgsqlConnection(CoreTests.OpenSource().GetConnectionString()))
-            {
-                connection.Open();
-                using (NpgsqlCommand command = new NpgsqlCommand(text, connection))
-                {
-                    for (int i = 0; i < pairs.Length; i += 2)
-                        command.Parameters.AddWithValue((string)pairs[i], pairs[i + 1]);
-                    return command.ExecuteScalar();
-                }
             }
         }
 
