@@ -30,6 +30,21 @@ namespace App.Tests
             return database;
         }
 
+        /// <summary>Runs a query on the program's database with the given name/value pairs and returns its first value.</summary>
+        internal static object Scalar(string text, params object[] pairs)
+        {
+            using (NpgsqlConnection connection = new NpgsqlConnection(OpenSource().GetConnectionString()))
+            {
+                connection.Open();
+                using (NpgsqlCommand command = new NpgsqlCommand(text, connection))
+                {
+                    for (int i = 0; i < pairs.Length; i += 2)
+                        command.Parameters.AddWithValue((string)pairs[i], pairs[i + 1]);
+                    return command.ExecuteScalar();
+                }
+            }
+        }
+
         /// <summary>
         /// Runs act while every message box it shows is answered with OK; returns their texts, with
         /// those that the start's own watcher answered meanwhile (Screens.Messages).

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
+using static App.Tests.Screens;
 
 namespace App.Tests
 {
@@ -15,11 +15,6 @@ namespace App.Tests
     /// </summary>
     public class DocumentsTests
     {
-        private static T Field<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         /// <summary>
         /// Closing these windows ends in AppUtilities.NotifyMainForm, which needs the main window
         /// that a screen started by its name does not have; so the test lets the window go without

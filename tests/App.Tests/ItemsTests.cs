@@ -6,8 +6,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using Npgsql;
 using Xunit;
+using static App.Tests.Screens;
 
 namespace App.Tests
 {
@@ -22,35 +22,6 @@ namespace App.Tests
     /// </summary>
     public class ItemsTests
     {
-        private static T Field<T>(object form, string name)
-        {
-            FieldInfo field = form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            Assert.NotNull(field);
-            return (T)field.GetValue(form);
-        }
-
-        private static object Scalar(string text, params object[] pairs)
-        {
-            using (NpgsqlConnection connection = new NpgsqlConnection(CoreTests.OpenSource().GetConnectionString()))
-            {
-                connection.Open();
-                using (NpgsqlCommand command = new NpgsqlCommand(text, connection))
-                {
-                    for (int i = 0; i < pairs.Length; i += 2)
-                        command.Parameters.AddWithValue((string)pairs[i], pairs[i + 1]);
-                    return command.ExecuteScalar();
-                }
-            }
-        }
-
-        private static Form OpenForm(string typeName)
-        {
-            foreach (Form form in Application.OpenForms)
-                if (form.GetType().Name == typeName)
-                    return form;
-            return null;
-        }
-
         /// <summary>A day of its own for each test's sales, far from the sales of today.</summary>
         private static DateTime NewDay()
         {
@@ -61,7 +32,7 @@ namespace App.Tests
         private static int Sale(DateTime day, string table, string seller, string payment, string delay, bool printed,
             bool cancelled = false, bool takenAway = false, double total = 10, double fee = 1, double service = 0.5)
         {
-            return Convert.ToInt32(Scalar("INSERT INTO leia_venda (entrada, mesa, vlrtotal, desconto, acrescimo, taxaserv, " +
+            return Convert.ToInt32(CoreTests.Scalar("INSERT INTO leia_venda (entrada, mesa, vlrtotal, desconto, acrescimo, taxaserv, " +
                 "pagamento, vendedor, atraso, impresso, cancelado, retirar) VALUES (@d, @m, @t, 0, @f, @s, @p, @v, @a, @i, @c, @r) " +
                 "RETURNING idvenda",
                 "@d", day.AddHours(12), "@m", table, "@t", total, "@f", fee, "@s", service, "@p", payment, "@v", seller,
@@ -70,7 +41,7 @@ namespace App.Tests
 
         private static void RemoveSales(DateTime day)
         {
-            Scalar("DELETE FROM leia_venda WHERE entrada >= @d AND entrada < @e", "@d", day, "@e", day.AddDays(1));
+            CoreTests.Scalar("DELETE FROM leia_venda WHERE entrada >= @d AND entrada < @e", "@d", day, "@e", day.AddDays(1));
         }
 
         /// <summary>
@@ -274,8 +245,8 @@ namespace App.Tests
             try
             {
                 Sale(day, "T1", "ana", "cash", "", false);
-                Scalar("INSERT INTO leia_perfil (idusuario, idperfil) VALUES (@u, @p)", "@u", user, "@p", profile);
-                Scalar("INSERT INTO leia_acaoperfil (idperfil, idacao, exclusao) VALUES (@p, 35, false)", "@p", profile);
+                CoreTests.Scalar("INSERT INTO leia_perfil (idusuario, idperfil) VALUES (@u, @p)", "@u", user, "@p", profile);
+                CoreTests.Scalar("INSERT INTO leia_acaoperfil (idperfil, idacao, exclusao) VALUES (@p, 35, false)", "@p", profile);
 
                 WithSalesAudit(day, form =>
                 {
@@ -287,8 +258,8 @@ namespace App.Tests
             }
             finally
             {
-                Scalar("DELETE FROM leia_acaoperfil WHERE idperfil = @p", "@p", profile);
-                Scalar("DELETE FROM leia_perfil WHERE idusuario = @u", "@u", user);
+                CoreTests.Scalar("DELETE FROM leia_acaoperfil WHERE idperfil = @p", "@p", profile);
+                CoreTests.Scalar("DELETE FROM leia_perfil WHERE idusuario = @u", "@u", user);
                 RemoveSales(day);
             }
         }

@@ -9,6 +9,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Npgsql;
 using Xunit;
+using static App.Tests.Screens;
 
 namespace App.Tests
 {
@@ -41,24 +42,9 @@ namespace App.Tests
             }
         }
 
-        private static T Field<T>(object form, string name)
-        {
-            FieldInfo field = form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            Assert.NotNull(field);
-            return (T)field.GetValue(form);
-        }
-
         private static void Call(object form, string method, params object[] args)
         {
             form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, args);
-        }
-
-        private static Form OpenForm(string typeName)
-        {
-            foreach (Form form in Application.OpenForms)
-                if (form.GetType().Name == typeName)
-                    return form;
-            return null;
         }
 
         /// <summary>The rights the transaction screen reads for the logged-in user (it indexes the first row).</summary>

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Npgsql;
 using Xunit;
+using static App.Tests.Screens;
 
 namespace App.Tests
 {
@@ -18,11 +19,6 @@ namespace App.Tests
     /// </summary>
     public class RecordsATests
     {
-        private static T Field<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
         private static void SetField(Form form, string name, object value)
         {
             form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, value);

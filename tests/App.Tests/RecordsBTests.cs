@@ -9,6 +9,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Npgsql;
 using Xunit;
+using static App.Tests.Screens;
 
 namespace App.Tests
 {
@@ -50,11 +51,6 @@ namespace App.Tests
                     cmd.ExecuteNonQuery();
                 }
             }
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
         private static void Call(object owner, string name)

@@ -100,10 +100,27 @@ namespace App.Tests
             Assert.True(acted, "no window opened");
         }
 
-        private static IEnumerable<Form> OpenForms()
+        internal static IEnumerable<Form> OpenForms()
         {
             foreach (Form form in Application.OpenForms)
                 yield return form;
+        }
+
+        /// <summary>The open window of the given class name, or null.</summary>
+        internal static Form OpenForm(string typeName)
+        {
+            foreach (Form form in Application.OpenForms)
+                if (form.GetType().Name == typeName)
+                    return form;
+            return null;
+        }
+
+        /// <summary>The value of the named field of a window or control, which must have it.</summary>
+        internal static T Field<T>(object owner, string name)
+        {
+            FieldInfo field = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            Assert.NotNull(field);
+            return (T)field.GetValue(owner);
         }
     }
 }

@@ -4,8 +4,8 @@ using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Npgsql;
 using Xunit;
+using static App.Tests.Screens;
 
 namespace App.Tests
 {
@@ -52,19 +52,6 @@ namespace App.Tests
             }
         }
 
-        private static IEnumerable<Form> OpenForms()
-        {
-            foreach (Form form in Application.OpenForms)
-                yield return form;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            FieldInfo field = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            Assert.NotNull(field);
-            return (T)field.GetValue(owner);
-        }
-
         /// <summary>Lets the message loop run until the condition holds or three seconds pass.</summary>
         private static bool PumpUntil(Func<bool> condition)
         {
@@ -75,20 +62,6 @@ namespace App.Tests
                 System.Threading.Thread.Sleep(20);
             }
             return condition();
-        }
-
-        private static object Scalar(string text, params object[] pairs)
-        {
-            using (NpgsqlConnection connection = new NpgsqlConnection(CoreTests.OpenSource().GetConnectionString()))
-            {
-                connection.Open();
-                using (NpgsqlCommand command = new NpgsqlCommand(text, connection))
-                {
-                    for (int i = 0; i < pairs.Length; i += 2)
-                        command.Parameters.AddWithValue((string)pairs[i], pairs[i + 1]);
-                    return command.ExecuteScalar();
-                }
-            }
         }
 
         [Fact]
@@ -301,7 +274,7 @@ namespace App.Tests
         [Fact]
         public void LoginStopsAtItsUserQueryAndDoesNotLogIn()
         {
-            Scalar("INSERT INTO useradmin (usernr, password, departmentnr, descriptn, tag) VALUES (@n, 'pw', 1, 'Shell tester', 'T')",
+            CoreTests.Scalar("INSERT INTO useradmin (usernr, password, departmentnr, descriptn, tag) VALUES (@n, 'pw', 1, 'Shell tester', 'T')",
                 "n", "shell-login");
             try
             {
@@ -327,7 +300,7 @@ namespace App.Tests
             }
             finally
             {
-                Scalar("DELETE FROM useradmin WHERE usernr = @n", "n", "shell-login");
+                CoreTests.Scalar("DELETE FROM useradmin WHERE usernr = @n", "n", "shell-login");
             }
         }
     }

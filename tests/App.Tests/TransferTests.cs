@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
+using static App.Tests.Screens;
 
 namespace App.Tests
 {
@@ -22,13 +23,6 @@ namespace App.Tests
     /// </summary>
     public class TransferTests
     {
-        private static T Field<T>(object owner, string name)
-        {
-            FieldInfo field = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            Assert.NotNull(field);
-            return (T)field.GetValue(owner);
-        }
-
         private static void SetField(object owner, string name, object value)
         {
             FieldInfo field = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
