@@ -67,9 +67,9 @@ internal static class AppSettings
     #region User and session
 
     /// <summary>
-    /// The code of the user who logged in.
+    /// The number of the user who logged in (usernr); the start's user is number 1.
     /// </summary>
-    public static string CurrentUser = "admin";
+    public static string CurrentUser = "1";
 
     public static string dkj { get { return CurrentUser; } set { CurrentUser = value; } }
 

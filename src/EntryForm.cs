@@ -68,7 +68,7 @@ public sealed class EntryForm : DevExpress.XtraEditors.XtraForm
         int result = queryExecutor.FillTable("select", ref table);
         if (result <= 0)
         {
-            if (table != null)
+            if (table != null && table.Rows.Count > 0)
             {
                 System.Data.DataRow position = table.Rows[0];
                 string positionKey = AppUtilities.ToStringOrEmpty(position[StringTable.bju(-3995312)]);

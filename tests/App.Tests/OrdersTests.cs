@@ -496,8 +496,8 @@ namespace App.Tests
                     Field<TextEdit>(entry, "userNameTextEdit").EditValue = tag + "-new";
                     fresh = CoreTests.Answering(() => Call(entry, "saveButton_Click", null, EventArgs.Empty));
                 }
-                // The rights query puts the user name unquoted where a position number belongs.
-                Assert.Contains(opening, m => m.Contains("column \"admin\" does not exist"));
+                // The start's user 1 has no position row: no rights are read and no error is shown.
+                Assert.Empty(opening);
                 Assert.Single(taken);
                 Assert.DoesNotContain("Please Tab the last name", taken);
                 Assert.Contains("Please Tab the last name", fresh);

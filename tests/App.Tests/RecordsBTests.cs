@@ -141,8 +141,8 @@ namespace App.Tests
                 Assert.True(Field<SimpleButton>(form, "closeButton").Visible);
                 Assert.Equal(3, Field<GridView>(form, "gridView").Columns.Count);
             });
-            // The rights query is the login name between two hidden texts: the server refuses it.
-            Assert.Contains(Screens.Messages, m => m.Contains("admin"));
+            // The rights query is the user number between two hidden texts: the server refuses it.
+            Assert.Contains(Screens.Messages, m => m.Contains("syntax error at or near \"1\""));
         }
 
         [Fact]
