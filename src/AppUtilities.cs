@@ -983,6 +983,7 @@ public sealed partial class AppUtilities
             int iang = 0;
             foreach (System.Data.DataRow dr in dt.Rows)
             {
+                if (dr.RowState == DataRowState.Deleted) continue;
                 iang++;
                 dr["BcFasdfdcxdf2dcdff"] = iang;
             }
@@ -1073,7 +1074,7 @@ public sealed partial class AppUtilities
             int objcount;
             for (objcount = 0; objcount < dt.Rows.Count; objcount++)
             {
-                if (AppUtilities.ToStringOrEmpty(dt.Rows[objcount][humber]).Equals(target))
+                if (dt.Rows[objcount].RowState != DataRowState.Deleted && AppUtilities.ToStringOrEmpty(dt.Rows[objcount][humber]).Equals(target))
                 {
                     dt.Rows[objcount].Delete();
                 }
@@ -1650,13 +1651,14 @@ public sealed partial class AppUtilities
             process.Start();
 
             //Read the error messages to the end.
+            System.Threading.Tasks.Task<string> stdoutTask = process.StandardOutput.ReadToEndAsync();
             sstderr = process.StandardError.ReadToEnd();
 
             //Wait for the process to finish executing.
             process.WaitForExit();
 
             //Read standard out messages to the end.
-            stdoutx = process.StandardOutput.ReadToEnd();
+            stdoutx = stdoutTask.Result;
 
             //Wait for the process to finish executing.
             process.WaitForExit();
@@ -1804,6 +1806,7 @@ public sealed partial class AppUtilities
 
         // Splits the input into a whole part and a two-digit fraction. For 1234.567, nilai is 1234
         // and flo is 57. The sign is handled separately at the end.
+        Bilangan = Math.Round(Bilangan, 2);
         nilai = Math.Abs(Math.Truncate(Bilangan));
         flo = Math.Round((Math.Abs(Bilangan) - nilai) * 100);
 
