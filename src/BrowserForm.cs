@@ -95,6 +95,10 @@ public sealed partial class BrowserForm : DevExpress.XtraEditors.XtraForm
 
       this.lookUpBinder = new LookUpBinder(SettingsStore.Source);
       this.formMode = AppUtilities.FormMode.Editing;
+      foreach (BaseEdit edit in new BaseEdit[] { this.option2Check, this.exportCheck, this.option1Check, this.periodLookUp, this.networkCheck, this.modeRadioGroup, this.recordLookUp, this.databaseCombo, this.serverCombo, this.hiddenOptionCombo, this.logoPathEdit })
+      {
+          edit.EditValueChanged += new EventHandler(this.MarkEditing);
+      }
       this.databaseManager.OpenDatabase();
 
       refreshHandler = new RefreshHandler(FillDatabaseList);
@@ -130,7 +134,7 @@ public sealed partial class BrowserForm : DevExpress.XtraEditors.XtraForm
                 this.logoPicture.Image = ImageResources.DefaultLogo();
             }
         }
-        else
+        else if (System.IO.File.Exists(AppSettings.LogoPath))
         {
             this.logoPicture.Image = Image.FromFile(AppSettings.LogoPath);
         }
@@ -153,6 +157,11 @@ public sealed partial class BrowserForm : DevExpress.XtraEditors.XtraForm
        {
            this.logoOptionCheck.Checked = false;
        }
+   }
+
+   private void MarkEditing(object sender, EventArgs e)
+   {
+       this.formMode = AppUtilities.FormMode.Editing;
    }
 
    private void StartServerScan()
