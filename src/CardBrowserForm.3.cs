@@ -430,9 +430,13 @@ public sealed partial class CardBrowserForm : DevExpress.XtraEditors.XtraForm
         editor.navigator = this;
         editor.ShowDialog();
         LoadCardRows();
-        // The batch runs only after the editor dialog closes and the card rows reload; error is
-        // not checked.
+        // The batch runs only after the editor dialog closes and the card rows reload; a reported
+        // error is shown.
         batch.Execute(out error);
+        if (!string.IsNullOrEmpty(error))
+        {
+            MessageBox.Show(error, Messages.Caption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        }
     }
 
     /// <summary>
