@@ -261,10 +261,10 @@ public sealed partial class CardBrowserForm : XtraForm
         System.Data.DataTable dt = null;
 
         query = new QueryExecutor(SettingsStore.Current);
-        sql = StringTable.bju(-3995361) + settingsKey + StringTable.bju(-3995284);
+        sql = StringTable.bju(-3995361) + EscapeSqlText(settingsKey) + StringTable.bju(-3995284);
         query.SetCommandText(sql);
         int res = query.FillTable(StringTable.bju(-3995302), ref dt);
-        if (res > 0 || dt == null)
+        if (res > 0 || dt == null || dt.Rows.Count == 0)
         {
             return result;
         }
@@ -315,10 +315,10 @@ public sealed partial class CardBrowserForm : XtraForm
         System.Data.DataTable dt = null;
 
         Query = new QueryExecutor(Database);
-        sql = StringTable.bju(-3995361) + settingsKey + StringTable.bju(-3995284);
+        sql = StringTable.bju(-3995361) + EscapeSqlText(settingsKey) + StringTable.bju(-3995284);
         Query.SetCommandText(sql);
         int res = Query.FillTable(StringTable.bju(-3995302), ref dt);
-        if (res > 0 || dt == null)
+        if (res > 0 || dt == null || dt.Rows.Count == 0)
         {
             return;
         }
@@ -613,7 +613,7 @@ public sealed partial class CardBrowserForm : XtraForm
             foreach (System.Data.DataRow row in table.Rows)
             {
                 code = AppUtilities.ToStringOrEmpty(row[StringTable.bju(-3951424)]);
-                quantity = System.Convert.ToDouble(AppUtilities.ToStringOrEmpty(row[StringTable.bju(-3992385)]));
+                double.TryParse(AppUtilities.ToStringOrEmpty(row[StringTable.bju(-3992385)]), out quantity);
                 this.SetRowAmountCell(code, quantity, rowIndex);
                 rowIndex++;
             }
@@ -641,7 +641,7 @@ public sealed partial class CardBrowserForm : XtraForm
 
         if (code == StringTable.bju(-4006909))
         {
-            gridView.SetFocusedRowCellValue(gridView.Columns[StringTable.bju(-3992385)], 1);
+            gridView.SetRowCellValue(rowHandle, gridView.Columns[StringTable.bju(-3992385)], 1);
         }
         else
         {
@@ -649,7 +649,7 @@ public sealed partial class CardBrowserForm : XtraForm
             string sql = StringTable.bju(-4089785) + code + StringTable.bju(-3991583);
             Query.SetCommandText(sql);
             int res = Query.FillTable(StringTable.bju(-3995302), ref dt);
-            if (res > 0 || dt == null)
+            if (res > 0 || dt == null || dt.Rows.Count == 0)
             {
                 return;
             }
