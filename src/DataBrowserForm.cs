@@ -243,8 +243,8 @@ public sealed class DataBrowserForm : DevExpress.XtraEditors.XtraForm {
 
     private void btBuscaLookDesde_Click(object sender, EventArgs e) {
         this.mTools.SetEditValueByKey((TextEdit)this.lkDesde, StringTable.bju(-3955251));
-        // Copies the displayed text, not the edit value, into the end lookup.
-        this.lkHasta.EditValue = this.lkDesde.Text;
+        // Copies the edit value into the end lookup.
+        this.lkHasta.EditValue = this.lkDesde.EditValue;
     }
 
     private void lkDesde_EditValueChanged(object sender, EventArgs e) {
