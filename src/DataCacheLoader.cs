@@ -48,6 +48,7 @@ internal sealed class DataCacheLoader
     Thread ratesThread = null;
     Thread descriptionsThread = null;
     Thread refreshThread = null;
+    readonly object connectionLock = new object();
 
     public static Dictionary<string, string> Labels = new Dictionary<string, string>();
     public static Dictionary<string, byte> Flags = new Dictionary<string, byte>();
@@ -152,6 +153,7 @@ internal sealed class DataCacheLoader
     {
         while (true)
         {
+            lock (connectionLock)
             try
             {
 
@@ -179,7 +181,8 @@ internal sealed class DataCacheLoader
             // The connection is closed only after the wait. The next pass then finds it closed,
             // and OpenConnection returns 0 so the loaders run.
             Thread.Sleep(refreshInterval);
-            CloseConnection();
+            lock (connectionLock)
+                CloseConnection();
         }
 
     }
@@ -240,6 +243,7 @@ internal sealed class DataCacheLoader
     /// </summary>
     private void RunLabelsLoad()
     {
+        lock (connectionLock)
         try
         {
             bool notClosed = !(connection.State == ConnectionState.Closed);
@@ -308,6 +312,7 @@ internal sealed class DataCacheLoader
 
     private void RunFlagsLoad()
     {
+        lock (connectionLock)
         try
         {
             bool notClosed = !(connection.State == ConnectionState.Closed);
@@ -381,6 +386,7 @@ internal sealed class DataCacheLoader
 
     private void RunWeightsLoad()
     {
+        lock (connectionLock)
         try
         {
             bool notClosed = !(connection.State == ConnectionState.Closed);
@@ -452,6 +458,7 @@ internal sealed class DataCacheLoader
 
     private void RunAliasesLoad()
     {
+        lock (connectionLock)
         try
         {
             bool notClosed = !(connection.State == ConnectionState.Closed);
@@ -517,6 +524,7 @@ internal sealed class DataCacheLoader
 
     private void RunTitlesLoad()
     {
+        lock (connectionLock)
         try
         {
             bool notClosed = !(connection.State == ConnectionState.Closed);
@@ -582,6 +590,7 @@ internal sealed class DataCacheLoader
 
     private void RunDescriptionsLoad()
     {
+        lock (connectionLock)
         try
         {
             bool notClosed = !(connection.State == ConnectionState.Closed);
@@ -647,6 +656,7 @@ internal sealed class DataCacheLoader
 
     private void RunCategoriesLoad()
     {
+        lock (connectionLock)
         try
         {
             bool notClosed = !(connection.State == ConnectionState.Closed);
@@ -732,6 +742,7 @@ internal sealed class DataCacheLoader
 
     private void RunRatesLoad()
     {
+        lock (connectionLock)
         try
         {
             bool notClosed = !(connection.State == ConnectionState.Closed);
