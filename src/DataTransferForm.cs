@@ -143,7 +143,7 @@ public sealed class DataTransferForm : DevExpress.XtraEditors.XtraForm
             someSQL = "SELECT * FROM t_cafe WHERE kat = 56";
             labaRugiDB.SetCommandText(someSQL);
 
-            if (labaRugiDB.FillTable("t_cafe", ref dataTable) <= 0 && dataTable != null)
+            if (labaRugiDB.FillTable("t_cafe", ref dataTable) <= 0 && dataTable != null && dataTable.Rows.Count > 0)
             {
                 // Only the first row of the kat = 56 rows is used for the business profile.
                 dataRow = dataTable.Rows[0];
