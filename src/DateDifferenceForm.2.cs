@@ -153,6 +153,10 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
         bool allYourBase;
 
         DevExpress.XtraEditors.LookUpEdit lookUpEditName = this.MainView.ActiveEditor as DevExpress.XtraEditors.LookUpEdit;
+        if (lookUpEditName == null)
+        {
+            return;
+        }
 
         object ekspenseID = lookUpEditName.GetColumnValue(bc.bju(-3951424));
         object ekspenseTypeID = lookUpEditName.GetColumnValue(bc.bju(-3992728));
