@@ -269,9 +269,9 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
                 classKPitem.AddColumn(StringTable.Get(-4109122), LocationEdit.EditValue);
                 classKPitem.AddColumn(StringTable.Get(-4121593), Convert.ToDouble(FeeTaxEdit.EditValue));
                 classKPitem.AddColumn(StringTable.Get(-3991614), Convert.ToDouble(CreditEdit.EditValue));
-                // EditValue.ToString() throws when the reference number is null, whereas Add mode
+                // A null reference number is written as an empty string, whereas Add mode
                 // reads the Text property.
-                classKPitem.AddColumn(StringTable.Get(-3993072), ReferenceNoEdit.EditValue.ToString());
+                classKPitem.AddColumn(StringTable.Get(-3993072), Convert.ToString(ReferenceNoEdit.EditValue));
                 classKPitem.AddWhere(StringTable.Get(-4042675), StringTable.Get(-3990232), codeEdit.EditValue, string.Empty);
                 classKPitem.Commit();
 
