@@ -178,7 +178,7 @@ public sealed class DocumentEditForm : XtraForm
         string sql = string.Empty;
         DataTable table = null;
         query = new QueryExecutor(database);
-        sql = StringTable.bju(-3995361) + user + StringTable.bju(-3995284);
+        sql = StringTable.bju(-3995361) + user.Replace("'", "''") + StringTable.bju(-3995284);
         query.SetCommandText(sql);
         int result = query.FillTable(StringTable.bju(-3995302), ref table);
         if (result > 0)
@@ -291,6 +291,13 @@ public sealed class DocumentEditForm : XtraForm
                 MessageBox.Show(StringTable.bju(-4091621), Messages.Caption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
+            formMode = AppUtilities.FormMode.New;
+            InsertDocument(batch);
+            if (formMode != AppUtilities.FormMode.Saved)
+            {
+                ApplyPermissions();
+                return;
+            }
             modeButton.Text = StringTable.bju(-3989673);
             modeState = StringTable.bju(-3995438);
             modeButton.ImageIndex = 0;
@@ -299,9 +306,7 @@ public sealed class DocumentEditForm : XtraForm
             saveState = StringTable.bju(-3995447);
             deleteButton.Enabled = false;
             printButton.Enabled = true;
-            formMode = AppUtilities.FormMode.New;
             DisableEditing();
-            InsertDocument(batch);
         }
         ApplyPermissions();
     }
@@ -607,6 +612,7 @@ public sealed class DocumentEditForm : XtraForm
         int rowHandle = -1;
         double quantity = 1d;
         rowHandle = detailView.FocusedRowHandle;
+        unitPrice = AppUtilities.ToDoubleOrZero(detailView.GetRowCellValue(rowHandle, StringTable.bju(-4061280)));
         detailView.SetRowCellValue(rowHandle, StringTable.bju(-3992385), quantity);
         detailView.SetRowCellValue(rowHandle, StringTable.bju(-4045340), unitPrice);
         detailView.SetRowCellValue(rowHandle, StringTable.bju(-3964124), unitPrice * quantity);
@@ -776,6 +782,21 @@ public sealed class DocumentEditForm : XtraForm
             string message = string.Concat(new string[] { StringTable.bju(-3998949), code, StringTable.bju(-3998964), name, StringTable.bju(-3998854) });
             if (MessageBox.Show(message, Messages.Caption, MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
+                string lineKey = Convert.ToString(detailView.GetRowCellValue(rowHandle, StringTable.bju(-3992536)));
+                if (!lineKey.Equals(string.Empty))
+                {
+                    string error;
+                    SqlBatch batch = new SqlBatch();
+                    batch.Start(SqlBatch.StatementKind.Update, StringTable.bju(-4091245));
+                    batch.AddColumn(StringTable.bju(-4046777), 1);
+                    batch.AddWhere(StringTable.bju(-3992536), StringTable.bju(-3990232), lineKey, string.Empty);
+                    batch.Commit();
+                    if (batch.Execute(out error) != 0)
+                    {
+                        MessageBox.Show(StringTable.bju(-3989794) + error, Messages.Caption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        return;
+                    }
+                }
                 detailView.DeleteSelectedRows();
                 UpdateTotal();
             }
@@ -933,6 +954,8 @@ public sealed class DocumentEditForm : XtraForm
             saveButton.ImageIndex = 3;
             saveState = StringTable.bju(-3995447);
             formMode = AppUtilities.FormMode.Done;
+            ReleaseDocument();
+            LoadDetails();
             DisableEditing();
             deleteButton.Enabled = false;
             printButton.Enabled = true;
