@@ -31,6 +31,7 @@ public sealed class EntryDialog : DevExpress.XtraEditors.XtraForm
     private void DelServiceIP()
     {
         System.Data.DataTable dt = null;
+        _SerTag = string.Empty;
 
         this._dbA.SetCommandText(StringTable.Get(-4021209));
         this._dbA.AddParameter(StringTable.Get(-3989525), txtSerIP.EditValue);
@@ -38,7 +39,7 @@ public sealed class EntryDialog : DevExpress.XtraEditors.XtraForm
         int iRes = this._dbA.FillTable(StringTable.Get(-3995302), ref dt);
 
         // The tag is read only when iRes is zero or below and a table came back. With no rows,
-        // _SerTag keeps its earlier value.
+        // _SerTag stays empty.
         if (iRes <= 0 && dt != null)
         {
             try
