@@ -67,6 +67,7 @@ public sealed class EntryEditorForm : DevExpress.XtraEditors.XtraForm {
     }
     private void SaveButtonClick(object sender,System.EventArgs e) {
         string status=string.Empty;
+        bool failed=false;
         if(System.Windows.Forms.MessageBox.Show(StringTable.Get(-4013033),Messages.Caption,System.Windows.Forms.MessageBoxButtons.YesNo,System.Windows.Forms.MessageBoxIcon.Exclamation)==System.Windows.Forms.DialogResult.No) {
             return;
         }
@@ -102,7 +103,7 @@ public sealed class EntryEditorForm : DevExpress.XtraEditors.XtraForm {
                     batch.Start(SqlBatch.StatementKind.Update,StringTable.Get(-4012975));
                     batch.AddColumn(StringTable.Get(-3951305),AppUtilities.ToDoubleOrZero(row[StringTable.Get(-3951305)]));
                     batch.AddColumn(StringTable.Get(-4042672),1);
-                    batch.AddWhere(StringTable.Get(-3951424),StringTable.Get(-3990232),AppUtilities.ToStringOrEmpty(row[StringTable.Get(-3951424)]),string.Empty);
+                    batch.AddWhere(StringTable.Get(-3992536),StringTable.Get(-3990232),AppUtilities.ToStringOrEmpty(row[StringTable.Get(-3992536)]),string.Empty);
                     batch.Commit();
                     batch.Start(SqlBatch.StatementKind.Insert,StringTable.Get(-3998230));
                     batch.AddColumn(StringTable.Get(-3951424),AppUtilities.ToStringOrEmpty(row[StringTable.Get(-3951424)]));
@@ -118,10 +119,11 @@ public sealed class EntryEditorForm : DevExpress.XtraEditors.XtraForm {
             }
             string error;
             int result=batch.Execute(out error);
-            if(result==0) {
+            if(result==0&&!failed) {
                 status=StringTable.Get(-3991041);
             } else {
                 status=string.Empty;
+                failed=true;
             }
         }
         if(status==StringTable.Get(-3991041)) {
