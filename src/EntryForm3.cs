@@ -173,14 +173,14 @@ public sealed class EntryForm3 : XtraForm
 		string sql_str = string.Empty;
 		DataTable dt_Rights = null;
 		this.dconn5 = new QueryExecutor(this.dconn);
-		sql_str = StringTable.bju(-3995361) + userId + StringTable.bju(-3995284);
+		sql_str = StringTable.bju(-3995361) + userId.Replace("'", "''") + StringTable.bju(-3995284);
 		this.dconn5.SetCommandText(sql_str);
 		int r = this.dconn5.FillTable(StringTable.bju(-3995302), ref dt_Rights);
 		if (r > 0)
 		{
 			return;
 		}
-		if (dt_Rights == null)
+		if (dt_Rights == null || dt_Rights.Rows.Count == 0)
 		{
 			return;
 		}
@@ -741,7 +741,7 @@ public sealed class EntryForm3 : XtraForm
 	private void btnSave_Click(object sender, EventArgs e)
 	{
 		string existing = string.Empty;
-		string sql_str = string.Concat(StringTable.bju(-4093266), this.txtCode.EditValue, StringTable.bju(-3991583));
+		string sql_str = string.Concat(StringTable.bju(-4093266), Convert.ToString(this.txtCode.EditValue).Replace("'", "''"), StringTable.bju(-3991583));
 		existing = DataHelpers.GetLastColumnValue(this.dconn5, sql_str, StringTable.bju(-4042675));
 		if (existing != string.Empty)
 		{
