@@ -95,7 +95,7 @@ public sealed class FileCipher
 	{
 		using (FileStream fileStream = File.OpenRead(sourcePath))
 		{
-			using (FileStream fileStream2 = File.OpenWrite(targetPath))
+			using (FileStream fileStream2 = File.Create(targetPath))
 			{
 				long num = fileStream.Length;
 				byte[] array = new byte[131072];
@@ -143,11 +143,11 @@ public sealed class FileCipher
 	{
 		using (FileStream fileStream = File.OpenRead(sourcePath))
 		{
-			using (FileStream fileStream2 = File.OpenWrite(targetPath))
+			using (FileStream fileStream2 = File.Create(targetPath))
 			{
 				byte[] array = new byte[131072];
 				int num = -1;
-				int num3 = 0;
+				long num3 = 0L;
 				byte[] array2 = new byte[16];
 				fileStream.Read(array2, 0, 16);
 				byte[] array3 = new byte[16];
