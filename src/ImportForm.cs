@@ -73,6 +73,10 @@ public sealed partial class ImportForm : XtraForm
         {
             components.Dispose();
         }
+        if (disposing && database != null)
+        {
+            database.Close2();
+        }
         base.Dispose(disposing);
     }
     #endregion
@@ -83,12 +87,12 @@ public sealed partial class ImportForm : XtraForm
         isClosed = false;
         lblProcessInfo.Text = StringTable.Get(-4027553);
         lblExcuteInfo.Text = StringTable.Get(-4015088);
-        // Starts loading the database list in the background; the combo box fills once the query
-        // returns.
-        startLoadUpdatable();
         IPaddrEditor.EditValue = AppSettings.Host;
         machinePortEditor.EditValue = AppSettings.DatabaseName;
         cbUpdateList.EditValue = AppSettings.DatabaseName;
+        // Starts loading the database list in the background; the combo box fills once the query
+        // returns.
+        startLoadUpdatable();
         progressBarExcute.Properties.Stopped = true;
         btnViewLog.Visible = false;
         m_bRunning = false;
@@ -320,7 +324,10 @@ public sealed partial class ImportForm : XtraForm
         DataTable dt = null;
         dbOpr.SetCommandText(StringTable.Get(-4024385));
         dt = null;
-        dbOpr.FillTable(StringTable.Get(-4028017), ref dt);
+        if (dbOpr.FillTable(StringTable.Get(-4028017), ref dt) > 0 || dt == null)
+        {
+            return 0;
+        }
         // Only the last row's value is kept; a missing or non-numeric value counts as zero.
         foreach (DataRow dr in dt.Rows)
         {
