@@ -529,8 +529,9 @@ public sealed class ItemBrowserForm : DevExpress.XtraEditors.XtraForm
 
     private void gridImage_Click(object sender, EventArgs e)
     {
-        // The list view reuses the card view's selection logic, so SendSelection still reads its
-        // row from cardLayoutView.
+        // The list view reuses the card view's selection logic, so the card view is first moved
+        // to the same data row that is focused in the list before SendSelection reads it.
+        cardLayoutView.FocusedRowHandle = cardLayoutView.GetRowHandle(itemGridView.GetDataSourceRowIndex(itemGridView.FocusedRowHandle));
         ShowEntryKeypad();
         SendSelection();
     }

@@ -132,6 +132,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row;
 
+        // The view shows the grid's list in its own order, so a row's handle is its index in the source.
+        public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? rowHandle : GridControl.InvalidRowHandle;
+        public int GetRowHandle(int dataSourceIndex) => IsValidRowHandle(dataSourceIndex) ? dataSourceIndex : GridControl.InvalidRowHandle;
+
         public object GetRowCellValue(int rowHandle, GridColumn column)
         {
             return column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
