@@ -155,7 +155,7 @@ public sealed class ItemBrowserForm3 : DevExpress.XtraEditors.XtraForm
         queryExecutor = new QueryExecutor(database);
         queryExecutor.SetCommandText(StringTable.bju(-4122464));
         queryExecutor.AddParameter(StringTable.bju(-3989525), (object)key);
-        detailQuery = StringTable.bju(-4102247) + key + StringTable.bju(-4102502);
+        detailQuery = StringTable.bju(-4102247) + key.Replace("'", "''") + StringTable.bju(-4102502);
         System.Data.DataTable table = null;
         int result = this.queryExecutor.FillTable(StringTable.bju(-3995302), ref table);
 
@@ -176,7 +176,7 @@ public sealed class ItemBrowserForm3 : DevExpress.XtraEditors.XtraForm
         queryExecutor = new QueryExecutor(database);
         queryExecutor.SetCommandText(StringTable.bju(-4122464));
         queryExecutor.AddParameter(StringTable.bju(-3989525), (object)key);
-        detailQuery = StringTable.bju(-4102247) + key + StringTable.bju(-4102502);
+        detailQuery = StringTable.bju(-4102247) + key.Replace("'", "''") + StringTable.bju(-4102502);
         System.Data.DataTable table = null;
         int result = this.queryExecutor.FillTable(StringTable.bju(-3995302), ref table);
 
@@ -194,7 +194,7 @@ public sealed class ItemBrowserForm3 : DevExpress.XtraEditors.XtraForm
                 if (manager.GetSettingValue(StringTable.bju(-4018963)) == StringTable.bju(-3972825))
                 {
                     noteSource = StringTable.bju(-4102428);
-                    noteQuery = StringTable.bju(-4102441) + key + StringTable.bju(-4102708);
+                    noteQuery = StringTable.bju(-4102441) + key.Replace("'", "''") + StringTable.bju(-4102708);
                     flag = StringTable.bju(-3991041);
                     flagKey = key;
 
@@ -203,7 +203,7 @@ public sealed class ItemBrowserForm3 : DevExpress.XtraEditors.XtraForm
                     return;
                 }
                 noteSource = StringTable.bju(-4102428);
-                noteQuery = StringTable.bju(-4102441) + key + StringTable.bju(-4102708);
+                noteQuery = StringTable.bju(-4102441) + key.Replace("'", "''") + StringTable.bju(-4102708);
 
                 PrintNote();
 
@@ -247,8 +247,11 @@ public sealed class ItemBrowserForm3 : DevExpress.XtraEditors.XtraForm
         System.Data.DataTable table = null;
         int result = this.queryExecutor.FillTable(StringTable.bju(-3995302), ref table);
 
-        if (result <= 0)
+        if (result <= 0 && clientsTable == null)
+        {
+            this.cardsGrid.DataSource = table;
             clientsTable = table;
+        }
     }
 
     private void LoadUpperList()
@@ -307,7 +310,7 @@ public sealed class ItemBrowserForm3 : DevExpress.XtraEditors.XtraForm
                         {
                             ClearNoteFlagByKey(currentKey);
                             noteSource = StringTable.bju(-4103571);
-                            detailQuery = StringTable.bju(-4102247) + currentKey + StringTable.bju(-4102502);
+                            detailQuery = StringTable.bju(-4102247) + currentKey.Replace("'", "''") + StringTable.bju(-4102502);
                             PrintNote();
                         }
                     }
@@ -392,7 +395,7 @@ public sealed class ItemBrowserForm3 : DevExpress.XtraEditors.XtraForm
                         {
                             ClearNoteFlagByName(key);
 
-                            detailQuery = StringTable.bju(-4102247) + key + StringTable.bju(-4102502);
+                            detailQuery = StringTable.bju(-4102247) + key.Replace("'", "''") + StringTable.bju(-4102502);
                             PrintNote();
                         }
                     }
@@ -1059,7 +1062,7 @@ public sealed class ItemBrowserForm3 : DevExpress.XtraEditors.XtraForm
     private void OnViewNoteClick(object sender, EventArgs e)
     {
         noteSource = StringTable.bju(-4102428);
-        noteQuery = StringTable.bju(-4102441) + currentKey + StringTable.bju(-4102708);
+        noteQuery = StringTable.bju(-4102441) + currentKey.Replace("'", "''") + StringTable.bju(-4102708);
 
         DatabaseManager manager = new DatabaseManager();
         manager.OpenDatabase();
