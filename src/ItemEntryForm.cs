@@ -236,9 +236,9 @@ public sealed class ItemEntryForm : DevExpress.XtraEditors.XtraForm
         string user = AppSettings.dkj;
         DataTable table = null;
         query = new QueryExecutor(database);
-        string sql = StringTable.bju(-3995361) + user + StringTable.bju(-3995284);
+        string sql = StringTable.bju(-3995361) + user.Replace("'", "''") + StringTable.bju(-3995284);
         query.SetCommandText(sql);
-        if (query.FillTable(StringTable.bju(-3995302), ref table) > 0 || table == null)
+        if (query.FillTable(StringTable.bju(-3995302), ref table) > 0 || table == null || table.Rows.Count == 0)
         {
             return;
         }
@@ -742,6 +742,10 @@ public sealed class ItemEntryForm : DevExpress.XtraEditors.XtraForm
             double total = 0d;
             foreach (DataRow row in table.Rows)
             {
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 total += AppUtilities.ToDoubleOrZero(row[StringTable.bju(-3992385)]);
             }
             totalEdit.EditValue = total;
@@ -887,7 +891,7 @@ public sealed class ItemEntryForm : DevExpress.XtraEditors.XtraForm
                     balance = original;
                 }
                 itemsView.Focus();
-                itemsView.SetFocusedRowCellValue(itemsView.Columns[StringTable.bju(-3992385)], balance);
+                row[StringTable.bju(-3992385)] = balance;
             }
         }
 
