@@ -58,13 +58,13 @@ public sealed class ItemListForm : DevExpress.XtraEditors.XtraForm
         System.Data.DataTable table = null;
         queryExecutor = new QueryExecutor(database);
 
-        sql = StringTable.bju(-3995361) + userId + StringTable.bju(-3995284);
+        sql = StringTable.bju(-3995361) + userId.Replace("'", "''") + StringTable.bju(-3995284);
         queryExecutor.SetCommandText(sql);
         int result = queryExecutor.FillTable(StringTable.bju(-3995302), ref table);
         // A positive result from FillTable ends the check early, so every button keeps the state
         // set in the designer and nothing is turned off.
         if (result > 0) return;
-        if (table == null) return;
+        if (table == null || table.Rows.Count == 0) return;
 
         System.Data.DataRow firstRow = table.Rows[0];
         string groupId = AppUtilities.ToStringOrEmpty(firstRow[StringTable.bju(-3995312)]);
@@ -292,7 +292,7 @@ public sealed class ItemListForm : DevExpress.XtraEditors.XtraForm
             result = batch.Execute(out errorMessage);
             // Only a zero result counts as success. The row is then removed from the view alone
             // without requerying, so other rows keep their place.
-            if (result == 0) gridView.DeleteSelectedRows();
+            if (result == 0) gridView.DeleteRow(selectedRow);
             else { MessageBox.Show(StringTable.bju(-3989794) + errorMessage, StringTable.bju(-4041496), MessageBoxButtons.OK, MessageBoxIcon.Hand); }
         }
     }
