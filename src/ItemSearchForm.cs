@@ -85,6 +85,7 @@ public sealed partial class ItemSearchForm : XtraForm {
             " AS venda WHERE " +
             "(vendedor='" + vendedor + "') " +
             "AND (entrada >= '" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(fromDate.EditValue)) + " 00:00:01') " +
+            "AND (entrada <= '" + string.Format("{0:yyyy-MM-dd}", Convert.ToDateTime(untilDate.EditValue)) + " 23:59:59') " +
             "AND (cancelado = 'f' AND retirar = 'f');";
         executor.SetCommandText(query);
         int resp = executor.FillTable("RD", ref dt1);
