@@ -95,6 +95,7 @@ public sealed partial class LedgerForm : DevExpress.XtraEditors.XtraForm {
         if (rowValid == false) {
             lnilaiOld = 0;
             lnilaiNew = 0;
+            lbiaya = 0;
             GridNotaPenjualan.SetRowCellValue(e.RowHandle, "HARGA_BARANG", lnilaiOld);
             GridNotaPenjualan.SetRowCellValue(e.RowHandle, "JUMLAH", lnilaiNew);
             GridNotaPenjualan.SetRowCellValue(e.RowHandle, "PAKET", lbiaya);
@@ -130,6 +131,7 @@ public sealed partial class LedgerForm : DevExpress.XtraEditors.XtraForm {
     /// </summary>
     private void SaveEntries() {
         string lResult = string.Empty;
+        bool lAnyFailed = false;
         double lAmount = 0;
         if (MessageBox.Show(StringTable.bju(-4012194), Messages.Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.No) {
             return;
@@ -156,8 +158,8 @@ public sealed partial class LedgerForm : DevExpress.XtraEditors.XtraForm {
             // flipped to positive in the first amount column with zero in the second. A zero or
             // positive value goes into the second column with zero in the first. For example,
             // PAKET -3 stores 3 and 0, and PAKET 5 stores 0 and 5.
-            if (Convert.ToDouble(AppUtilities.ToStringOrEmpty(row["PAKET"])) < 0) {
-                lAmount = -1 * Convert.ToDouble(AppUtilities.ToStringOrEmpty(row["PAKET"]));
+            if (AppUtilities.ToDoubleOrZero(row["PAKET"]) < 0) {
+                lAmount = -1 * AppUtilities.ToDoubleOrZero(row["PAKET"]);
                 batch.Start(SqlBatch.StatementKind.Insert, StringTable.bju(-3998230));
                 batch.AddColumn("TGL", DateTime.Now);
                 batch.AddColumn("SALESNAME", AppUtilities.ToStringOrEmpty(row["SALESNAME"]));
@@ -188,10 +190,11 @@ public sealed partial class LedgerForm : DevExpress.XtraEditors.XtraForm {
             }
             else {
                 lResult = string.Empty;
+                lAnyFailed = true;
             }
         }
 
-        if (lResult == string.Empty) {
+        if (lResult == string.Empty || lAnyFailed) {
             MessageBox.Show(StringTable.bju(-4012075), Messages.Caption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
         else {
@@ -247,7 +250,7 @@ public sealed partial class LedgerForm : DevExpress.XtraEditors.XtraForm {
         int lStatus = ldatatable.FillTable(StringTable.bju(-3995302), ref table);
         // A status of zero or less is treated as success here, the same as in LoadNotaList. Only
         // the first returned row is used.
-        if (lStatus <= 0) {
+        if (lStatus <= 0 && table != null && table.Rows.Count > 0) {
             DataRow row = table.Rows[0];
             double lHarga = AppUtilities.ToDoubleOrZero(row[StringTable.bju(-3991591)]);
             GridNotaPenjualan.SetFocusedRowCellValue(GridNotaPenjualan.Columns["HARGA_BARANG"], Convert.ToDouble(lHarga));
