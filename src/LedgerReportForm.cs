@@ -175,7 +175,7 @@ public sealed class LedgerReportForm : DevExpress.XtraEditors.XtraForm
             dr[StringTable.bju(-3993072)] = AppUtilities.ToStringOrEmpty(row[StringTable.bju(-3993072)]);
             dr[StringTable.bju(-3991594)] = debit;
             dr[StringTable.bju(-3991614)] = credit;
-            dr[StringTable.bju(-3951332)] = 0;
+            dr[StringTable.bju(-3951332)] = AppUtilities.ToDoubleOrZero(row[StringTable.bju(-3951332)]);
 
             this.movementTable.Rows.Add(dr);
         }
