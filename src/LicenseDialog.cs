@@ -35,11 +35,13 @@ public sealed class LicenseDialog : XtraForm
 	}
 
 	/// <summary>
-	/// Runs on Load, so the help text set in InitializeComponent is replaced before the dialog is
+	/// Runs on Load and sets the help text that explains the three choices before the dialog is
 	/// first shown.
 	/// </summary>
 	private void setLabels() {
-		this.lowerInfoLabel.Text = "Alle Updates wurden erfolgreich installiert.";
+		this.lowerInfoLabel.Text = "Ja: Führt die Updates durch (empfohlen)\r\nNein: Beendet das Programm\r\nSuche: Kopi" +
+			"ert das Programm als Datensicherung auf dem Desktop und sucht nach fehlenden Upd" +
+			"ates.";
 	}
 
 	private void LicenseDialog_Load(object sender, EventArgs e) {
