@@ -273,8 +273,8 @@ internal sealed class LookUpBinder
     #endregion
 
     /// <summary>
-    /// Binds a lookup whose first row is blank, so the user can pick "nothing". Unlike the other
-    /// loaders, this one does not look at the returned row count.
+    /// Binds a lookup whose first row is blank, so the user can pick "nothing". Like the other
+    /// loaders, this one returns early when the fill reports a nonzero result.
     /// </summary>
     public void LoadLookUpWithBlankRow(LookUpEdit lookup)
     {
@@ -285,7 +285,12 @@ internal sealed class LookUpBinder
         QueryExecutor executor = new QueryExecutor(database);
         executor.SetCommandText(StringTable.bju(-4117962));
         DataTable dtbl = null;
-        executor.FillTable(StringTable.bju(-3995302), ref dtbl);
+        int count = executor.FillTable(StringTable.bju(-3995302), ref dtbl);
+
+        if (count > 0)
+        {
+            return;
+        }
 
         lookup.Properties.Columns.Clear();
         lookup.Properties.DataSource = null;
