@@ -315,9 +315,9 @@ public sealed partial class LookupDialog : DevExpress.XtraEditors.XtraForm
                 InvoiceTarget.SelectedLookupValue(gridView2.GetRowCellValue(RowHandle, "HARGA_JUAL").ToString());
                 InvoiceTarget.UnitName(gridView2.GetRowCellValue(RowHandle, "SATUAN").ToString());
                 query.SetCommandText(StringTable.Get(-4117242)
-                    + gridView2.GetRowCellValue(RowHandle, "PRODUCT_CODE")
+                    + Convert.ToString(gridView2.GetRowCellValue(RowHandle, "PRODUCT_CODE")).Replace("'", "''")
                     + StringTable.Get(-4117164)
-                    + gridView2.GetRowCellValue(RowHandle, "SATUAN")
+                    + Convert.ToString(gridView2.GetRowCellValue(RowHandle, "SATUAN")).Replace("'", "''")
                     + StringTable.Get(-4117060));
                 int result = query.FillTable("spGrdWealthSearch", ref DT_);
                 if (result > 0)
