@@ -131,9 +131,9 @@ public sealed class LookupPickerForm : XtraForm
 
         if (this.cboVendor.Text != string.Empty)
         {
-            // Single quotes in the typed name are doubled so the text stays inside the SQL
-            // literal. The trailing % makes this a prefix match on the supplier name.
-            fDari = dtDari + "y2.supplier_nm LIKE UPPER('" + this.cboVendor.Text.Replace("'", "''") + "%') ";
+            // Single quotes in the typed code are doubled so the text stays inside the SQL
+            // literal. The trailing % makes this a case-insensitive prefix match on the supplier code.
+            fDari = dtDari + "UPPER(y2.supplier_cd) LIKE UPPER('" + this.cboVendor.Text.Replace("'", "''") + "%') ";
             dtDari = string.Empty;
             fSampai = " AND ";
         }
@@ -163,19 +163,19 @@ public sealed class LookupPickerForm : XtraForm
         // compares against update_dt of the row picked as the latest revision.
         if (this.dteFrom.Text != string.Empty && this.dteTo.Text != string.Empty && this.cboVendor.Text == string.Empty)
         {
-            // Both dates are written into the SQL as quoted text in the yyyy/MM/dd hh:mm:ss tt
+            // Both dates are written into the SQL as quoted text in the yyyy/MM/dd HH:mm:ss
             // pattern. The server parses that text when comparing it with update_dt.
-            fDari = dtDari + fDari + fSampai + " y2.update_dt BETWEEN " + string.Format("'{0:yyyy/MM/dd hh:mm:ss tt}'", Convert.ToDateTime(this.dteFrom.EditValue)) + " AND " + string.Format("'{0:yyyy/MM/dd hh:mm:ss tt}'", Convert.ToDateTime(this.dteTo.EditValue)) + " ";
+            fDari = dtDari + fDari + fSampai + " y2.update_dt BETWEEN " + string.Format("'{0:yyyy/MM/dd HH:mm:ss}'", Convert.ToDateTime(this.dteFrom.EditValue)) + " AND " + string.Format("'{0:yyyy/MM/dd HH:mm:ss}'", Convert.ToDateTime(this.dteTo.EditValue)) + " ";
             dtDari = string.Empty;
             fSampai = " AND ";
         }
 
         this.sqlQuery = "SELECT ";
         // The subquery finds the newest update_dt for each supplier_cd. The join back to
-        // ms_supplier matches on that timestamp only, and the user join drops rows whose user_id
+        // ms_supplier matches on supplier_cd and that timestamp, and the user join drops rows whose user_id
         // has no match in ms_user. The status column is filled only when status_id is 1; otherwise
         // it is null.
-        this.sqlQuery += "y2.supplier_id, y2.supplier_cd AS kode_supplier,y2.supplier_nm AS nama_supplier, y2.supplier_addr1 AS alamat_kirim, y2.product_brand_nm AS product_brand, y2.top_cd AS jenis_pay, COALESCE(y2.top_cd,'-') AS top_cd, y2.status_id, CASE WHEN y2.status_id = 1 THEN 'Tdk Aktif' END AS status, y2.user_id, y3.user_nm, y2.update_dt AS tgl FROM (SELECT MAX(y1.update_dt) AS tglrev,y1.supplier_cd FROM retail.ms_supplier y1 GROUP BY y1.supplier_cd) y INNER JOIN retail.ms_supplier y2 ON y.tglrev = y2.update_dt INNER JOIN retail.ms_user y3 ON y2.user_id = y3.user_id ";
+        this.sqlQuery += "y2.supplier_id, y2.supplier_cd AS kode_supplier,y2.supplier_nm AS nama_supplier, y2.supplier_addr1 AS alamat_kirim, y2.product_brand_nm AS product_brand, y2.top_cd AS jenis_pay, COALESCE(y2.top_cd,'-') AS top_cd, y2.status_id, CASE WHEN y2.status_id = 1 THEN 'Tdk Aktif' END AS status, y2.user_id, y3.user_nm, y2.update_dt AS tgl FROM (SELECT MAX(y1.update_dt) AS tglrev,y1.supplier_cd FROM retail.ms_supplier y1 GROUP BY y1.supplier_cd) y INNER JOIN retail.ms_supplier y2 ON y.supplier_cd = y2.supplier_cd AND y.tglrev = y2.update_dt INNER JOIN retail.ms_user y3 ON y2.user_id = y3.user_id ";
         this.sqlQuery += fDari;
 
         string sql = this.sqlQuery;

@@ -315,8 +315,8 @@ namespace App.Tests
             Picker((picker, transaction) =>
             {
                 SearchLookUpEdit vendor = Field<SearchLookUpEdit>(picker, "cboVendor");
-                // The vendor list shows codes; the filter matches names starting with that text, so
-                // last year's supplier whose name starts with its code is found, period or not.
+                // The vendor list shows codes; the filter matches codes starting with that text, so
+                // last year's supplier is found, period or not.
                 vendor.EditValue = tag + "c";
                 Assert.Equal(new[] { tag + "c" }, Codes(picker, tag));
                 Assert.False(Field<ComboBoxEdit>(picker, "lufStatus").Enabled);
@@ -359,8 +359,9 @@ namespace App.Tests
             Picker((picker, transaction) =>
             {
                 caller = transaction;
-                // A vendor whose name does not start with its code lists nothing.
-                Field<SearchLookUpEdit>(picker, "cboVendor").EditValue = tag + "a";
+                // A period without any supplier revision lists nothing.
+                Field<DateEdit>(picker, "dteFrom").EditValue = new DateTime(1990, 1, 1);
+                Field<DateEdit>(picker, "dteTo").EditValue = new DateTime(1990, 1, 31);
                 Assert.Empty(Codes(picker, tag));
                 Field<SimpleButton>(picker, "btnPilih").PerformClick();
                 open = picker.Visible;
