@@ -176,14 +176,14 @@ public sealed class MainForm3 : DevExpress.XtraEditors.XtraForm {
         DataTable dt_swtch = null;
 
         astuces_cfg = new QueryExecutor(cfg);
-        req = StringTable.bju(-3995361) + table_droits + StringTable.bju(-3995284);
+        req = StringTable.bju(-3995361) + table_droits.Replace("'", "''") + StringTable.bju(-3995284);
         astuces_cfg.SetCommandText(req);
         int swtch_dispatch = astuces_cfg.FillTable(StringTable.bju(-3995302), ref dt_swtch);
         // FillTable returns a value above zero on failure; rights are then left untouched and
         // every action stays available.
         if (swtch_dispatch > 0) {
         } else {
-            if (dt_swtch != null) {
+            if (dt_swtch != null && dt_swtch.Rows.Count > 0) {
                 // Only the first row of the first query is used to build the second query.
                 System.Data.DataRow dr_swtch = dt_swtch.Rows[0];
                 string sat = AppUtilities.ToStringOrEmpty(dr_swtch[StringTable.bju(-3995312)]);
