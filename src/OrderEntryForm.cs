@@ -147,7 +147,7 @@ public sealed class OrderEntryForm : DevExpress.XtraEditors.XtraForm {
             if (ldt_RoleCN.Rows.Count > 0) {
                 DataRow ldr_Role = ldt_RoleCN.Rows[0];
                 var ls_MaState = AppUtilities.ToStringOrEmpty(ldr_Role["state_map"]);
-                ls_MaChucNang = "SELECT order_state_ma, map_access_doc_permission FROM db_management.tb_dbset_orderstyle_state WHERE ma = :ma";
+                ls_MaChucNang = "SELECT order_state_ma, map_access_doc_permission, allow_view, allow_edit, allow_cancel, allow_addnew FROM db_management.tb_dbset_orderstyle_state WHERE ma = :ma";
                 queryExecutor = new QueryExecutor(this.connection);
                 queryExecutor.SetCommandText(ls_MaChucNang);
                 queryExecutor.AddParameter("ma", ls_MaState);
@@ -349,21 +349,22 @@ public sealed class OrderEntryForm : DevExpress.XtraEditors.XtraForm {
                 var ls_1 = string.Empty;
                 if (MessageBox.Show("Có muốn xóa chứng từ '" + txtInvoiceId.EditValue + "' ?", Messages.Caption, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No) {
                 } else {
-                    // Details are deleted before the header, each in its own batch. If the header
-                    // delete fails after the details are gone, the document is left without lines.
+                    // Supplier debt, details and header are deleted in one batch, as in
+                    // btnDelete_Click, so the lines are not removed without the header.
                     var lk_Detail = new SqlBatch();
+                    lk_Detail.Start(SqlBatch.StatementKind.Delete, "ACC_NCC_HEADER");
+                    lk_Detail.AddWhere("so_ct_m", WhereOperator, this.txtInvoiceId.EditValue, string.Empty);
+                    lk_Detail.Commit();
                     lk_Detail.Start(SqlBatch.StatementKind.Delete, "ACC_NHAP_HANG_DETAIL");
                     lk_Detail.AddWhere("so_ct_m", WhereOperator, this.txtInvoiceId.EditValue, string.Empty);
                     lk_Detail.Commit();
+                    lk_Detail.Start(SqlBatch.StatementKind.Delete, "ACC_NHAP_HANG_HEADER");
+                    lk_Detail.AddWhere("so_ct_m", WhereOperator, this.txtInvoiceId.EditValue, string.Empty);
+                    lk_Detail.Commit();
                     var li_Detail = lk_Detail.Execute(out ls_1);
-                    var lk_Header = new SqlBatch();
-                    lk_Header.Start(SqlBatch.StatementKind.Delete, "ACC_NHAP_HANG_HEADER");
-                    lk_Header.AddWhere("so_ct_m", WhereOperator, this.txtInvoiceId.EditValue, string.Empty);
-                    lk_Header.Commit();
-                    var li_Header = lk_Header.Execute(out ls_1);
-                    // Execute returns 0 on success; both batches have to succeed before the form
+                    // Execute returns 0 on success; the batch has to succeed before the form
                     // is reset.
-                    if (li_Detail == 0 && li_Header == 0) {
+                    if (li_Detail == 0) {
                         this.ClearInputs();
                         this.CreateDetailTable();
                         this.SetDeletedState();
@@ -407,10 +408,10 @@ public sealed class OrderEntryForm : DevExpress.XtraEditors.XtraForm {
                     // The selected phone and note values go into price and quantity, following the
                     // mapping LookupDialog uses to fill them.
                     this.grvList.SetFocusedRowCellValue(this.grvList.Columns["gia_nhap"], this.selectedPhone);
-                    this.grvList.SetFocusedRowCellValue(this.grvList.Columns["so_luong"], this.selectedNote);
-                    // InitializeFocusedRow then overwrites quantity with 1 and price with the
-                    // this.price field, replacing the values just set from the dialog.
+                    // InitializeFocusedRow keeps the price just set from the dialog; the chosen
+                    // quantity is set after it, so its reset to 1 does not replace it.
                     this.InitializeFocusedRow();
+                    this.grvList.SetFocusedRowCellValue(this.grvList.Columns["so_luong"], this.selectedNote);
                     this.CalculateTotals();
                 }
             }
@@ -611,9 +612,9 @@ public sealed class OrderEntryForm : DevExpress.XtraEditors.XtraForm {
         this.grdList.DataSource = this.detailTable;
     }
     private void lkpWarehouse_EditValueChanged(object sender, EventArgs e) {
-        // EditValue can be null here (for example from GetSelectedKey), and a null makes this line
-        // throw. Empty string is the cleared state set by ClearInputs.
-        if (!lkpWarehouse.EditValue.Equals(string.Empty)) {
+        // EditValue can be null here (for example from GetSelectedKey), and null is skipped like
+        // the empty string, which is the cleared state set by ClearInputs.
+        if (lkpWarehouse.EditValue != null && !lkpWarehouse.EditValue.Equals(string.Empty)) {
             this.queryExecutor = new QueryExecutor(this.connection);
             this.queryExecutor.SetCommandText("SELECT * FROM public.tb_dm_kho WHERE ma_kho = :ma_kho");
             this.queryExecutor.AddParameter("ma_kho", lkpWarehouse.EditValue);
@@ -650,7 +651,8 @@ public sealed class OrderEntryForm : DevExpress.XtraEditors.XtraForm {
         this.InitializeFocusedRow();
     }
     /// <summary>
-    /// Resets the focused row to quantity 1, the current this.price and a discount of 0, then
+    /// Resets the focused row to quantity 1, keeps its price (this.price if empty), sets a
+    /// discount of 0, then
     /// recomputes thanh_tien from the cell values. Example: price 50 000, quantity 1, discount 0
     /// gives thanh_tien 50 000.
     /// </summary>
@@ -659,6 +661,8 @@ public sealed class OrderEntryForm : DevExpress.XtraEditors.XtraForm {
         double ldb_soluong = 1;
         int li_Row = -1;
         li_Row = this.grvList.FocusedRowHandle;
+        var lo_GiaNhap = this.grvList.GetRowCellValue(li_Row, "gia_nhap");
+        if (lo_GiaNhap != null && lo_GiaNhap != DBNull.Value) this.price = AppUtilities.ToDoubleOrZero(lo_GiaNhap);
         this.grvList.SetRowCellValue(li_Row, "so_luong", ldb_soluong);
         this.grvList.SetRowCellValue(li_Row, "gia_nhap", this.price);
         this.grvList.SetRowCellValue(li_Row, "chiet_khau", ldb_gianhap);
@@ -854,14 +858,19 @@ public sealed class OrderEntryForm : DevExpress.XtraEditors.XtraForm {
             }
             else {
                 this.btnEdit.Focus();
-                this.btnEdit.Text = "Ghi";
-                this.btnEdit.ImageIndex = 3;
-                this.btnSave.Text = "Bỏ qua";
-                this.btnSave.ImageIndex = 0;
-                this.btnDelete.Enabled = false;
-                this.btnPrint.Enabled = true;
                 this.SaveDocument();
-                this.DisableEditing();
+                // A successful save sets View mode; otherwise the add state is kept.
+                if (this.formMode == AppUtilities.FormMode.View) {
+                    this.btnEdit.Text = "Ghi";
+                    this.btnEdit.ImageIndex = 3;
+                    this.btnSave.Text = "Bỏ qua";
+                    this.btnSave.ImageIndex = 0;
+                    this.btnDelete.Enabled = false;
+                    this.btnPrint.Enabled = true;
+                    // The rights follow these captions, so they are applied again now that they are set.
+                    this.UpdatePermissions();
+                    this.DisableEditing();
+                }
                 this.btnEdit.Focus();
             }
         }
@@ -928,7 +937,7 @@ public sealed class OrderEntryForm : DevExpress.XtraEditors.XtraForm {
             }
             lk = new SqlBatch();
             // A number is generated only when the field is empty. GenerateDocumentNumber leaves
-            // the field empty if its lookup returns no row, and the insert then goes ahead with an
+            // the field empty if its lookup query fails, and the insert then goes ahead with an
             // empty key.
             if (this.txtInvoiceId.Text.Trim().Equals(string.Empty)) {
                 this.GenerateDocumentNumber();
@@ -1164,11 +1173,8 @@ public sealed class OrderEntryForm : DevExpress.XtraEditors.XtraForm {
         if (li > 0) {
         }
         else {
-            // If no earlier number matches, this returns without assigning one, so the
-            // empty-string branch below is reached only when a row is found with an empty so_ct.
-            if (dt.Rows.Count == 0) return;
-            var ldr = dt.Rows[0];
-            var ls = AppUtilities.ToStringOrEmpty(ldr["so_ct"]);
+            // If no earlier number matches, the empty-string branch below starts at 0001.
+            var ls = dt.Rows.Count == 0 ? string.Empty : AppUtilities.ToStringOrEmpty(dt.Rows[0]["so_ct"]);
             if (ls == string.Empty) {
                 ls_ValueToCheckId = "PN" + ls_Day + ls_Month + "0001";
             }
@@ -1414,8 +1420,8 @@ public sealed class OrderEntryForm : DevExpress.XtraEditors.XtraForm {
                     this.grvList.SetFocusedRowCellValue(this.grvList.Columns["ten_hang_hoa"], this.selectedName);
                     this.grvList.SetFocusedRowCellValue(this.grvList.Columns["ma_lo"], this.selectedAddress);
                     this.grvList.SetFocusedRowCellValue(this.grvList.Columns["gia_nhap"], this.selectedPhone);
-                    this.grvList.SetFocusedRowCellValue(this.grvList.Columns["so_luong"], this.selectedNote);
                     this.InitializeFocusedRow();
+                    this.grvList.SetFocusedRowCellValue(this.grvList.Columns["so_luong"], this.selectedNote);
                     this.CalculateTotals();
                 }
             }

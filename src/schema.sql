@@ -90,7 +90,7 @@ CREATE TABLE IF NOT EXISTS leia_venda (idvenda serial PRIMARY KEY, entrada times
 -- RecordPickerForm (the goods receipts OrderEntryForm stores).
 CREATE SCHEMA IF NOT EXISTS db_management;
 CREATE TABLE IF NOT EXISTS db_management.tb_dbset_orderstyle_to_state (ma_dbset text, enabled integer, state_map text);
-CREATE TABLE IF NOT EXISTS db_management.tb_dbset_orderstyle_state (ma text, order_state_ma text, map_access_doc_permission text);
+CREATE TABLE IF NOT EXISTS db_management.tb_dbset_orderstyle_state (ma text, order_state_ma text, map_access_doc_permission text, allow_view integer, allow_edit integer, allow_cancel integer, allow_addnew integer);
 CREATE TABLE IF NOT EXISTS tb_dm_kho (ma_kho text, dien_giai text, dia_chi text, dien_thoai text);
 CREATE TABLE IF NOT EXISTS tb_dbset_usersetting (so_ct text);
 CREATE TABLE IF NOT EXISTS ACC_NHAP_HANG_HEADER (so_ct_m text, ngay_ct timestamp, ma_nha_cung_cap text, ten_nha_cung_cap text,
