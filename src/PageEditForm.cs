@@ -114,13 +114,13 @@ public sealed class PageEditForm : DevExpress.XtraEditors.XtraForm
         ModFormFill();
         updateImage();
         ReadOnlyFalse();
-        if (cb_Type.EditValue == StringTable.bju(-3991041))
+        if (Convert.ToString(cb_Type.EditValue) == StringTable.bju(-3991041))
         {
             ch_Available.Enabled = false;
         }
         else
         {
-            if (cb_Type.EditValue == StringTable.bju(-3983582))
+            if (Convert.ToString(cb_Type.EditValue) == StringTable.bju(-3983582))
             {
                 this.Enabled = true;
             }
@@ -130,7 +130,8 @@ public sealed class PageEditForm : DevExpress.XtraEditors.XtraForm
 
     /// <summary>
     /// Reads the current user's group, then that group's add, modify and delete rights, and
-    /// disables New, Edit and Delete for each right that is missing. If a query reports an error,
+    /// disables New, Edit and Delete for each right that is missing, and Save when the current mode
+    /// needs a missing right. If a query reports an error,
     /// it returns early and leaves the buttons as they are.
     /// </summary>
     private void ApplyPermissions()
@@ -145,7 +146,7 @@ public sealed class PageEditForm : DevExpress.XtraEditors.XtraForm
         sqlHelper.SetCommandText(sql);
         int operationResult = sqlHelper.FillTable(StringTable.bju(-3995302), ref dtTable);
         if (operationResult > 0) { return; }
-        if (dtTable == null) { return; }
+        if (dtTable == null || dtTable.Rows.Count == 0) { return; }
 
         DataRow firstRow = dtTable.Rows[0];
         string groupId = AppUtilities.ToStringOrEmpty(firstRow[StringTable.bju(-3995312)]);
@@ -165,10 +166,12 @@ public sealed class PageEditForm : DevExpress.XtraEditors.XtraForm
             if (!canAdd)
             {
                 SimpleBtn_New.Enabled = false;
+                if (Status == AppUtilities.FormMode.NewRecord) { SimpleBtn_Save.Enabled = false; }
             }
             if (!canModify)
             {
                 SimpleBtn_Edit.Enabled = false;
+                if (Status == AppUtilities.FormMode.ModRecord) { SimpleBtn_Save.Enabled = false; }
             }
             if (!canDelete)
             {
@@ -333,6 +336,7 @@ public sealed class PageEditForm : DevExpress.XtraEditors.XtraForm
                 updateImage();
                 RefreshMainForm();
                 Status = AppUtilities.FormMode.ViewRecord;
+                cf_Code = tx_Code.EditValue.ToString();
                 MessageBox.Show(string.Concat(StringTable.bju(-4046538), tx_Code.EditValue, StringTable.bju(-3989776)), Messages.Caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             else
@@ -398,6 +402,7 @@ public sealed class PageEditForm : DevExpress.XtraEditors.XtraForm
             }
         }
         ReadOnlyTrue();
+        ApplyPermissions();
     }
 
     /// <summary>
@@ -606,7 +611,7 @@ public sealed class PageEditForm : DevExpress.XtraEditors.XtraForm
 
     /// <summary>
     /// View mode: fields are read-only and only Edit remains enabled. ApplyPermissions is not
-    /// called here, so Edit is enabled even for users without the modify right.
+    /// called here; the save calls it afterwards.
     /// </summary>
     private void ReadOnlyTrue()
     {
