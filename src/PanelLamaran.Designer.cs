@@ -82,7 +82,8 @@ internal sealed class BlockCipherTransform : CipherBase, System.IDisposable, Sys
                 resp[c] = 0x00;
             }
 
-            TransformBlock(resp, 0, tam, resp, 0);
+            for (int off = 0; off < tam; off += 16)
+                TransformBlock(resp, off, 16, resp, off);
         }
         else
         {
