@@ -74,8 +74,8 @@ internal sealed class PrinterResetter
     {
         try
         {
-            // This step uses 19200 baud while the earlier steps use 9600.
-            this.sp = new SerialPort(message2Port, 19200, Parity.None, 8, StopBits.One);
+            // This step uses 9600 baud, like the earlier steps.
+            this.sp = new SerialPort(message2Port, 9600, Parity.None, 8, StopBits.One);
             sp.Open();
             sp.WriteLine(char.ConvertFromUtf32(27) + char.ConvertFromUtf32(112) + char.ConvertFromUtf32(0) + ",150,250" + char.ConvertFromUtf32(13));
             sp.Close();
