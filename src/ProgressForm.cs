@@ -204,8 +204,7 @@ public sealed class ProgressForm : DevExpress.XtraEditors.XtraForm
         UiAction invokeAction = null;
         string sql = string.Empty;
 
-        // Stays -1 if an exception other than DbException escapes, because neither the success nor
-        // the failure branch is then reached.
+        // Stays -1 until either the success or the failure branch is reached.
         workerResult = -1;
 
         // Modes 0 and 1 build the same statement; any other mode leaves sql empty before it is
@@ -254,7 +253,7 @@ public sealed class ProgressForm : DevExpress.XtraEditors.XtraForm
 
             string cm = "1 " +
                 originalTextEdit.Text.Trim() + " " +
-                AppSettings.DatabasePort + " " +
+                port + " " +
                 AppSettings.DatabaseUser + " " +
                 schemaName + " " +
                 fa;
@@ -275,7 +274,7 @@ public sealed class ProgressForm : DevExpress.XtraEditors.XtraForm
             exitCode = 0;
             output = newProjectTextEdit.Text.ToString().Trim();
         }
-        catch (DbException er)
+        catch (Exception er)
         {
             MessageBox.Show("Can not Restore project \"" +
                             newProjectTextEdit.Text +
