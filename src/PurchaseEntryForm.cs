@@ -1098,9 +1098,12 @@ public sealed class PurchaseEntryForm : XtraForm
 		}
 		if (e.KeyCode == Keys.F5)
 		{
-			// F5 opens the history even when its button is disabled.
+			// F5 opens the history only when its button is enabled.
 			btnHisCkAbsensi.Focus();
-			AttendanceHistoryClick(sender, args);
+			if (btnHisCkAbsensi.Enabled)
+			{
+				AttendanceHistoryClick(sender, args);
+			}
 			return;
 		}
 		if (e.KeyCode == Keys.F6)
