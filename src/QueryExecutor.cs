@@ -68,9 +68,8 @@ public sealed partial class QueryExecutor
     public void AddDateParameter(string strParam, DateTime dbValue)
     {
         NpgsqlParameter dateStart = new NpgsqlParameter();
-        // The DbType is set to String while the value stays a DateTime, so the parameter is sent
-        // as text.
-        dateStart.DbType = DbType.String;
+        // The DbType is set to DateTime so the parameter is sent as a timestamp.
+        dateStart.DbType = DbType.DateTime;
         dateStart.ParameterName = strParam;
         dateStart.Value = dbValue;
         prsCmd.Parameters.Add(dateStart);
