@@ -161,7 +161,7 @@ public sealed class RecordBrowserForm4 : DevExpress.XtraEditors.XtraForm
 
         // Replaces the shared executor, so the next ReloadRecords uses this new instance.
         queryExecutor = new QueryExecutor(database);
-        query = StringTable.bju(-3995361) + groupKey + StringTable.bju(-3995284);
+        query = StringTable.bju(-3995361) + groupKey.Replace("'", "''") + StringTable.bju(-3995284);
         queryExecutor.SetCommandText(query);
 
         int count;
@@ -170,7 +170,7 @@ public sealed class RecordBrowserForm4 : DevExpress.XtraEditors.XtraForm
         count = queryExecutor.FillTable(StringTable.bju(-3995302), ref table);
         if (count <= 0)
         {
-            if (table != null)
+            if (table != null && table.Rows.Count > 0)
             {
                 // Dohvati sifru grupe
                 DataRow row = table.Rows[0];
@@ -221,7 +221,7 @@ public sealed class RecordBrowserForm4 : DevExpress.XtraEditors.XtraForm
         queryExecutor = new QueryExecutor(database);
         // Same group lookup as in ApplyReportPermission. Only the action query fragment that
         // follows differs.
-        query = StringTable.bju(-3995361) + groupKey + StringTable.bju(-3995284);
+        query = StringTable.bju(-3995361) + groupKey.Replace("'", "''") + StringTable.bju(-3995284);
         queryExecutor.SetCommandText(query);
 
         int count;
@@ -229,7 +229,7 @@ public sealed class RecordBrowserForm4 : DevExpress.XtraEditors.XtraForm
         count = queryExecutor.FillTable(StringTable.bju(-3995302), ref table);
         if (count <= 0)
         {
-            if (table != null)
+            if (table != null && table.Rows.Count > 0)
             {
                 // Dohvati sifru grupe
                 DataRow row = table.Rows[0];
