@@ -67,8 +67,8 @@ public sealed class RecordEditForm : XtraForm
 
     /// <summary>
     /// Looks up the current user's row, then that user's rights rows, and disables buttons to
-    /// match. Any query failure (a result greater than 0) or a null table leaves the buttons as the
-    /// state methods set them. An empty first result would throw on Rows[0].
+    /// match. Any query failure (a result greater than 0), a null table or an empty first result
+    /// leaves the buttons as the state methods set them.
     /// </summary>
     private void ApplyPermissions()
     {
@@ -82,7 +82,7 @@ public sealed class RecordEditForm : XtraForm
         query.SetCommandText(sql);
         int result = query.FillTable(StringTable.bju(-3995302), ref table);
         if (result > 0) { return; }
-        if (table == null) { return; }
+        if (table == null || table.Rows.Count == 0) { return; }
 
         DataRow userRow = table.Rows[0];
         string userId = AppUtilities.ToStringOrEmpty(userRow[StringTable.bju(-3995312)]);
@@ -109,11 +109,11 @@ public sealed class RecordEditForm : XtraForm
                 else
                     btnNew.Enabled = true;
             }
-            // In the same way, a missing edit right blocks only the Edit caption. Save and Update
-            // captions stay enabled so that an add already in progress can still be written.
+            // In the same way, a missing edit right blocks the Edit and Update captions. The Save
+            // caption stays enabled so that an add already in progress can still be written.
             if (!canEdit)
             {
-                if (btnSave.Text == StringTable.bju(-3989694))
+                if (btnSave.Text == StringTable.bju(-3989694) || btnSave.Text == StringTable.bju(-3989590))
                     btnSave.Enabled = false;
                 else
                     btnSave.Enabled = true;
@@ -252,8 +252,12 @@ public sealed class RecordEditForm : XtraForm
         query.SetCommandText(StringTable.bju(-3990530));
         query.AddParameter(StringTable.bju(-3989525), (object)recordId);
         int result = query.FillTable(StringTable.bju(-3995302), ref table);
-        if (result > 0) { return; }
-        if (table == null) { return; }
+        if (result > 0 || table == null)
+        {
+            SetIdleState();
+            mode = AppUtilities.FormMode.View;
+            return;
+        }
         if (table.Rows.Count == 0)
         {
             System.Windows.Forms.MessageBox.Show(StringTable.bju(-3989529), Messages.Caption, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
@@ -345,8 +349,8 @@ public sealed class RecordEditForm : XtraForm
             return;
         }
         SqlBatch batch = new SqlBatch();
-        // The state switch runs before the write, so the buttons and the locked panel show the
-        // saved state even when Execute later fails. The mode set by SetNewState or SetEditState
+        // The state switch runs before the write; a failed insert below reopens the new entry.
+        // The mode set by SetNewState or SetEditState
         // still picks insert or update below.
         if (btnSave.Text == StringTable.bju(-3989575))
         {
@@ -429,6 +433,7 @@ public sealed class RecordEditForm : XtraForm
             }
             else
             {
+                SetNewState();
                 System.Windows.Forms.MessageBox.Show(StringTable.bju(-3989794) + strErrorDesc, Messages.Caption,
                     System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Hand);
