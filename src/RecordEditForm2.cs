@@ -138,9 +138,8 @@ public sealed class RecordEditForm2 : XtraForm
         commandText = StringTable.bju(-4088069) + (recordKey ?? string.Empty).Replace("'", "''") + StringTable.bju(-3992239);
         queryExecutor.SetCommandText(commandText);
         int result = queryExecutor.FillTable(StringTable.bju(-3995302), ref table);
-        // A positive result or a null table leaves the editors blank. An empty table is not caught
-        // here, so Rows[0] would throw when no record matches.
-        skip = result > 0 || table == null;
+        // A positive result, a null table or an empty table leaves the editors blank.
+        skip = result > 0 || table == null || table.Rows.Count == 0;
         if (!skip)
         {
             row = table.Rows[0];
