@@ -115,7 +115,7 @@ public sealed class RecordEditForm4 : XtraForm
             // alone, so a user without the modify flag can still view the record.
             if (!blnModificar)
             {
-                if (btnGuardar.Text == StringTable.bju(-3989694))
+                if (btnGuardar.Text == StringTable.bju(-3989575))
                 {
                     btnGuardar.Enabled = false;
                 }
@@ -249,10 +249,15 @@ public sealed class RecordEditForm4 : XtraForm
                 }
                 else
                 {
-                    // GuardarCambios takes the insert path for both New and Saved. Setting Saved
-                    // first also keeps the closing prompt from firing if the save leads to Close.
-                    enmEstadoActual = AppUtilities.FormMode.Saved;
+                    // GuardarCambios takes the insert path for both New and Saved. It sets Saved
+                    // only when the insert succeeds, so any other state means the save failed.
+                    enmEstadoActual = AppUtilities.FormMode.New;
                     GuardarCambios();
+                    if (enmEstadoActual != AppUtilities.FormMode.Saved)
+                    {
+                        txtCodigo.Focus();
+                        return;
+                    }
                     foreach (DataRow Registro in dtbRegistros.Rows)
                     {
                         if (strCodigoNuevo == AppUtilities.ToStringOrEmpty(Registro[StringTable.bju(-3951424)]))
