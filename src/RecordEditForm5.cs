@@ -85,11 +85,11 @@ public sealed class RecordEditForm5 : DevExpress.XtraEditors.XtraForm
         string _SQLCharacter = AppSettings.CurrentUser;
         string _SQLCmd = string.Empty;
         _DataProvider = new QueryExecutor(_Connection);
-        _SQLCmd = StringTable.Get(-3995361) + _SQLCharacter + StringTable.Get(-3995284);
+        _SQLCmd = StringTable.Get(-3995361) + _SQLCharacter.Replace("'", "''") + StringTable.Get(-3995284);
         _DataProvider.SetCommandText(_SQLCmd);
         int result = _DataProvider.FillTable(StringTable.Get(-3995302), ref _Table);
         if (result > 0) return;
-        if (_Table == null) return;
+        if (_Table == null || _Table.Rows.Count == 0) return;
         DataRow items = _Table.Rows[0];
         string val = AppUtilities.ToStringOrEmpty(items[StringTable.Get(-3995312)]);
 
@@ -126,11 +126,11 @@ public sealed class RecordEditForm5 : DevExpress.XtraEditors.XtraForm
         string _SQLCharacter = AppSettings.CurrentUser;
         string _SQLCmd = string.Empty;
         _DataProvider = new QueryExecutor(_Connection);
-        _SQLCmd = StringTable.Get(-3995361) + _SQLCharacter + StringTable.Get(-3995284);
+        _SQLCmd = StringTable.Get(-3995361) + _SQLCharacter.Replace("'", "''") + StringTable.Get(-3995284);
         _DataProvider.SetCommandText(_SQLCmd);
         int result = _DataProvider.FillTable(StringTable.Get(-3995302), ref _Table);
         if (result > 0) return;
-        if (_Table == null) return;
+        if (_Table == null || _Table.Rows.Count == 0) return;
         DataRow items = _Table.Rows[0];
         string val = AppUtilities.ToStringOrEmpty(items[StringTable.Get(-3995312)]);
 
@@ -343,6 +343,7 @@ public sealed class RecordEditForm5 : DevExpress.XtraEditors.XtraForm
             sbDelete.Enabled = true;
             sbAdd.Enabled = true;
             panelControl2.Enabled = true;
+            textEMaNv.Enabled = false;
             return;
         }
         if (sbEdit.Text == StringTable.Get(-3989590))
@@ -430,7 +431,7 @@ public sealed class RecordEditForm5 : DevExpress.XtraEditors.XtraForm
                 }
             }
         }
-        textEMaNv.Enabled = true;
+        textEMaNv.Enabled = _FormState == AppUtilities.FormMode.Add;
     }
 
     private void InitializeData()
