@@ -84,12 +84,12 @@ public sealed class RecordEditForm8 : XtraForm {
         string sSQL = string.Empty;
         DataTable dbtable = null;
         this._DBHelperPGM = new QueryExecutor(this._PGMGrSrvrCls);
-        sSQL = StringTable.Get(-3995361) + sUser + StringTable.Get(-3995284);
+        sSQL = StringTable.Get(-3995361) + sUser.Replace("'", "''") + StringTable.Get(-3995284);
         this._DBHelperPGM.SetCommandText(sSQL);
         int nRet = this._DBHelperPGM.FillTable(StringTable.Get(-3995302), ref dbtable);
         if (nRet > 0)
             return;
-        if ((dbtable == null))
+        if ((dbtable == null) || (dbtable.Rows.Count == 0))
             return;
         DataRow dbRow = dbtable.Rows[0];
         string sGroup = AppUtilities.ToStringOrEmpty(dbRow[StringTable.Get(-3995312)]);
@@ -228,6 +228,7 @@ public sealed class RecordEditForm8 : XtraForm {
 
         } else if ((this.btnIsi.Text == StringTable.Get(-3989694))) {
             this.btnIsi.Text = StringTable.Get(-3989590);
+            this.txtIDPegawai.Enabled = false;
             this.btnIsi.ImageIndex = 2;
             this.btnTambah.Text = StringTable.Get(-3997153);
             this.btnTambah.ImageIndex = 1;
@@ -384,6 +385,8 @@ public sealed class RecordEditForm8 : XtraForm {
         } else if ((e.KeyCode == Keys.F11)) {
             if (this.btnIsi.Enabled) {
                 FormIsiAtauEdit();
+                RefreshDaftar();
+                ColoumnSetup();
             }
         } else if ((e.KeyCode == Keys.End) && (e.Modifiers == Keys.Control)) {
             this.Close();
