@@ -56,14 +56,12 @@ public sealed class RecordEditorForm : DevExpress.XtraEditors.XtraForm
         sql = StringTable.bju(-3995361) + EscapeSqlText(query) + StringTable.bju(-3995284);
         main_db.SetCommandText(sql);
         // FillTable returning a positive count ends the method here; only a zero or negative count
-        // with a non-null table goes on to read rows.
+        // with a non-null, non-empty table goes on to read rows.
         int count = main_db.FillTable(StringTable.bju(-3995302), ref dt);
         if (count > 0)
             return;
-        if (dt == null)
+        if (dt == null || dt.Rows.Count == 0)
             return;
-        // An empty table throws here, and sp has no try, so the exception reaches whichever
-        // handler called sp.
         DataRow dr = dt.Rows[0];
         string dr_client_uuid = AppUtilities.ToStringOrEmpty(dr[StringTable.bju(-3995312)]);
 
@@ -246,6 +244,7 @@ public sealed class RecordEditorForm : DevExpress.XtraEditors.XtraForm
             btn_create.Enabled = true;
             // ps holds the input fields, and enabling it switches the form into edit mode.
             ps.Enabled = true;
+            txb_fio.Enabled = false;
         }
         else
         {
@@ -282,6 +281,8 @@ public sealed class RecordEditorForm : DevExpress.XtraEditors.XtraForm
                 if (btn_edit.Text == StringTable.bju(-3989575))
                 {
                     cr();
+                    if (client_status != AppUtilities.FormMode.Exists)
+                        return;
                     this.btn_edit.Text = StringTable.bju(-3989694);
                     this.btn_edit.ImageIndex = 3;
                     this.btn_create.Text = StringTable.bju(-3989673);
@@ -365,8 +366,8 @@ public sealed class RecordEditorForm : DevExpress.XtraEditors.XtraForm
                 }
             }
         }
-        // The name field is re-enabled in every mode once btn_create is used.
-        txb_fio.Enabled = true;
+        // The name field is enabled only in Create mode, because updates use it as the row key.
+        txb_fio.Enabled = client_status == AppUtilities.FormMode.Create;
         sp();
     }
 
