@@ -133,7 +133,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
         lookUp.Properties.Columns.Clear();
         lookUp.Properties.DataSource = null;
         lookUp.Properties.DisplayMember = "namasupplier";
-        lookUp.Properties.ValueMember = "kodebarang";
+        lookUp.Properties.ValueMember = "kodesupplier";
         lookUp.Properties.DataSource = table;
         lookUp.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[1]
         {
@@ -155,12 +155,12 @@ public sealed partial class RecordEditorForm3 : XtraForm
 
         lookUp.Properties.Columns.Clear();
         lookUp.Properties.DataSource = null;
-        lookUp.Properties.DisplayMember = "namasupplier";
-        lookUp.Properties.ValueMember = "kodebarang";
+        lookUp.Properties.DisplayMember = "namagudang";
+        lookUp.Properties.ValueMember = "kodegudang";
         lookUp.Properties.DataSource = table;
         lookUp.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[1]
         {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("namasupplier", "Nama", 30,
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("namagudang", "Nama", 30,
                 DevExpress.Utils.FormatType.None, string.Empty, true, DevExpress.Utils.HorzAlignment.Default,
                 DevExpress.Data.ColumnSortOrder.None)
         });
@@ -309,6 +309,11 @@ public sealed partial class RecordEditorForm3 : XtraForm
         }
 
         if (table == null)
+        {
+            return;
+        }
+
+        if (table.Rows.Count == 0)
         {
             return;
         }
@@ -504,7 +509,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
     {
         DataTable table = null;
         Database.SetCommandText("select * from faktur where ispos=@ispos");
-        Database.AddParameter("@kodebarang", "aktif");
+        Database.AddParameter("@ispos", 1);
         if (Database.FillTable("pengguna_user", ref table) > 0)
         {
             return;
@@ -545,7 +550,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
         // changes on every call.
         Database = new QueryExecutor(Connection);
         Database.SetCommandText("select kode_inventori,nama_inventori,uom1 from inventori where inventori.kode_inventori in (select kode_inventori from inventori_harga where berlaku_mulai <= '" +
-                string.Format("{0:yyyy-MM-dd hh:mm:ss}", now) +
+                string.Format("{0:yyyy-MM-dd HH:mm:ss}", now) +
                 "')");
 
         DataTable table = null;
@@ -558,7 +563,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
         // calls do not stack duplicate columns.
         lookUp.Properties.Columns.Clear();
         lookUp.Properties.DataSource = null;
-        lookUp.Properties.DisplayMember = "namabarang";
+        lookUp.Properties.DisplayMember = "nama_inventori";
         lookUp.Properties.ValueMember = "kode_inventori";
         lookUp.Properties.DataSource = table;
         lookUp.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[3]
@@ -566,7 +571,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("kode_inventori", "Kode", 20,
                 DevExpress.Utils.FormatType.None, string.Empty, true, DevExpress.Utils.HorzAlignment.Default,
                 DevExpress.Data.ColumnSortOrder.None),
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("namabarang", "Nama", 40,
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("nama_inventori", "Nama", 40,
                 DevExpress.Utils.FormatType.None, string.Empty, true, DevExpress.Utils.HorzAlignment.Default,
                 DevExpress.Data.ColumnSortOrder.None),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("uom1", "Satuan", 10, DevExpress.Utils.FormatType.None,
@@ -589,11 +594,11 @@ public sealed partial class RecordEditorForm3 : XtraForm
         lookUp.Properties.Columns.Clear();
         lookUp.Properties.DataSource = null;
         lookUp.Properties.DisplayMember = "nama_buruh";
-        lookUp.Properties.ValueMember = "kodebarang";
+        lookUp.Properties.ValueMember = "buruh";
         lookUp.Properties.DataSource = table;
         lookUp.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[2]
         {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("kodebarang", "Kode", 20,
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("buruh", "Kode", 20,
                 DevExpress.Utils.FormatType.None, string.Empty, true, DevExpress.Utils.HorzAlignment.Default,
                 DevExpress.Data.ColumnSortOrder.None),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("nama_buruh", "Nama", 40,
@@ -615,15 +620,15 @@ public sealed partial class RecordEditorForm3 : XtraForm
 
         lookUp.Properties.Columns.Clear();
         lookUp.Properties.DataSource = null;
-        lookUp.Properties.DisplayMember = "namabarang";
-        lookUp.Properties.ValueMember = "satuanper";
+        lookUp.Properties.DisplayMember = "nama";
+        lookUp.Properties.ValueMember = "member_card_code";
         lookUp.Properties.DataSource = table;
         lookUp.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[2]
         {
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("satuanper", "Kode", 20,
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("member_card_code", "Kode", 20,
                 DevExpress.Utils.FormatType.None, string.Empty, true, DevExpress.Utils.HorzAlignment.Default,
                 DevExpress.Data.ColumnSortOrder.None),
-            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("namabarang", "Nama", 40,
+            new DevExpress.XtraEditors.Controls.LookUpColumnInfo("nama", "Nama", 40,
                 DevExpress.Utils.FormatType.None, string.Empty, true, DevExpress.Utils.HorzAlignment.Default,
                 DevExpress.Data.ColumnSortOrder.None)
         });
