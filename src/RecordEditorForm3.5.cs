@@ -8,7 +8,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
     /// <summary>
     /// Two updates in order: the first clears fields on rows matching the current name, the second
     /// writes the current name onto the supplier's row. Reversing them would clear the value just
-    /// written. Any exception is swallowed, so a failed export is silent.
+    /// written. Any exception is passed on to the caller.
     /// </summary>
     private void ExportHeader(SqlBatch batch)
     {
@@ -29,6 +29,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
         }
         catch (Exception)
         {
+            throw;
         }
     }
 
@@ -340,7 +341,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
 
     /// <summary>
     /// Same inserts as WriteRowsToExport without the two extra columns; any exception stops the
-    /// loop and is swallowed, so rows after a failing one are silently not written.
+    /// loop and is passed on to the caller.
     /// </summary>
     private void WriteRowsSafely(SqlBatch batch)
     {
@@ -375,7 +376,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
             }
         }
         catch (Exception)
-        { }
+        { throw; }
     }
 
     /// <summary>
