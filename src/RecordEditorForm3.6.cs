@@ -55,7 +55,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
             fromCode = AppUtilities.ToStringOrEmpty(row[StringTable.Get(-3992728)]);
             empName = AppUtilities.ToStringOrEmpty(row[StringTable.Get(-3954360)]);
         }
-        refOrder = StringTable.Get(-4068101) + this.NameEdit.EditValue + StringTable.Get(-3991583);
+        refOrder = StringTable.Get(-4068101) + Convert.ToString(this.NameEdit.EditValue).Replace("'", "''") + StringTable.Get(-3991583);
         this.Database.SetCommandText(refOrder);
         if (!((this.Database.FillTable(StringTable.Get(-3995302), ref request41) > 0) || (request41 == null)))
         {
@@ -125,7 +125,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
             this.Line.AddLine(syntext);
             syntext = StringTable.Get(-4103788);
             this.Line.AddLine(syntext);
-            refOrder = StringTable.Get(-4068618) + this.NameEdit.EditValue + StringTable.Get(-4068992);
+            refOrder = StringTable.Get(-4068618) + Convert.ToString(this.NameEdit.EditValue).Replace("'", "''") + StringTable.Get(-4068992);
             this.Database.SetCommandText(refOrder);
             if (!((this.Database.FillTable(StringTable.Get(-3995302), ref request4Temp) > 0) || (request41 == null)))
             {
@@ -274,7 +274,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
             fromCode = AppUtilities.ToStringOrEmpty(row[StringTable.Get(-3992728)]);
             empName = AppUtilities.ToStringOrEmpty(row[StringTable.Get(-3954360)]);
         }
-        refOrder = StringTable.Get(-4068101) + this.NameEdit.EditValue + StringTable.Get(-3991583);
+        refOrder = StringTable.Get(-4068101) + Convert.ToString(this.NameEdit.EditValue).Replace("'", "''") + StringTable.Get(-3991583);
         this.Database.SetCommandText(refOrder);
         if (!((this.Database.FillTable(StringTable.Get(-3995302), ref request41) > 0) || (request41 == null)))
         {
@@ -344,7 +344,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
             this.Line.AddLine(syntext);
             syntext = StringTable.Get(-4065410);
             this.Line.AddLine(syntext);
-            refOrder = StringTable.Get(-4065455) + this.NameEdit.EditValue + StringTable.Get(-4068992);
+            refOrder = StringTable.Get(-4065455) + Convert.ToString(this.NameEdit.EditValue).Replace("'", "''") + StringTable.Get(-4068992);
             this.Database.SetCommandText(refOrder);
             if (!((this.Database.FillTable(StringTable.Get(-3995302), ref request4Temp) > 0) || (request41 == null)))
             {
