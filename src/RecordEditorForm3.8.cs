@@ -222,7 +222,7 @@ public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm
 
             // The key is the name plus the next sequence number, e.g. name "A" with sequence 4
             // gives "A;5".
-            double dblmoneyCass = UiHelpers.GetNextSequence("" + Convert.ToString(strValue) + "; ", Connection, Database);
+            double dblmoneyCass = UiHelpers.GetNextSequence("" + Convert.ToString(strValue) + ";", Connection, Database);
 
             strCentr = Convert.ToString(strValue) + ";" + Convert.ToString((dblmoneyCass + 1));
 
