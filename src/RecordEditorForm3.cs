@@ -423,6 +423,11 @@ public sealed partial class RecordEditorForm3 : XtraForm
                 break;
             }
 
+            if (table.Rows.Count <= 0)
+            {
+                break;
+            }
+
             // Takes the first matching option row; later rows are ignored.
             DataRow row = table.Rows[0];
             string initialView = AppUtilities.ToStringOrEmpty(row["InitialView"]);
@@ -538,6 +543,11 @@ public sealed partial class RecordEditorForm3 : XtraForm
             return;
         }
 
+        if (table.Rows.Count <= 0)
+        {
+            return;
+        }
+
         DataRow row = table.Rows[0];
         string initialView = AppUtilities.ToStringOrEmpty(row["InitialView"]);
         addString = "SELECT Field12 FROM CNF3300 WHERE InitialView=@initialView";
@@ -589,6 +599,11 @@ public sealed partial class RecordEditorForm3 : XtraForm
             return;
         }
 
+        if (table.Rows.Count <= 0)
+        {
+            return;
+        }
+
         DataRow row = table.Rows[0];
         string initialView = AppUtilities.ToStringOrEmpty(row["InitialView"]);
         addString = "SELECT Field15 FROM CNF3300 WHERE InitialView=@initialView";
@@ -636,6 +651,11 @@ public sealed partial class RecordEditorForm3 : XtraForm
         }
 
         if (table == null)
+        {
+            return;
+        }
+
+        if (table.Rows.Count <= 0)
         {
             return;
         }
