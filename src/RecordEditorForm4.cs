@@ -190,7 +190,7 @@ public sealed class RecordEditorForm4 : XtraForm
             updateTable.AddColumn(StringTable.bju(-3995438), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3995438)]));
             updateTable.AddColumn(StringTable.bju(-3995447), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3995447)]));
             updateTable.AddColumn(StringTable.bju(-3995452), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3995452)]));
-            updateTable.AddColumn(StringTable.bju(-3991760), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3995452)]));
+            updateTable.AddColumn(StringTable.bju(-3991760), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3991760)]));
             updateTable.AddColumn(StringTable.bju(-4055530), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-4055530)]));
             // The WHERE uses the row's id as text, and ToStringOrEmpty turns a null id into an
             // empty string.
@@ -218,7 +218,7 @@ public sealed class RecordEditorForm4 : XtraForm
             updateTable.AddColumn(StringTable.bju(-3995438), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3995438)]));
             updateTable.AddColumn(StringTable.bju(-3995447), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3995447)]));
             updateTable.AddColumn(StringTable.bju(-3995452), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3995452)]));
-            updateTable.AddColumn(StringTable.bju(-3991760), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3995452)]));
+            updateTable.AddColumn(StringTable.bju(-3991760), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3991760)]));
             updateTable.AddColumn(StringTable.bju(-4055530), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-4055530)]));
             updateTable.AddWhere(StringTable.bju(-3951424), StringTable.bju(-3990232), AppUtilities.ToStringOrEmpty(row[StringTable.bju(-3951424)]), string.Empty);
             updateTable.Commit();
@@ -231,7 +231,7 @@ public sealed class RecordEditorForm4 : XtraForm
             updateTable.AddColumn(StringTable.bju(-3995438), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3995438)]));
             updateTable.AddColumn(StringTable.bju(-3995447), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3995447)]));
             updateTable.AddColumn(StringTable.bju(-3995452), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3995452)]));
-            updateTable.AddColumn(StringTable.bju(-3991760), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3995452)]));
+            updateTable.AddColumn(StringTable.bju(-3991760), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3991760)]));
             updateTable.AddColumn(StringTable.bju(-4055530), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-4055530)]));
             updateTable.AddWhere(StringTable.bju(-3951424), StringTable.bju(-3990232), AppUtilities.ToStringOrEmpty(row[StringTable.bju(-3951424)]), string.Empty);
             updateTable.Commit();
@@ -244,7 +244,7 @@ public sealed class RecordEditorForm4 : XtraForm
             updateTable.AddColumn(StringTable.bju(-3995438), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3995438)]));
             updateTable.AddColumn(StringTable.bju(-3995447), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3995447)]));
             updateTable.AddColumn(StringTable.bju(-3995452), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3995452)]));
-            updateTable.AddColumn(StringTable.bju(-3991760), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3995452)]));
+            updateTable.AddColumn(StringTable.bju(-3991760), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-3991760)]));
             updateTable.AddColumn(StringTable.bju(-4055530), AppUtilities.ToBoolOrFalse(row[StringTable.bju(-4055530)]));
             updateTable.AddWhere(StringTable.bju(-3951424), StringTable.bju(-3990232), AppUtilities.ToStringOrEmpty(row[StringTable.bju(-3951424)]), string.Empty);
             updateTable.Commit();
