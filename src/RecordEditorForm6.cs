@@ -141,7 +141,7 @@ public sealed class RecordEditorForm6 : DevExpress.XtraEditors.XtraForm
                     exec.AddColumn("CompanyCode", this.currentCompanyCode);
                     exec.AddColumn("ItemCode", AppUtilities.ToStringOrEmpty(dr["ItemCode"]));
                     exec.AddColumn("OptoinItemCode", this.newOptionItemCode);
-                    exec.AddColumn("@RelationType", AppUtilities.ToStringOrEmpty(dr["RelationType"]));
+                    exec.AddColumn("RelationType", AppUtilities.ToStringOrEmpty(dr["RelationType"]));
                     exec.AddColumn("Quantity", AppUtilities.ToDoubleOrZero(dr["Quantity"]));
                     exec.AddColumn("ExtraCost", AppUtilities.ToDoubleOrZero(dr["ExtraCost"]));
                     exec.AddColumn("CommonCost", AppUtilities.ToDoubleOrZero(dr["CommonCost"]));
@@ -212,7 +212,7 @@ public sealed class RecordEditorForm6 : DevExpress.XtraEditors.XtraForm
                     exec.AddColumn("CompanyCode", this.currentCompanyCode);
                     exec.AddColumn("ItemCode", AppUtilities.ToStringOrEmpty(dr["ItemCode"]));
                     exec.AddColumn("OptoinItemCode", this.newOptionItemCode);
-                    exec.AddColumn("@RelationType", AppUtilities.ToStringOrEmpty(dr["RelationType"]));
+                    exec.AddColumn("RelationType", AppUtilities.ToStringOrEmpty(dr["RelationType"]));
                     exec.AddColumn("Quantity", AppUtilities.ToDoubleOrZero(dr["Quantity"]));
                     exec.AddColumn("ExtraCost", AppUtilities.ToDoubleOrZero(dr["ExtraCost"]));
                     exec.AddColumn("CommonCost", AppUtilities.ToDoubleOrZero(dr["CommonCost"]));
@@ -415,7 +415,7 @@ public sealed class RecordEditorForm6 : DevExpress.XtraEditors.XtraForm
 
         if (sdtblDetail == null)
             return;
-        DataRow dr = sdtblDetail.Rows[0];
+        DataRow dr = sdtblDetail.Rows.Count > 0 ? sdtblDetail.Rows[0] : null;
         
         this.grdLinkedItems.DataSource = sdtblDetail;
     }
@@ -475,10 +475,12 @@ public sealed class RecordEditorForm6 : DevExpress.XtraEditors.XtraForm
     private void btnAddOptions_Click(object sender, EventArgs e)
     {
         string str = string.Empty;
+        string optionCode = string.Empty;
         int rows = -1;
         try
         {
             rows = this.grdViewIItemMst.GetSelectedRows()[0];
+            optionCode = Convert.ToString(this.grdViewIItemMst.GetRowCellValue(rows, "OptoinItemCode"));
             str = this.grdViewIItemMst.GetRowCellValue(rows, "ItemCode").ToString();
         }
         catch (Exception)
@@ -501,10 +503,10 @@ public sealed class RecordEditorForm6 : DevExpress.XtraEditors.XtraForm
             {
                 SqlBatch exec = new SqlBatch();
                 exec.Start(SqlBatch.StatementKind.Delete, "lnkCompanyItemMst");
-                // The filter is on ItemCode alone, so every stored link with that item code is
-                // deleted, whatever its company. The grid row is removed only if the delete
+                // The filter is on the row's OptoinItemCode, so only that stored link is
+                // deleted. The grid row is removed only if the delete
                 // succeeds.
-                exec.AddWhere("ItemCode", "=", str, string.Empty);
+                exec.AddWhere("OptoinItemCode", "=", optionCode, string.Empty);
                 exec.Commit();
                 int Status = exec.Execute(out msMessage);
                 if (Status == 0)
