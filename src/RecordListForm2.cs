@@ -117,7 +117,7 @@ public sealed partial class RecordListForm2 : XtraForm
         DataTable dataTable = null;
         // FillTable returns a positive value on failure, so a nonzero result or a null table
         // leaves every control enabled.
-        if (this.queryExecutor.FillTable(StringTable.Get(-3995302), ref dataTable) > 0 || dataTable == null)
+        if (this.queryExecutor.FillTable(StringTable.Get(-3995302), ref dataTable) > 0 || dataTable == null || dataTable.Rows.Count == 0)
         {
             return;
         }
