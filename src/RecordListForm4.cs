@@ -272,7 +272,7 @@ public sealed class RecordListForm4 : DevExpress.XtraEditors.XtraForm {
             return;
         }
 
-        if (!(dt == null)) {
+        if (!(dt == null) && dt.Rows.Count > 0) {
             // 계정정보 DataTable 체크
             DataRow rowSelData = dt.Rows[0];
             string perm = AppUtilities.ToStringOrEmpty(rowSelData[StringTable.bju(-3995312)]);
