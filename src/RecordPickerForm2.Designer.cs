@@ -92,9 +92,10 @@ public sealed class RecordPickerForm2 : DevExpress.XtraEditors.XtraForm
         }
         DataRow tripRow = table.Rows[0];
         string routeCode = AppUtilities.ToStringOrEmpty(tripRow["finroutacod"]);
-        sql = "select *, (select clientnom from fin_cliente where clientcod = aa.clientcod) as clientnom, (select tarimaindnom from manflete_tarimaind where tarimaindcod = aa.tarimaindcod) as tarimaindnom from manfleteguia aa where finroutacod::text = :gfinroutacod and fletecod != ";
+        sql = "select *, (select clientnom from fin_cliente where clientcod = aa.clientcod) as clientnom, (select tarimaindnom from manflete_tarimaind where tarimaindcod = aa.tarimaindcod) as tarimaindnom from manfleteguia aa where finroutacod::text = :gfinroutacod and fletecod::text != :gfletecodact";
         queryExecutor.SetCommandText(sql);
         queryExecutor.AddParameter("gfinroutacod", routeCode);
+        queryExecutor.AddParameter("gfletecodact", tripCode);
         int guideStatus = queryExecutor.FillTable(ResultTableName, ref table);
         if (!(guideStatus <= 0))
         {

@@ -414,22 +414,28 @@ namespace App.Tests
         }
 
         [Fact]
-        public void RecordPickerForm2GuideCheckOfTheUsersTripStopsAtItsUnfinishedStatement()
+        public void RecordPickerForm2GuideCheckOfTheUsersTripAppliesTheOtherGuidesOfItsRoute()
         {
-            // The user's code names a trip: the guide query that follows ends in "fletecod != ",
-            // which the server refuses, and the buttons keep their designer state.
+            // The user's code names a trip; a guide of another trip on its route is not yet in the
+            // yard, so the new dispatch button is switched off.
             string user = AppSettings.dkj;
             AppSettings.dkj = Trips();
+            int other = int.Parse(AppSettings.dkj) + 1;
+            cleanup.Add("DELETE FROM manfleteguia WHERE fletecod = " + other);
+            Sql("INSERT INTO manfleteguia (fletecod, finroutacod, manfleteguiapatio, manfleteguiaoe) VALUES (@f, 'R1', false, true)", "@f", other);
+            bool dispatch = true;
             try
             {
                 OverMainWindow(() =>
                 {
                     // The check runs when the picker is made, before it is shown.
-                    new RecordPickerForm2().Dispose();
+                    using (var picker = new RecordPickerForm2())
+                        dispatch = Field<SimpleButton>(picker, "newDispatchButton").Enabled;
                 });
             }
             finally { AppSettings.dkj = user; }
-            Assert.Contains(Screens.Messages, t => t.Contains("syntax error"));
+            Assert.DoesNotContain(Screens.Messages, t => t.Contains("syntax error"));
+            Assert.False(dispatch);
         }
 
         // ---- ReportHelper ------------------------------------------------------------------------
