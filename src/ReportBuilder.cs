@@ -142,10 +142,10 @@ public sealed class RateCalculatorForm : XtraForm
                     }
                     catch (Exception)
                     {
+                        continue;
                     }
                     firstPercent = Convert.ToDouble(this.firstPercentEdit.EditValue);
                     secondPercent = Convert.ToDouble(this.secondPercentEdit.EditValue);
-                    Convert.ToDouble(AppUtilities.ToStringOrEmpty(row[StringTable.bju(-4046094)]));
                     newPrice1 = price1 + price1 * firstPercent / 100.0;
                     newPrice2 = price2 + price2 * secondPercent / 100.0;
                     batch = new SqlBatch();
@@ -198,10 +198,10 @@ public sealed class RateCalculatorForm : XtraForm
                 catch (Exception)
                 {
                     MessageBox.Show(StringTable.bju(-4020975) + this.itemLookUp.EditValue + StringTable.bju(-4020985), StringTable.bju(-3992033), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
                 }
                 firstPercent = Convert.ToDouble(this.firstPercentEdit.EditValue);
                 secondPercent = Convert.ToDouble(this.secondPercentEdit.EditValue);
-                Convert.ToDouble(AppUtilities.ToStringOrEmpty(dataRow[StringTable.bju(-4046094)]));
                 newPrice1 = price1 + price1 * firstPercent / 100.0;
                 newPrice2 = price2 + price2 * secondPercent / 100.0;
                 batch = new SqlBatch();
