@@ -517,7 +517,7 @@ public sealed class ReportDesignerForm : DevExpress.XtraEditors.XtraForm
         // newReportWizardItem
         // 
         this.newReportWizardItem.Caption = "C&lose";
-        this.newReportWizardItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.NewReportWizard;
+        this.newReportWizardItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.Close;
         this.newReportWizardItem.Hint = "Close current document";
         this.newReportWizardItem.Id = 60;
         this.newReportWizardItem.ItemShortcut = new DevExpress.XtraBars.BarShortcut(((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.W))));
@@ -556,7 +556,7 @@ public sealed class ReportDesignerForm : DevExpress.XtraEditors.XtraForm
         // exitItem
         // 
         this.exitItem.Caption = "Open New Report Wizard...";
-        this.exitItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.Exit;
+        this.exitItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.NewReportWizard;
         this.exitItem.Hint = "Open New Report Wizard...";
         this.exitItem.Id = 62;
         this.exitItem.Name = "exitItem";
@@ -718,7 +718,7 @@ public sealed class ReportDesignerForm : DevExpress.XtraEditors.XtraForm
         this.foreColorItem.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
         this.foreColorItem.Caption = "Set Back Color";
         this.foreColorItem.CloseSubMenuOnClick = false;
-        this.foreColorItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.ForeColor;
+        this.foreColorItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.BackColor;
         this.foreColorItem.Enabled = false;
         this.foreColorItem.Glyph = ((System.Drawing.Image)(resources.GetObject("ken.Glyph")));
         this.foreColorItem.Hint = "Set back color";
@@ -730,7 +730,7 @@ public sealed class ReportDesignerForm : DevExpress.XtraEditors.XtraForm
         this.backColorItem.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
         this.backColorItem.Caption = "Set Fore Color";
         this.backColorItem.CloseSubMenuOnClick = false;
-        this.backColorItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.BackColor;
+        this.backColorItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.ForeColor;
         this.backColorItem.Enabled = false;
         this.backColorItem.Glyph = ((System.Drawing.Image)(resources.GetObject("keo.Glyph")));
         this.backColorItem.Hint = "Set fore color";
@@ -833,7 +833,7 @@ public sealed class ReportDesignerForm : DevExpress.XtraEditors.XtraForm
         // 
         // alignMenuItem
         // 
-        this.alignMenuItem.Caption = "O&rder";
+        this.alignMenuItem.Caption = "&Align";
         this.alignMenuItem.Id = 54;
         this.alignMenuItem.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
         new DevExpress.XtraBars.LinkPersistInfo(this.alignLeftItem, true),
@@ -847,60 +847,60 @@ public sealed class ReportDesignerForm : DevExpress.XtraEditors.XtraForm
         // 
         // alignLeftItem
         // 
-        this.alignLeftItem.Caption = "Bring To Front";
+        this.alignLeftItem.Caption = "Align Lefts";
         this.alignLeftItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.AlignLeft;
         this.alignLeftItem.Enabled = false;
-        this.alignLeftItem.Hint = "Bring to front";
+        this.alignLeftItem.Hint = "Align lefts";
         this.alignLeftItem.Id = 12;
         this.alignLeftItem.ImageIndex = 18;
         this.alignLeftItem.Name = "alignLeftItem";
         // 
         // alignVerticalCentersItem
         // 
-        this.alignVerticalCentersItem.Caption = "Bring Forward";
+        this.alignVerticalCentersItem.Caption = "Align Centers";
         this.alignVerticalCentersItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.AlignVerticalCenters;
         this.alignVerticalCentersItem.Enabled = false;
-        this.alignVerticalCentersItem.Hint = "Bring forward";
+        this.alignVerticalCentersItem.Hint = "Align centers";
         this.alignVerticalCentersItem.Id = 13;
         this.alignVerticalCentersItem.ImageIndex = 19;
         this.alignVerticalCentersItem.Name = "alignVerticalCentersItem";
         // 
         // alignRightItem
         // 
-        this.alignRightItem.Caption = "Send To Back";
+        this.alignRightItem.Caption = "Align Rights";
         this.alignRightItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.AlignRight;
         this.alignRightItem.Enabled = false;
-        this.alignRightItem.Hint = "Send to back";
+        this.alignRightItem.Hint = "Align rights";
         this.alignRightItem.Id = 14;
         this.alignRightItem.ImageIndex = 20;
         this.alignRightItem.Name = "alignRightItem";
         // 
         // alignTopItem
         // 
-        this.alignTopItem.Caption = "Send Backward";
+        this.alignTopItem.Caption = "Align Tops";
         this.alignTopItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.AlignTop;
         this.alignTopItem.Enabled = false;
-        this.alignTopItem.Hint = "Send backward";
+        this.alignTopItem.Hint = "Align tops";
         this.alignTopItem.Id = 15;
         this.alignTopItem.ImageIndex = 21;
         this.alignTopItem.Name = "alignTopItem";
         // 
         // alignHorizontalCentersItem
         // 
-        this.alignHorizontalCentersItem.Caption = "Lock Controls";
+        this.alignHorizontalCentersItem.Caption = "Align Middles";
         this.alignHorizontalCentersItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.AlignHorizontalCenters;
         this.alignHorizontalCentersItem.Enabled = false;
-        this.alignHorizontalCentersItem.Hint = "Lock controls";
+        this.alignHorizontalCentersItem.Hint = "Align middles";
         this.alignHorizontalCentersItem.Id = 16;
         this.alignHorizontalCentersItem.ImageIndex = 22;
         this.alignHorizontalCentersItem.Name = "alignHorizontalCentersItem";
         // 
         // alignBottomItem
         // 
-        this.alignBottomItem.Caption = "Unlock Controls";
+        this.alignBottomItem.Caption = "Align Bottoms";
         this.alignBottomItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.AlignBottom;
         this.alignBottomItem.Enabled = false;
-        this.alignBottomItem.Hint = "Unlock controls";
+        this.alignBottomItem.Hint = "Align bottoms";
         this.alignBottomItem.Id = 17;
         this.alignBottomItem.ImageIndex = 23;
         this.alignBottomItem.Name = "alignBottomItem";
@@ -910,14 +910,14 @@ public sealed class ReportDesignerForm : DevExpress.XtraEditors.XtraForm
         this.alignToGridItem.Caption = "Align to Grid";
         this.alignToGridItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.AlignToGrid;
         this.alignToGridItem.Enabled = false;
-        this.alignToGridItem.Hint = "Lock/unlock controls";
+        this.alignToGridItem.Hint = "Align to grid";
         this.alignToGridItem.Id = 11;
         this.alignToGridItem.ImageIndex = 17;
         this.alignToGridItem.Name = "alignToGridItem";
         // 
         // sameSizeMenuItem
         // 
-        this.sameSizeMenuItem.Caption = "A&lign";
+        this.sameSizeMenuItem.Caption = "&Make Same Size";
         this.sameSizeMenuItem.Id = 55;
         this.sameSizeMenuItem.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
         new DevExpress.XtraBars.LinkPersistInfo(this.sizeToControlWidthItem, true),
@@ -928,47 +928,47 @@ public sealed class ReportDesignerForm : DevExpress.XtraEditors.XtraForm
         // 
         // sizeToControlWidthItem
         // 
-        this.sizeToControlWidthItem.Caption = "Align Tops";
+        this.sizeToControlWidthItem.Caption = "Make Same Width";
         this.sizeToControlWidthItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.SizeToControlWidth;
         this.sizeToControlWidthItem.Enabled = false;
-        this.sizeToControlWidthItem.Hint = "Align tops";
+        this.sizeToControlWidthItem.Hint = "Make same width";
         this.sizeToControlWidthItem.Id = 18;
         this.sizeToControlWidthItem.ImageIndex = 24;
         this.sizeToControlWidthItem.Name = "sizeToControlWidthItem";
         // 
         // sizeToGridItem
         // 
-        this.sizeToGridItem.Caption = "Align Lefts";
+        this.sizeToGridItem.Caption = "Size to Grid";
         this.sizeToGridItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.SizeToGrid;
         this.sizeToGridItem.Enabled = false;
-        this.sizeToGridItem.Hint = "Align lefts";
+        this.sizeToGridItem.Hint = "Size to grid";
         this.sizeToGridItem.Id = 19;
         this.sizeToGridItem.ImageIndex = 25;
         this.sizeToGridItem.Name = "sizeToGridItem";
         // 
         // sizeToControlHeightItem
         // 
-        this.sizeToControlHeightItem.Caption = "Align Rights";
+        this.sizeToControlHeightItem.Caption = "Make Same Height";
         this.sizeToControlHeightItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.SizeToControlHeight;
         this.sizeToControlHeightItem.Enabled = false;
-        this.sizeToControlHeightItem.Hint = "Align rights";
+        this.sizeToControlHeightItem.Hint = "Make same height";
         this.sizeToControlHeightItem.Id = 20;
         this.sizeToControlHeightItem.ImageIndex = 26;
         this.sizeToControlHeightItem.Name = "sizeToControlHeightItem";
         // 
         // sizeToControlItem
         // 
-        this.sizeToControlItem.Caption = "Align Bottoms";
+        this.sizeToControlItem.Caption = "Make Same Size";
         this.sizeToControlItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.SizeToControl;
         this.sizeToControlItem.Enabled = false;
-        this.sizeToControlItem.Hint = "Align bottoms";
+        this.sizeToControlItem.Hint = "Make same size";
         this.sizeToControlItem.Id = 21;
         this.sizeToControlItem.ImageIndex = 27;
         this.sizeToControlItem.Name = "sizeToControlItem";
         // 
         // horizontalSpacingMenuItem
         // 
-        this.horizontalSpacingMenuItem.Caption = "Si&ze";
+        this.horizontalSpacingMenuItem.Caption = "&Horizontal Spacing";
         this.horizontalSpacingMenuItem.Id = 56;
         this.horizontalSpacingMenuItem.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
         new DevExpress.XtraBars.LinkPersistInfo(this.horizSpaceMakeEqualItem, true),
@@ -979,47 +979,47 @@ public sealed class ReportDesignerForm : DevExpress.XtraEditors.XtraForm
         // 
         // horizSpaceMakeEqualItem
         // 
-        this.horizSpaceMakeEqualItem.Caption = "Size To Shortest";
+        this.horizSpaceMakeEqualItem.Caption = "Make Equal";
         this.horizSpaceMakeEqualItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.HorizSpaceMakeEqual;
         this.horizSpaceMakeEqualItem.Enabled = false;
-        this.horizSpaceMakeEqualItem.Hint = "Size to shortest";
+        this.horizSpaceMakeEqualItem.Hint = "Make horizontal spacing equal";
         this.horizSpaceMakeEqualItem.Id = 22;
         this.horizSpaceMakeEqualItem.ImageIndex = 28;
         this.horizSpaceMakeEqualItem.Name = "horizSpaceMakeEqualItem";
         // 
         // horizSpaceIncreaseItem
         // 
-        this.horizSpaceIncreaseItem.Caption = "Size To Tallest";
+        this.horizSpaceIncreaseItem.Caption = "Increase";
         this.horizSpaceIncreaseItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.HorizSpaceIncrease;
         this.horizSpaceIncreaseItem.Enabled = false;
-        this.horizSpaceIncreaseItem.Hint = "Size to tallest";
+        this.horizSpaceIncreaseItem.Hint = "Increase horizontal spacing";
         this.horizSpaceIncreaseItem.Id = 23;
         this.horizSpaceIncreaseItem.ImageIndex = 29;
         this.horizSpaceIncreaseItem.Name = "horizSpaceIncreaseItem";
         // 
         // horizSpaceDecreaseItem
         // 
-        this.horizSpaceDecreaseItem.Caption = "Size To Fit";
+        this.horizSpaceDecreaseItem.Caption = "Decrease";
         this.horizSpaceDecreaseItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.HorizSpaceDecrease;
         this.horizSpaceDecreaseItem.Enabled = false;
-        this.horizSpaceDecreaseItem.Hint = "Size to fit";
+        this.horizSpaceDecreaseItem.Hint = "Decrease horizontal spacing";
         this.horizSpaceDecreaseItem.Id = 24;
         this.horizSpaceDecreaseItem.ImageIndex = 30;
         this.horizSpaceDecreaseItem.Name = "horizSpaceDecreaseItem";
         // 
         // horizSpaceConcatenateItem
         // 
-        this.horizSpaceConcatenateItem.Caption = "Size To Grid";
+        this.horizSpaceConcatenateItem.Caption = "Remove";
         this.horizSpaceConcatenateItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.HorizSpaceConcatenate;
         this.horizSpaceConcatenateItem.Enabled = false;
-        this.horizSpaceConcatenateItem.Hint = "Size to grid";
+        this.horizSpaceConcatenateItem.Hint = "Remove horizontal spacing";
         this.horizSpaceConcatenateItem.Id = 25;
         this.horizSpaceConcatenateItem.ImageIndex = 31;
         this.horizSpaceConcatenateItem.Name = "horizSpaceConcatenateItem";
         // 
         // verticalSpacingMenuItem
         // 
-        this.verticalSpacingMenuItem.Caption = "Cente&r";
+        this.verticalSpacingMenuItem.Caption = "&Vertical Spacing";
         this.verticalSpacingMenuItem.Id = 57;
         this.verticalSpacingMenuItem.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
         new DevExpress.XtraBars.LinkPersistInfo(this.vertSpaceMakeEqualItem, true),
@@ -1030,47 +1030,47 @@ public sealed class ReportDesignerForm : DevExpress.XtraEditors.XtraForm
         // 
         // vertSpaceMakeEqualItem
         // 
-        this.vertSpaceMakeEqualItem.Caption = "Center Vertically";
+        this.vertSpaceMakeEqualItem.Caption = "Make Equal";
         this.vertSpaceMakeEqualItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.VertSpaceMakeEqual;
         this.vertSpaceMakeEqualItem.Enabled = false;
-        this.vertSpaceMakeEqualItem.Hint = "Center vertically";
+        this.vertSpaceMakeEqualItem.Hint = "Make vertical spacing equal";
         this.vertSpaceMakeEqualItem.Id = 26;
         this.vertSpaceMakeEqualItem.ImageIndex = 32;
         this.vertSpaceMakeEqualItem.Name = "vertSpaceMakeEqualItem";
         // 
         // vertSpaceIncreaseItem
         // 
-        this.vertSpaceIncreaseItem.Caption = "Center Horizontally";
+        this.vertSpaceIncreaseItem.Caption = "Increase";
         this.vertSpaceIncreaseItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.VertSpaceIncrease;
         this.vertSpaceIncreaseItem.Enabled = false;
-        this.vertSpaceIncreaseItem.Hint = "Center horizontally";
+        this.vertSpaceIncreaseItem.Hint = "Increase vertical spacing";
         this.vertSpaceIncreaseItem.Id = 27;
         this.vertSpaceIncreaseItem.ImageIndex = 33;
         this.vertSpaceIncreaseItem.Name = "vertSpaceIncreaseItem";
         // 
         // vertSpaceDecreaseItem
         // 
-        this.vertSpaceDecreaseItem.Caption = "Center In Form";
+        this.vertSpaceDecreaseItem.Caption = "Decrease";
         this.vertSpaceDecreaseItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.VertSpaceDecrease;
         this.vertSpaceDecreaseItem.Enabled = false;
-        this.vertSpaceDecreaseItem.Hint = "Center in form";
+        this.vertSpaceDecreaseItem.Hint = "Decrease vertical spacing";
         this.vertSpaceDecreaseItem.Id = 28;
         this.vertSpaceDecreaseItem.ImageIndex = 34;
         this.vertSpaceDecreaseItem.Name = "vertSpaceDecreaseItem";
         // 
         // vertSpaceConcatenateItem
         // 
-        this.vertSpaceConcatenateItem.Caption = "Center In Container";
+        this.vertSpaceConcatenateItem.Caption = "Remove";
         this.vertSpaceConcatenateItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.VertSpaceConcatenate;
         this.vertSpaceConcatenateItem.Enabled = false;
-        this.vertSpaceConcatenateItem.Hint = "Center in container";
+        this.vertSpaceConcatenateItem.Hint = "Remove vertical spacing";
         this.vertSpaceConcatenateItem.Id = 29;
         this.vertSpaceConcatenateItem.ImageIndex = 35;
         this.vertSpaceConcatenateItem.Name = "vertSpaceConcatenateItem";
         // 
         // centerMenuItem
         // 
-        this.centerMenuItem.Caption = "&Horizontal Spacing";
+        this.centerMenuItem.Caption = "&Center in Form";
         this.centerMenuItem.Id = 58;
         this.centerMenuItem.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
         new DevExpress.XtraBars.LinkPersistInfo(this.centerHorizontallyItem, true),
@@ -1079,27 +1079,27 @@ public sealed class ReportDesignerForm : DevExpress.XtraEditors.XtraForm
         // 
         // centerHorizontallyItem
         // 
-        this.centerHorizontallyItem.Caption = "Make Equal";
+        this.centerHorizontallyItem.Caption = "Horizontally";
         this.centerHorizontallyItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.CenterHorizontally;
         this.centerHorizontallyItem.Enabled = false;
-        this.centerHorizontallyItem.Hint = "Make horizontal spacing equal";
+        this.centerHorizontallyItem.Hint = "Center horizontally";
         this.centerHorizontallyItem.Id = 30;
         this.centerHorizontallyItem.ImageIndex = 36;
         this.centerHorizontallyItem.Name = "centerHorizontallyItem";
         // 
         // centerVerticallyItem
         // 
-        this.centerVerticallyItem.Caption = "Increase";
+        this.centerVerticallyItem.Caption = "Vertically";
         this.centerVerticallyItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.CenterVertically;
         this.centerVerticallyItem.Enabled = false;
-        this.centerVerticallyItem.Hint = "Increase horizontal spacing";
+        this.centerVerticallyItem.Hint = "Center vertically";
         this.centerVerticallyItem.Id = 31;
         this.centerVerticallyItem.ImageIndex = 37;
         this.centerVerticallyItem.Name = "centerVerticallyItem";
         // 
         // orderMenuItem
         // 
-        this.orderMenuItem.Caption = "Ve&rtical Spacing";
+        this.orderMenuItem.Caption = "&Order";
         this.orderMenuItem.Id = 59;
         this.orderMenuItem.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
         new DevExpress.XtraBars.LinkPersistInfo(this.bringToFrontItem, true),
@@ -1108,20 +1108,20 @@ public sealed class ReportDesignerForm : DevExpress.XtraEditors.XtraForm
         // 
         // bringToFrontItem
         // 
-        this.bringToFrontItem.Caption = "Make Equal";
+        this.bringToFrontItem.Caption = "Bring to Front";
         this.bringToFrontItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.BringToFront;
         this.bringToFrontItem.Enabled = false;
-        this.bringToFrontItem.Hint = "Make vertical spacing equal";
+        this.bringToFrontItem.Hint = "Bring to front";
         this.bringToFrontItem.Id = 32;
         this.bringToFrontItem.ImageIndex = 38;
         this.bringToFrontItem.Name = "bringToFrontItem";
         // 
         // sendToBackItem
         // 
-        this.sendToBackItem.Caption = "Increase";
+        this.sendToBackItem.Caption = "Send to Back";
         this.sendToBackItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.SendToBack;
         this.sendToBackItem.Enabled = false;
-        this.sendToBackItem.Hint = "Increase vertical spacing";
+        this.sendToBackItem.Hint = "Send to back";
         this.sendToBackItem.Id = 33;
         this.sendToBackItem.ImageIndex = 39;
         this.sendToBackItem.Name = "sendToBackItem";
@@ -1264,10 +1264,10 @@ public sealed class ReportDesignerForm : DevExpress.XtraEditors.XtraForm
         // 
         // zoomOutItem
         // 
-        this.zoomOutItem.Caption = "Decrease Font Size";
+        this.zoomOutItem.Caption = "Zoom Out";
         this.zoomOutItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.ZoomOut;
         this.zoomOutItem.Enabled = false;
-        this.zoomOutItem.Hint = "Decrease font size";
+        this.zoomOutItem.Hint = "Zoom out";
         this.zoomOutItem.Id = 65;
         this.zoomOutItem.ImageIndex = 40;
         this.zoomOutItem.ItemShortcut = new DevExpress.XtraBars.BarShortcut(((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Subtract))));
@@ -1292,10 +1292,10 @@ public sealed class ReportDesignerForm : DevExpress.XtraEditors.XtraForm
         // 
         // zoomInItem
         // 
-        this.zoomInItem.Caption = "Increase Font Size";
+        this.zoomInItem.Caption = "Zoom In";
         this.zoomInItem.Command = DevExpress.XtraReports.UserDesigner.ReportCommand.ZoomIn;
         this.zoomInItem.Enabled = false;
-        this.zoomInItem.Hint = "Increase font size";
+        this.zoomInItem.Hint = "Zoom in";
         this.zoomInItem.Id = 67;
         this.zoomInItem.ImageIndex = 41;
         this.zoomInItem.ItemShortcut = new DevExpress.XtraBars.BarShortcut(((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Add))));

@@ -10,6 +10,7 @@ namespace DevExpress.XtraReports.UserDesigner
         SaveFile,
         SaveFileAs,
         Exit,
+        Close,
         Undo,
         Redo,
         Cut,
