@@ -300,13 +300,13 @@ public sealed class ReportFilterForm : XtraForm
       }
 
       /// <summary>
-      /// Picking a start account also copies its text to the end account, so a single pick filters
+      /// Picking a start account also copies its value to the end account, so a single pick filters
       /// on exactly one account.
       /// </summary>
       private void btnAccountFrom_Click(object sender, EventArgs e)
       {
             reportHelper.SetEditValueByKey(lkpAccountFrom, "No Existe");
-            lkpAccountTo.EditValue = lkpAccountFrom.Text;
+            lkpAccountTo.EditValue = lkpAccountFrom.EditValue;
       }
 
       /// <summary>
