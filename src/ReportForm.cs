@@ -393,7 +393,7 @@ public sealed class ReportForm : XtraForm
 
         endDate = EndDate.DateTime;
 
-        dbr.SetCommandText("tableORview");
+        dbr.SetCommandText(tableORview);
         dbr.AddParameter("StartDate", startDate);
         dbr.AddParameter("EndDate", endDate);
         dbr.AddParameter("terminalID", counter.EditValue);
