@@ -236,7 +236,7 @@ public sealed class ReportForm10 : XtraForm
     private void buttonLookUpFrom_Click(object sender, EventArgs e)
     {
         reportHelper.SetEditValueByKey(lookUpEditFrom, StringTable.Get(-3955654));
-        lookUpEditTo.EditValue = lookUpEditFrom.Text;
+        lookUpEditTo.EditValue = lookUpEditFrom.EditValue;
     }
 
     private void lookUpEditFrom_EditValueChanged(object sender, EventArgs e)
