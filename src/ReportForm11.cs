@@ -145,7 +145,8 @@ public sealed class ReportForm11 : XtraForm {
 	private string GetKitchenStartQuery() {
 	    string returnvo = string.Empty;
 		returnvo = "SELECT ";
-		returnvo += BuildFilterColumns();
+		string columns = BuildFilterColumns().TrimEnd(',');
+		returnvo += columns.Length > 0 ? columns : "*";
 		returnvo += " " +
 		            "FROM N_TransactionDetailsTable AS td INNER JOIN N_TransactionsTable AS th ON td.id_d = th.id";
 
@@ -156,7 +157,8 @@ public sealed class ReportForm11 : XtraForm {
 	private string GetKitchenEndQuery() {
 		string returnvo = string.Empty;
 		returnvo = "SELECT ";
-		returnvo += BuildFilterColumns();
+		string columns = BuildFilterColumns().TrimEnd(',');
+		returnvo += columns.Length > 0 ? columns : "*";
 		returnvo += " " +
 					"FROM N_TransactionDetailsTable AS td INNER JOIN N_TransactionsTable AS th ON td.id_d = th.id";
 		
@@ -249,8 +251,8 @@ public sealed class ReportForm11 : XtraForm {
 			return;
 		}
 		
-		// With no table there is nothing to fill, and the report gets no header table.
-		if (table == null)
+		// With no table or no rows there is nothing to fill, and the report gets no header table.
+		if (table == null || table.Rows.Count == 0)
 		{
 			return;
 		}
@@ -330,7 +332,7 @@ public sealed class ReportForm11 : XtraForm {
 
 	private void OnFindPriceFromClick(object sender, EventArgs e) {
 		this.reportHelper.SetEditValueByKey(this.priceFromLookUpEdit, "pPrices");
-		this.priceToLookUpEdit.EditValue = this.priceFromLookUpEdit.Text;
+		this.priceToLookUpEdit.EditValue = this.priceFromLookUpEdit.EditValue;
 	}
 
 	private void OnPriceFromChanged(object sender, EventArgs e) {
