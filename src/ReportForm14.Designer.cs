@@ -247,7 +247,7 @@ public sealed class ReportForm14 : DevExpress.XtraEditors.XtraForm
 
         _Comanda += ArmarParteGeneral();
 
-        _Comanda += "AND c.d_fecha BETWEEN @FechaInicial AND @FechaFinal ";
+        _Comanda += "AND date(c.d_fecha) BETWEEN date(@FechaInicial) AND date(@FechaFinal) ";
 
         _Comanda += ArmarOrden();
 
@@ -423,7 +423,7 @@ public sealed class ReportForm14 : DevExpress.XtraEditors.XtraForm
     void BuscarVendedor_Click(object sender, System.EventArgs e)
     {
         _ControlEdicion.SetEditValueByKey(VendedorDesdeText, "Vendedores");
-        MeseroHastaText.EditValue = VendedorDesdeText.Text;
+        MeseroHastaText.EditValue = VendedorDesdeText.EditValue;
     }
 
     private void VendedorDesdeText_EditValueChanged(object sender, System.EventArgs e)
