@@ -212,7 +212,7 @@ public sealed partial class ReportForm17 : DevExpress.XtraEditors.XtraForm
     private void OnPickEmployeeFromClick(object sender, EventArgs e)
     {
         reportHelper.SetEditValueByKey(lucEmployeeFrom, StringTable.Decode(-3955251));
-        lucEmployeeTo.EditValue = lucEmployeeFrom.Text;
+        lucEmployeeTo.EditValue = lucEmployeeFrom.EditValue;
     }
 
     //______________________________________________________
