@@ -179,8 +179,8 @@ public sealed class ReportForm2 : DevExpress.XtraEditors.XtraForm {
                     + (EscapeSqlLiteral(settingValue) + "\'"));
         this.queryExecutor.SetCommandText(str);
         int result = this.queryExecutor.FillTable("tbl_service_time", ref table);
-        // A nonzero result or a null table ends the check early and leaves the button as it is.
-        if ((result > 0) || (table == null)) {
+        // A nonzero result, a null table or no rows ends the check early and leaves the button as it is.
+        if ((result > 0) || (table == null) || (table.Rows.Count == 0)) {
             return;
         }
         System.Data.DataRow firstRow = table.Rows[0];
