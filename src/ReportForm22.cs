@@ -66,8 +66,11 @@ public sealed partial class ReportForm22 : DevExpress.XtraEditors.XtraForm {
 
     string nao_anulado_por_cliente_por_funcionario() {
         string query = string.Empty;
-        query = "select * from BD_PEIXE.v_cupom_por_pro_per_cli_por_fun where ";
-        query += getComponentesAlployed();
+        string filtro = getComponentesAlployed();
+        query = "select * from BD_PEIXE.v_cupom_por_pro_per_cli_por_fun";
+        if (filtro != string.Empty) {
+            query += " where " + filtro;
+        }
 
         string resul = query;
 
@@ -76,8 +79,11 @@ public sealed partial class ReportForm22 : DevExpress.XtraEditors.XtraForm {
 
     string nao_anulado_por_cliente() {
         string query = string.Empty;
-        query = "select * from BD_PEIXE.v_cupom_por_pro_per_cli where ";
-        query += getComponentesAlployed();
+        string filtro = getComponentesAlployed();
+        query = "select * from BD_PEIXE.v_cupom_por_pro_per_cli";
+        if (filtro != string.Empty) {
+            query += " where " + filtro;
+        }
 
         string resul = query;
 
@@ -189,7 +195,7 @@ public sealed partial class ReportForm22 : DevExpress.XtraEditors.XtraForm {
     }
     private void cmdPesquisarPorCodigo_Click(object sender, EventArgs e) {
         this.data.SetEditValueByKey(this.lkpCodigoProduto, StringTable.bju(-3955661));
-        this.lkpDescricaoProduto.EditValue = lkpCodigoProduto.Text;
+        this.lkpDescricaoProduto.EditValue = lkpCodigoProduto.EditValue;
     }
     private void lkpDescricaoCliente_EditValueChanged(object sender, EventArgs e) {
         // Copies the description value into the margin field so the two stay paired for the
