@@ -560,7 +560,7 @@ public sealed class ReportForm23 : XtraForm
         this.btnPrint.Size = new System.Drawing.Size(108, 27);
         this.btnPrint.TabIndex = 2;
         this.btnPrint.Text = "Yazdır";
-        this.btnPrint.Click += new System.EventHandler(this.vbtnSelect_Click);
+        this.btnPrint.Click += new System.EventHandler(this.BtnPrintClick);
         // 
         // btnHesapDokumu
         // 
