@@ -166,7 +166,7 @@ public sealed class ReportForm24 : DevExpress.XtraEditors.XtraForm
         InitReport.SetCellText("CompanyWebsite", AppUtilities.ToStringOrEmpty(drow["CompanyWebsite"]));
         InitReport.SetCellImage("PostalCodeCity", AppUtilities.ToImageOrNull(drow["PostalCodeCity"]));
         InitReport.SetCellText("Title", period);
-        InitReport.SetCellText("ReportName", "Booking Statement  : " + lue_LedgerDescription.EditValue.ToString());
+        InitReport.SetCellText("ReportName", "Booking Statement  : " + Convert.ToString(lue_LedgerDescription.EditValue));
 
         dtble = InitReport.GetTable();
         compSet.Tables.Add(dtble);
@@ -220,7 +220,7 @@ public sealed class ReportForm24 : DevExpress.XtraEditors.XtraForm
         strSQL = StringTable.Get(-3951235) + string.Format("{0:dd/MM/yyyy}", Convert.ToDateTime(dptDateFrom.EditValue)) + StringTable.Get(-3991583);
         // The ledger filter is appended only for a non-blank ledger, but the CompanyCode parameter
         // is added in both cases.
-        if (!lue_LedgerDescription.EditValue.ToString().Trim().Equals(string.Empty))
+        if (!Convert.ToString(lue_LedgerDescription.EditValue).Trim().Equals(string.Empty))
         {
             strSQL += StringTable.Get(-3951143);
         }
@@ -228,10 +228,11 @@ public sealed class ReportForm24 : DevExpress.XtraEditors.XtraForm
         db_Resto.AddParameter("CompanyCode", lue_LedgerDescription.EditValue);
 
         int ld = db_Resto.FillTable(StringTable.Get(-3995302), ref dtt);
-        // A positive FillTable result ends the report early. dataTable1 then still holds its
-        // earlier contents, and loadReport adds that to the data set.
-        if (ld > 0) return;
+        // A positive FillTable result ends the report early. dataTable1 then holds a new empty
+        // table, and loadReport adds that to the data set.
+        if (ld > 0) { loadOpeningBalances(); return; }
 
+        OpeningBalance = 0;
         enumerator1 = dtt.Rows.GetEnumerator();
         try
         {
@@ -239,7 +240,7 @@ public sealed class ReportForm24 : DevExpress.XtraEditors.XtraForm
             {
                 drw = (DataRow)enumerator1.Current;
                 // Each row overwrites the value, so only the last row's Col8 counts. With no rows,
-                // OpeningBalance keeps whatever it held before, because it is a field.
+                // OpeningBalance stays at zero.
                 OpeningBalance = AppUtilities.ToDoubleOrZero(drw["Col8"]);
             }
         }
@@ -275,7 +276,7 @@ public sealed class ReportForm24 : DevExpress.XtraEditors.XtraForm
                 StringTable.Get(-3992239)
             };
         strSQL += string.Concat(als);
-        if (!lue_LedgerDescription.EditValue.ToString().Trim().Equals(string.Empty))
+        if (!Convert.ToString(lue_LedgerDescription.EditValue).Trim().Equals(string.Empty))
         {
             strSQL += StringTable.Get(-3951143);
         }
@@ -359,7 +360,7 @@ public sealed class ReportForm24 : DevExpress.XtraEditors.XtraForm
         loadOpeningBalances();
 
         strSQL = StringTable.Get(-3951505);
-        if (!lue_LedgerDescription.EditValue.ToString().Trim().Equals(string.Empty))
+        if (!Convert.ToString(lue_LedgerDescription.EditValue).Trim().Equals(string.Empty))
         {
             strSQL += StringTable.Get(-3951488);
         }
