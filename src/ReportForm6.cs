@@ -144,9 +144,8 @@ public sealed partial class ReportForm6 : XtraForm
     void createData(string sql)
     {
         // Moves reportDate to the last millisecond of its day, e.g. 2024-03-05 00:00 becomes
-        // 2024-03-05 23:59:59.999, so rows stamped later that day fall inside the range. It runs
-        // on every call and does not re-read dtedDate, so the value only moves forward within one
-        // day.
+        // 2024-03-05 23:59:59.999, so rows stamped later that day fall inside the range. It does
+        // not read dtedDate itself; makeReport sets reportDate from it first.
         reportDate = reportDate.Date.AddDays(1).AddMilliseconds(-1);
         dsql.SetCommandText(sql);
         dsql.AddParameter(StringTable.bju(-3957998), startDate);
@@ -194,6 +193,7 @@ public sealed partial class ReportForm6 : XtraForm
         // Tables from the previous run must be removed first, or adding a table under a name ds
         // already holds would fail.
         ds.Tables.Clear();
+        reportDate = Convert.ToDateTime(dtedDate.EditValue).Date;
         string caption = imageListBoxControl1.SelectedItem.ToString();
         if (caption != null)
         {
@@ -247,9 +247,9 @@ public sealed partial class ReportForm6 : XtraForm
     private void ratingButton1_Click(object sender, EventArgs e)
     {
         krs.SetEditValueByKey(lese, StringTable.bju(-3955654));
-        // Copies the start supplier's display text into the end box so a single pick covers a
+        // Copies the start supplier's value into the end box so a single pick covers a
         // one-supplier range.
-        lese1.EditValue = lese.Text;
+        lese1.EditValue = lese.EditValue;
     }
 
     private void ratingButton2_Click(object sender, EventArgs e)
