@@ -123,7 +123,7 @@ public sealed partial class ReportForm8 : DevExpress.XtraEditors.XtraForm {
             return;
         }
         
-        if(dtbl == null) {
+        if(dtbl == null || dtbl.Rows.Count == 0) {
             return;
         }
 
