@@ -60,7 +60,7 @@ public sealed class ReportListForm : XtraForm
         DataTable dtb = null;
 
         _db = new QueryExecutor(_nodeKarta);
-        query = StringTable.bju(-3995361) + _user + StringTable.bju(-3995284);
+        query = StringTable.bju(-3995361) + (_user ?? string.Empty).Replace("'", "''") + StringTable.bju(-3995284);
         _db.SetCommandText(query);
 
         int rez = _db.FillTable(StringTable.bju(-3995302), ref dtb);
