@@ -103,8 +103,8 @@ public sealed class ReportSelectionForm : XtraForm
     private string GetCondition()
     {
         string str = string.Empty;
-        // The condition is built before LoadData advances dateStatisticNext, so the embedded date
-        // is the value left by the previous load, or today on first use.
+        // The condition is built after LoadListItem sets dateStatisticNext from the picked date, so
+        // the embedded date matches the date bound by LoadData.
         string arg = this.dateStatisticNext.ToString(StringTable.Get(-3960988));
         str = StringTable.Get(-3961003) + arg + StringTable.Get(-3961258);
         str = str + this.GetWhere();
@@ -147,8 +147,7 @@ public sealed class ReportSelectionForm : XtraForm
     private void LoadData(string sql)
     {
         // The query date is the picked day plus one; a day-level filter needs the upper bound at
-        // the next day's start, so picking 10 March binds 11 March. This also overwrites the date
-        // that the condition builders formatted before this call.
+        // the next day's start, so picking 10 March binds 11 March.
         this.dateStatisticNext = Convert.ToDateTime(this.txtDateStatistics.EditValue).AddDays(1d);
         this.driver.SetCommandText(sql);
         this.driver.AddParameter(StringTable.Get(-3959150), this.dateStatisticNext);
@@ -196,6 +195,7 @@ public sealed class ReportSelectionForm : XtraForm
             // Tables are cleared before each load so repeated preview or print clicks do not add a
             // second table with the same name.
             this.dataSet.Tables.Clear();
+            this.dateStatisticNext = Convert.ToDateTime(this.txtDateStatistics.EditValue).AddDays(1d);
             string str = this.txtPngList.SelectedItem.ToString();
             if ((str == StringTable.Get(-3964798)) || (str == StringTable.Get(-3964689)))
             {
