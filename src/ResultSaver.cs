@@ -44,7 +44,8 @@ internal sealed partial class ResultSaver
                 {
                     current = (DataRow)enumerator.Current;
                     value = AppUtilities.ToStringOrEmpty(current["Version"]);
-                    AppUtilities.ToStringOrEmpty(current["ApplyDate"]);
+                    if (dataTable.Columns.Contains("ApplyDate"))
+                        AppUtilities.ToStringOrEmpty(current["ApplyDate"]);
                 }
             }
             finally
@@ -55,7 +56,7 @@ internal sealed partial class ResultSaver
                     disposable.Dispose();
                 }
             }
-            num = Convert.ToInt32(value);
+            int.TryParse(value, out num);
             num2 = num;
         }
         return num2;
@@ -224,7 +225,7 @@ internal sealed partial class ResultSaver
 
     private void ApplyVersion5()
     {
-        executor.SetCommandText("Create Table IF NOT EXISTS Values(Id integer primary key autoincrement,OrderNo varchar(50),Quantity integer,Amount numeric(18,2),TotalAmount numeric(18,2),PaidAmount numeric(18,2),ValueType varchar(1),ValueDate varchar(50))");
+        executor.SetCommandText("Create Table IF NOT EXISTS \"Values\"(Id integer primary key autoincrement,OrderNo varchar(50),Quantity integer,Amount numeric(18,2),TotalAmount numeric(18,2),PaidAmount numeric(18,2),ValueType varchar(1),ValueDate varchar(50))");
         try
         {
             executor.RunNonQuery();
