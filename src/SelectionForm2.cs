@@ -98,7 +98,7 @@ public sealed partial class SelectionForm2 : DevExpress.XtraEditors.XtraForm
 		string strSQL = string.Empty;
 
 		dbUtility = new QueryExecutor(cn);
-		strSQL = StringTable.bju(-3995361) + path + StringTable.bju(-3995284);
+		strSQL = StringTable.bju(-3995361) + (path ?? string.Empty).Replace("'", "''") + StringTable.bju(-3995284);
 		dbUtility.SetCommandText(strSQL);
 		//---
 
@@ -108,7 +108,7 @@ public sealed partial class SelectionForm2 : DevExpress.XtraEditors.XtraForm
 		lb_insert = result <= 0;
 		if (lb_insert)
 		{
-			if (dtTemp == null)
+			if (dtTemp == null || dtTemp.Rows.Count == 0)
 				return;
 			DataRow rowAccess = dtTemp.Rows[0];
 			string viewAccess = AppUtilities.ToStringOrEmpty(rowAccess[StringTable.bju(-3995312)]);
@@ -406,8 +406,7 @@ public sealed partial class SelectionForm2 : DevExpress.XtraEditors.XtraForm
 		{
 			string s = string.Empty;
 			s = (string)comboStatus.EditValue;
-			if (s == null || s == string.Empty)
-				ReloadResults();
+			ReloadResults();
 			MessageBox.Show(StringTable.bju(-4085936), StringTable.bju(-3975732),
 				MessageBoxButtons.OK, MessageBoxIcon.Information);
 		}
