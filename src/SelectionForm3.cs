@@ -80,14 +80,14 @@ public sealed class SelectionForm3 : DevExpress.XtraEditors.XtraForm
         dtb = null;
         dataModule = new QueryExecutor(modelUmum);
 
-        sql = " FROM "+aNamaTabel+" " +
+        sql = "SELECT * FROM "+aNamaTabel+" " +
             " ORDER BY RackID ";
         dataModule.SetCommandText(sql);
 
         // A FillTable result above zero means failure, as in loadGrid. The table is then left as
         // it was.
         if (dataModule.FillTable(StringTable.bju(-3995302), ref dtb) > 0) return;
-        if (dtb == null) return;
+        if (dtb == null || dtb.Rows.Count == 0) return;
 
         DataRow drow = dtb.Rows[0];
         string sCreated = AppUtilities.ToStringOrEmpty(drow["CreatedDate"]);
@@ -108,13 +108,13 @@ public sealed class SelectionForm3 : DevExpress.XtraEditors.XtraForm
             lCanDelete = AppUtilities.ToBoolOrFalse(di["PC_Delete"]);
             lCanAdd = AppUtilities.ToBoolOrFalse(di["PC_Add"]);
             AppUtilities.ToBoolOrFalse(di["PC_ShowInfo"]);
-            if (!lCanUpdate) sbTambahHitung.Enabled = false;
-            if (!lCanDelete)
+            if (!lCanUpdate)
             {
                 colEdit.Visible = false;
                 sbEditHitung.Enabled = false;
             }
-            if (!lCanAdd) sbHapusHitung.Enabled = false;
+            if (!lCanDelete) sbHapusHitung.Enabled = false;
+            if (!lCanAdd) sbTambahHitung.Enabled = false;
         }
     }
 
