@@ -83,7 +83,7 @@ internal sealed class SerialSender
 		if (value.Length < width)
 		{
 			str = value.Trim();
-			num = width - value.Length;
+			num = width - str.Length;
 			str += SerialSender.Spaces(num);
 		}
 		else
