@@ -34,8 +34,8 @@ public sealed class ServerEnumerator
             int status = ServerEnumerator.NetServerEnum(null, 100, ref buffer, -1, out entriesRead, out totalEntries, 3, null, out resumeHandle);
             if (status == 0)
             {
-                // Loops to totalEntries, which can exceed entriesRead if the list was cut short.
-                for (int i = 0; i < totalEntries; i++)
+                // Loops to entriesRead, since totalEntries can exceed it if the list was cut short.
+                for (int i = 0; i < entriesRead; i++)
                 {
                     // Entries lie back to back; entry 2 sits at buffer plus 2 times structSize.
                     current = new IntPtr(buffer.ToInt64() + (long)i * structSize);
