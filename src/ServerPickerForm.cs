@@ -173,8 +173,9 @@ public sealed class ServerPickerForm : DevExpress.XtraEditors.XtraForm
         lockText = AppUtilities.ToStringOrEmpty(row[StringTable.GetString(-3965001)]);
         code = 0;
       }        
-      // Convert.ToInt32 on an empty string throws FormatException, so a query that returns no rows
-      // ends here instead of yielding a status.
+      // A query that returns no rows yields no status, so the method returns -1 here.
+      if(code != 0)
+        return code;
       status = Convert.ToInt32(statusText);
       // The lock check runs before the status check, so a lock problem returns 4 at once and skips
       // both the status warning and the save below.
@@ -287,12 +288,14 @@ public sealed class ServerPickerForm : DevExpress.XtraEditors.XtraForm
       // Set default to All if empty
       if(this.serverComboBox.Text.Trim().Equals(string.Empty))
         this.serverComboBox.Text = StringTable.GetString(-3979495);  // All                  
-      // result is set to 1 before opening, so if the open fails and the user then closes the form
-      // another way, ShowAndGetResult still returns 1.
-      this.result = 1;
+      // result is set to 1 only after a successful open, so if the open fails and the user then
+      // closes the form another way, ShowAndGetResult returns 0.
       // The dialog stays open on any nonzero code, letting the user pick again.
       if(this.OpenSelectedDatabase() == 0)
+      {
+        this.result = 1;
         this.Close();    
+      }
     }  // OkButton_Click
     //
     private void ListSelectedButton_Click(object sender, EventArgs e)
