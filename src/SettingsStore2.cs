@@ -36,7 +36,16 @@ internal sealed class SettingsStore2
     /// </summary>
     public void RunWorker()
     {
-        this.workerThread = new Thread(new ThreadStart(this.LoadAllEntries));
+        this.workerThread = new Thread(new ThreadStart(() =>
+        {
+            try
+            {
+                this.LoadAllEntries();
+            }
+            catch (Exception)
+            {
+            }
+        }));
         this.workerThread.Start();
         this.workerThread.Join();
     }
