@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 using Npgsql;
@@ -376,7 +377,8 @@ internal sealed partial class SqlBatch
         for (int index = 0; index < count; index++)
         {
             string placeholder = StringTable.Get(-3984007) + columnNames[index].ToString();
-            statement = statement.Replace(placeholder, placeholder + StringTable.Get(-3981791) + statementCount.ToString());
+            string replacement = placeholder + StringTable.Get(-3981791) + statementCount.ToString();
+            statement = Regex.Replace(statement, Regex.Escape(placeholder) + @"(?!\w)", match => replacement);
         }
         count = columnValues.Count;
         for (int index = 0; index < count; index++)
