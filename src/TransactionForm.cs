@@ -205,7 +205,7 @@ public sealed class TransactionForm : XtraForm {
                 }
             }
             if (!canPrint) {
-                deleteButton.Enabled = false;
+                printButton.Enabled = false;
             }
             // The CLOSING right locks the reference number and date, and clearing it unlocks them,
             // whatever the designer set.
@@ -490,6 +490,7 @@ public sealed class TransactionForm : XtraForm {
         totalEdit.EditValue = total;
         priceTotalEdit.EditValue = priceSum;
         taxTotalEdit.EditValue = taxSum;
+        taxTotal = taxSum;
     }
     void OnCellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e) {
         double discount = 0;
@@ -571,7 +572,7 @@ public sealed class TransactionForm : XtraForm {
             // All four inputs present: the inputs are locked and the transaction is saved. In
             // every other branch the buttons are reset to the unsaved "Cash " state before
             // SaveTransaction runs its own checks.
-            if (fromAccount != null && item != string.Empty && toAccount != string.Empty && location != null) {
+            if (fromAccount != string.Empty && item != string.Empty && toAccount != string.Empty && location != string.Empty) {
                 deleteButton.Enabled = false;
                 printButton.Enabled = true;
                 switchButton.Text = "Bank";
@@ -580,7 +581,7 @@ public sealed class TransactionForm : XtraForm {
                 closeButton.Enabled = true;
                 SaveTransaction();
             }
-            else if (fromAccount == null) {
+            else if (fromAccount == string.Empty) {
                 UnlockInputs();
                 switchButton.Text = "Ganti Ke Cash";
                 saveButton.Text = "Cash ";
@@ -598,7 +599,7 @@ public sealed class TransactionForm : XtraForm {
                 printButton.Enabled = false;
                 SaveTransaction();
             }
-            else if (location == null) {
+            else if (location == string.Empty) {
                 UnlockInputs();
                 switchButton.Text = "Ganti Ke Cash";
                 saveButton.Text = "Cash ";
@@ -651,7 +652,7 @@ public sealed class TransactionForm : XtraForm {
         }
         // This gate repeats the caller's check with empty strings. It only shows a message for
         // from account, location or to account; an empty item returns without a message.
-        if (!(fromAccount != null && item != string.Empty && toAccount != string.Empty && location != string.Empty)) {
+        if (!(fromAccount != string.Empty && item != string.Empty && toAccount != string.Empty && location != string.Empty)) {
             if (fromAccount == string.Empty) {
                 System.Windows.Forms.MessageBox.Show("Tolong Isi kolom From Account", Messages.Caption, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
                 fromAccountLookUp.Focus();
@@ -1076,6 +1077,7 @@ public sealed class TransactionForm : XtraForm {
             return;
         }
         if (table.Rows.Count == 0) {
+            refNoEdit.EditValue = "TX" + year + month + "0001";
             return;
         }
         System.Data.DataRow row = table.Rows[0];
@@ -1133,6 +1135,7 @@ public sealed class TransactionForm : XtraForm {
             // The grid row is removed only after the store has confirmed the update, so the grid
             // and the stored lines stay in step.
             detailView.DeleteSelectedRows();
+            detailTable.AcceptChanges();
             CalculateTotals();
         }
         else {
@@ -1140,20 +1143,17 @@ public sealed class TransactionForm : XtraForm {
         }
     }
     /// <summary>
-    /// One raw update is queued per grid line. The batch is passed by ref so these statements run
+    /// One update, by ITEM, is queued per grid line. The batch is passed by ref so these statements run
     /// in the same Execute as the deletes that follow.
     /// </summary>
     void AddItemReversals(ref SqlBatch batch) {
-        string prefix = string.Empty;
         System.Data.DataTable table = ((System.Data.DataTable)(detailGrid.DataSource));
         foreach (System.Data.DataRow row in table.Rows) {
             string item = AppUtilities.ToStringOrEmpty(row["ITEM"]);
             double qty = AppUtilities.ConvertNullableDouble(row["QTY"]);
-            prefix = "update sales_cash_bank_detail set ";
-            batch.Start(SqlBatch.StatementKind.Raw, string.Empty);
-            batch.SetPrefix(prefix);
+            batch.Start(SqlBatch.StatementKind.Update, "sales_cash_bank_detail");
             batch.AddColumn("PRICE", qty);
-            batch.AddColumn("ITEM", item);
+            batch.AddWhere("ITEM", "=", item, string.Empty);
             batch.Commit();
         }
     }
@@ -1254,10 +1254,11 @@ public sealed class TransactionForm : XtraForm {
             return;
         }
         query = new QueryExecutor(database);
-        // NO_TRANS is compared with LIKE using transNo exactly as given. No wildcard is added
-        // here.
-        query.SetCommandText("select * from  sales_cash_bank_detail_temp where NO_TRANS Like @NO_TRANS order by SEQ");
+        // NO_TRANS is compared with LIKE using transNo as given, and using transNo followed by a
+        // dash and a wildcard, so every numbered line of the reference matches too.
+        query.SetCommandText("select * from  sales_cash_bank_detail_temp where NO_TRANS Like @NO_TRANS or NO_TRANS Like @NO_LINE order by SEQ");
         query.AddParameter("@NO_TRANS", transNo);
+        query.AddParameter("@NO_LINE", transNo + "-%");
         table = null;
         int result = query.FillTable("Data", ref table);
         if (result > 0) {
@@ -1282,6 +1283,7 @@ public sealed class TransactionForm : XtraForm {
                 detailTable.Rows.Add(newRow);
             }
         }
+        detailTable.AcceptChanges();
         detailGrid.DataSource = detailTable;
         CalculateTotals();
         table = null;
@@ -1377,7 +1379,7 @@ public sealed class TransactionForm : XtraForm {
         batch = new SqlBatch();
         batch.Start(SqlBatch.StatementKind.Update, "sales_cash_bank_detail_temp");
         batch.AddColumn("IS_DELETED", 0);
-        batch.AddWhere("ITEM", "=", refNoEdit.EditValue, string.Empty);
+        batch.AddWhere("NO_REF", "=", refNoEdit.EditValue, string.Empty);
         batch.Commit();
         int result = batch.Execute(out message);
         if (result == 0) {
