@@ -186,9 +186,12 @@ sealed partial class TransactionReportForm : DevExpress.XtraEditors.XtraForm
             " 	FROM Main_Invoice 	 ";
 
 
-        queryText += " where RelatedFactor='Saleph' and "; // فاکتورهای فروش دارو
+        queryText += " where RelatedFactor='Saleph' "; // فاکتورهای فروش دارو
 
-        queryText += " AND InvNo = @SNo ";
+        if (invoiceNoTextEdit.Text.Trim() != String.Empty)
+        {
+            queryText += " AND InvNo LIKE @SNo ";
+        }
 
         if (descriptionTextEdit.Text != String.Empty)
         {
