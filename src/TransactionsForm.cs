@@ -172,7 +172,7 @@ public sealed class TransactionsForm : DevExpress.XtraEditors.XtraForm
 
         try
         {
-            countTextEdit.EditValue = gridView.Columns["LineNoCount"].SummaryText;
+            countTextEdit.EditValue = gridView.Columns["LineNoCount"].SummaryItem.SummaryValue;
 
             bool lbMustWrite = countTextEdit.Text == string.Empty;
 
@@ -244,7 +244,7 @@ public sealed class TransactionsForm : DevExpress.XtraEditors.XtraForm
         lsSql += " , (case isnull(hs.CashOutInKind,1) when  1 then 'سند قبض' ";
         lsSql += "  when 2 then 'بيع' end ) as TypeDesc";
         lsSql += " ,hs.Header_No";
-        lsSql += " ,(hs.BillCode) as nBillCode";
+        lsSql += " ,(hs.BillCode) as BillCode";
         lsSql += " ,hd.ItemCode";
         lsSql += " ,hd.ItemDesc as ItemDesc";
         lsSql += " ,isnull((hd.Qty),0)  as Quantity ";

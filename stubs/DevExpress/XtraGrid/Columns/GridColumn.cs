@@ -21,7 +21,7 @@ namespace DevExpress.XtraGrid.Columns
 
         public GridColumn()
         {
-            SummaryItem = new GridColumnSummaryItem();
+            SummaryItem = new GridColumnSummaryItem(this);
         }
 
         public ColumnView View { get; internal set; }
@@ -113,7 +113,7 @@ namespace DevExpress.XtraGrid.Columns
             }
         }
 
-        private object CalcSummary()
+        internal object CalcSummary()
         {
             ColumnView view = View;
             if (view == null || SummaryItem.SummaryType == SummaryItemType.None)
