@@ -24,8 +24,10 @@ public sealed class ValueSelector : XtraForm
     public ValueSelector(string key)
     {
         InitializeComponent();
+        database = SettingsStore.Current;
         lookUpBinder = new LookUpBinder(database);
         lookUpBinder.LoadLookUpWithoutClear(userLookUp);
+        SetValue(key);
     }
     /// <summary>
     /// Returns 1 only once OK has been clicked. Closing the dialog any other way leaves result as
