@@ -77,11 +77,14 @@ internal sealed class DataSetLoader3
         _dbSqlExec.AddParameter("@SerTag", _SerTag);
         _dbSqlExec.FillTable(StringTable.Get(-3975756), ref dtSrvIP);
 
-        // Expects at least one matching row for the tag; with none, Rows[0] throws.
-        DataRow odr = dtSrvIP.Rows[0];
-        DataRow dr00 = dt00.NewRow();
-        dr00["SerIP"] = AppUtilities.NumberToWords(AppUtilities.ToDoubleOrZero(odr["SerIP"]));
-        dt00.Rows.Add(dr00);
+        // With no matching row for the tag, EXECIP is left without rows.
+        if (dtSrvIP.Rows.Count > 0)
+        {
+            DataRow odr = dtSrvIP.Rows[0];
+            DataRow dr00 = dt00.NewRow();
+            dr00["SerIP"] = AppUtilities.NumberToWords(AppUtilities.ToDoubleOrZero(odr["SerIP"]));
+            dt00.Rows.Add(dr00);
+        }
 
         _dbSqlExec.SetCommandText(StringTable.Get(-3975770));
         _dbSqlExec.FillTable(StringTable.Get(-3974910), ref dtServiceRow);
