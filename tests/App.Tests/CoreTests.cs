@@ -259,6 +259,8 @@ namespace App.Tests
                 DataTable words = set.Tables["EXECIP"];
                 Assert.Equal(AppUtilities.NumberToWords(125), words.Rows[0]["SerIP"]);
                 Assert.NotEqual(string.Empty, words.Rows[0]["SerIP"]);
+                // A fraction that rounds up to a whole hundred is carried into the whole part.
+                Assert.Equal(AppUtilities.NumberToWords(13), AppUtilities.NumberToWords(12.996));
             }
             finally
             {

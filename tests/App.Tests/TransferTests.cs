@@ -341,6 +341,26 @@ namespace App.Tests
             }
         }
 
+        [Fact]
+        public void SettingsOpenWhenTheChosenLogoFileIsGone()
+        {
+            string logo = AppSettings.LogoPath;
+            AppSettings.LogoPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "_gone_logo.png");
+            try
+            {
+                using (new Replies(false))
+                Screens.Start(new[] { "BrowserForm" }, form =>
+                {
+                    Assert.Equal(AppSettings.LogoPath, Field<TextEdit>(form, "logoPathEdit").Text);
+                    form.Close();
+                });
+            }
+            finally
+            {
+                AppSettings.LogoPath = logo;
+            }
+        }
+
         // ---- ScriptListForm: the server's list and what is done to one entry of it ----
         // Its list comes from PostgresDatabase.QueryNames, which connects without naming a
         // database and so sees no table of the program's catalog: the list stays empty here. The
