@@ -382,6 +382,9 @@ namespace App.Tests
                     rows.Rows.Add(rows.NewRow());
                     view.SetRowCellValue(1, "JUMLAH", 5m);
                     Assert.Equal(DBNull.Value, rows.Rows[1]["PAKET"]);
+                    // Choosing an item resets the difference, not to the one computed before.
+                    view.SetRowCellValue(1, "SALES_NAME", "Beras");
+                    Assert.Equal(0m, rows.Rows[1]["PAKET"]);
                     Field<SimpleButton>(ledger, "btnReset").PerformClick();
                     Assert.Empty(((DataTable)Field<GridControl>(ledger, "gcNotaPenjualan").DataSource).Rows);
                 }

@@ -321,6 +321,8 @@ namespace App.Tests
                 Assert.Equal(new[] { tag + "c" }, Codes(picker, tag));
                 Assert.False(Field<ComboBoxEdit>(picker, "lufStatus").Enabled);
                 Assert.False(Field<DateEdit>(picker, "dteFrom").Enabled);
+                vendor.EditValue = tag + "a";
+                Assert.Equal(new[] { tag + "a" }, Codes(picker, tag));
                 vendor.EditValue = null;
                 Assert.True(Field<DateEdit>(picker, "dteTo").Enabled);
                 Assert.Equal(new[] { tag + "b" }, Codes(picker, tag));
