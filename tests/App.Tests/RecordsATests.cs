@@ -209,6 +209,23 @@ namespace App.Tests
             });
         }
 
+        [Fact]
+        public void RecordEditForm8SavesByF11AsByItsButton()
+        {
+            CoreTests.OpenSource();
+            Screens.Start(new[] { "RecordEditForm8" }, form =>
+            {
+                MethodInfo keys = form.GetType().GetMethod("TanganiTombol", BindingFlags.Instance | BindingFlags.NonPublic);
+                Exception stopped = null;
+                List<string> texts = CoreTests.Answering(() => stopped = Record.Exception(() => keys.Invoke(form, new object[] { new KeyEventArgs(Keys.F11) })));
+
+                // As the button does: the code notice, then the reload of the list windows.
+                Assert.Single(texts);
+                Assert.Contains("RefreshDaftar", Convert.ToString(stopped));
+                Release(form);
+            });
+        }
+
         private static Exception StartPaymentScreen()
         {
             return Record.Exception(() => Screens.Start(new[] { "RecordEditorForm3" }, form => Release(form)));
