@@ -252,6 +252,44 @@ namespace App.Tests
         }
 
         [Fact]
+        public void PaymentScreenWithoutAnOptionRowDeniesItsRightsAndRunsOn()
+        {
+            CoreTests.OpenSource();
+            string option = AppSettings.OptionName;
+            try
+            {
+                AppSettings.OptionName = "records-a-no-row";
+                Exception stopped = StartPaymentScreen();
+
+                Assert.DoesNotContain("CheckPermission", stopped.ToString());
+                Assert.Contains("LoadSingleValue", stopped.ToString());
+            }
+            finally
+            {
+                AppSettings.OptionName = option;
+            }
+        }
+
+        [Theory]
+        [InlineData("PopulateCustomerLookup", "-", "--SEMUA--")]
+        [InlineData("PopulateProductLookup", "-", "--SEMUA--")]
+        [InlineData("PopulateCodeLookup", "", "--PILIH--")]
+        [InlineData("PopulateValueLookup", "", "--PILIH--")]
+        public void PaymentScreenPlaceholderRowGivesItsCodeAndName(string fill, string code, string name)
+        {
+            Form form = (Form)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(RecordEditorForm3));
+            GC.SuppressFinalize(form);
+            SetField(form, "Connection", CoreTests.OpenSource());
+            LookUpEdit lookUp = new LookUpEdit();
+            typeof(RecordEditorForm3).GetMethod(fill).Invoke(form, new object[] { lookUp, string.Empty });
+
+            lookUp.ItemIndex = 0;
+            Assert.Equal(code, lookUp.EditValue);
+            Assert.Equal(name, lookUp.Text);
+            lookUp.Dispose();
+        }
+
+        [Fact]
         public void PaymentScreenRightsComeFromTheRowsOfItsInitialView()
         {
             CoreTests.OpenSource();
