@@ -303,5 +303,18 @@ namespace App.Tests
                 Assert.Equal(0, list.Items.Count);
             });
         }
+
+        [Fact]
+        public void ReportDesignerMenuItemsRunTheCommandsTheirCaptionsName()
+        {
+            using (var designer = new ReportDesignerForm("x.repx", new DataSet()))
+            {
+                string[] shown = new[] { "newReportWizardItem", "exitItem", "foreColorItem", "alignLeftItem", "zoomInItem" }
+                    .Select(n => Field<DevExpress.XtraReports.UserDesigner.CommandBarItem>(designer, n))
+                    .Select(item => item.Caption + ": " + item.Command).ToArray();
+                Assert.Equal(new[] { "C&lose: Close", "Open New Report Wizard...: NewReportWizard", "Set Back Color: BackColor",
+                    "Align Lefts: AlignLeft", "Zoom In: ZoomIn" }, shown);
+            }
+        }
     }
 }
