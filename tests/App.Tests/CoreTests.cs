@@ -210,6 +210,29 @@ namespace App.Tests
         }
 
         [Fact]
+        public void SqlBatchBindsAColumnWhoseNameStartsWithAnotherColumnsName()
+        {
+            OpenSource();
+            string tag = NewTag();
+            try
+            {
+                SqlBatch batch = new SqlBatch();
+                batch.Start(SqlBatch.StatementKind.Raw, string.Empty);
+                batch.SetPrefix("INSERT INTO cfg_printer (sertag, serip) VALUES (@tag, @tagip);");
+                batch.AddColumn("@tag", tag);
+                batch.AddColumn("@tagip", 2m);
+                batch.Commit();
+                string error;
+                Assert.Equal(0, batch.Execute(out error));
+                Assert.Equal(2m, Printers(SettingsStore.Source, tag).Rows[0]["serip"]);
+            }
+            finally
+            {
+                Sql("DELETE FROM cfg_printer WHERE sertag = @a", "@a", tag);
+            }
+        }
+
+        [Fact]
         public void SqlBatchReportsAServerErrorAs10WithItsMessage()
         {
             OpenSource();

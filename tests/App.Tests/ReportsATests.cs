@@ -250,6 +250,18 @@ namespace App.Tests
             });
         }
 
+        [Fact]
+        public void Report6ReadsThePickedDate()
+        {
+            Screens.Start(new[] { "ReportForm6", "" }, form =>
+            {
+                Field<DateEdit>(form, "dtedDate").EditValue = new DateTime(2026, 11, 5);
+                Field<ImageListBoxControl>(form, "imageListBoxControl1").SelectedIndex = 0;
+                CoreTests.Answering(() => Thrown(() => Field<SimpleButton>(form, "btnPrintDesign").PerformClick()));
+                Assert.Equal(new DateTime(2026, 11, 6).AddMilliseconds(-1), Field<DateTime>(form, "reportDate"));
+            });
+        }
+
         // ---- ReportForm2: daily meal sales ----
 
         [Fact]
@@ -271,6 +283,13 @@ namespace App.Tests
                 Assert.Same(form.MdiParent, entry.MdiParent);
                 Assert.IsType<EditorMainForm>(entry.MdiParent);
             });
+        }
+
+        [Fact]
+        public void Report2OpensWhenTheUserHasNoServiceTime()
+        {
+            // No exchange row names the user's service time, so the rights query finds no row.
+            Screens.Start(new[] { "ReportForm2" }, form => Assert.True(Field<SimpleButton>(form, "btnShow").Enabled));
         }
 
         // ---- ReportListForm: list of reports ----
