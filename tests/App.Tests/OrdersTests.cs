@@ -231,6 +231,56 @@ namespace App.Tests
             }
         }
 
+        [Fact]
+        public void OpeningAStoredTransactionLoadsTheLinesItsSaveNumberedAfterItsReference()
+        {
+            string tag = NewTag();
+            string currency = WriteCurrencyFile();
+            GiveTransactionRights(tag);
+            try
+            {
+                Sql("INSERT INTO sales_cash_bank (no_trans, no_ref, tgl_trans, from_account, to_account, city) VALUES (@t, @t, '2026-03-05', @t, 'TO-1', 'Jambi')", "@t", tag);
+                // A save numbers the lines as the reference, a dash and the position.
+                Sql("INSERT INTO sales_cash_bank_detail_temp (no_trans, no_ref, item, amount, qty, seq) VALUES (@a, @t, 'A', 300, 200, 1), (@b, @t, 'B', 300, 100, 2)",
+                    "@t", tag, "@a", tag + "-1", "@b", tag + "-2");
+                Screens.Start(new[] { "TransactionForm", tag }, transaction =>
+                {
+                    try
+                    {
+                        DataTable lines = (DataTable)Field<GridControl>(transaction, "detailGrid").DataSource;
+                        Assert.Equal(new[] { tag + "-1", tag + "-2" }, lines.Rows.Cast<DataRow>().Select(r => (string)r["NO_TRANS"]));
+                        Assert.Equal(300d, Convert.ToDouble(Field<TextEdit>(transaction, "totalEdit").EditValue));
+                    }
+                    finally { transaction.Dispose(); }
+                });
+            }
+            finally
+            {
+                Sql("DELETE FROM sales_cash_bank_detail_temp WHERE no_ref = @t", "@t", tag);
+                Sql("DELETE FROM sales_cash_bank WHERE no_ref = @t", "@t", tag);
+                RemoveTransactionRights(tag);
+                System.IO.File.Delete(currency);
+            }
+        }
+
+        [Fact]
+        public void TransactionListCountsTheLinesOfItsRowsWithoutAnErrorBox()
+        {
+            CoreTests.OpenSource();
+            Screens.Start(new[] { "TransactionsForm" }, list =>
+            {
+                DataTable rows = new DataTable();
+                rows.Columns.Add("LineNoCount", typeof(double));
+                rows.Rows.Add(2d);
+                rows.Rows.Add(3d);
+                Field<GridControl>(list, "gridControl").DataSource = rows;
+                Assert.Empty(CoreTests.Answering(() => Call(list, "UpdateCountSummary")));
+                Assert.Equal(5d, Convert.ToDouble(Field<TextEdit>(list, "countTextEdit").EditValue));
+            });
+            // The load counts too, over no rows.
+            Assert.DoesNotContain(Screens.Messages, m => m.Contains("مجموع"));
+        }
+
         /// <summary>
         /// Runs a form's Load handler as showing it does. The screens whose Load ends by writing to the main
         /// window's status bar (AppUtilities.NotifyMainForm) throw there when no main window is open; all the
