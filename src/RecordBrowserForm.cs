@@ -149,14 +149,14 @@ public sealed partial class RecordBrowserForm : DevExpress.XtraEditors.XtraForm
         DataTable table = null;
 
         query = new QueryExecutor(database);
-        StringBuilder sqlSettings = new StringBuilder(StringTable.bju(-3995361) + settingKey + StringTable.bju(-3995284));
+        StringBuilder sqlSettings = new StringBuilder(StringTable.bju(-3995361) + settingKey.Replace("'", "''") + StringTable.bju(-3995284));
         query.SetCommandText(sqlSettings.ToString());
         int result = query.FillTable(StringTable.bju(-3995302), ref table);
         // A nonzero result from FillTable is taken as failure. The method returns early and leaves
         // the buttons as the designer set them.
         if (result > 0) return;
 
-        if (table == null) return;
+        if (table == null || table.Rows.Count == 0) return;
         DataRow firstRow = table.Rows[0];
         StringBuilder sqlRights = new StringBuilder(StringTable.bju(-3995314) + AppUtilities.ToStringOrEmpty(firstRow[StringTable.bju(-3995312)]) + StringTable.bju(-4082609));
 

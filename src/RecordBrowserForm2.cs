@@ -288,7 +288,7 @@ public sealed class RecordBrowserForm2 : XtraForm
 		string text = string.Empty;
 		DataTable dataTable = null;
 		query = new QueryExecutor(database);
-		text = StringTable.bju(-3995361) + name + StringTable.bju(-3995284);
+		text = StringTable.bju(-3995361) + name.Replace("'", "''") + StringTable.bju(-3995284);
 		query.SetCommandText(text);
 		int num = query.FillTable(StringTable.bju(-3995302), ref dataTable);
 		bool flag = num <= 0;
@@ -297,7 +297,7 @@ public sealed class RecordBrowserForm2 : XtraForm
 		}
 		else
 		{
-			flag = (dataTable == null);
+			flag = (dataTable == null || dataTable.Rows.Count == 0);
 			if (!flag)
 			{
 				DataRow dataRow = dataTable.Rows[0];

@@ -53,7 +53,7 @@ public sealed partial class RecordEditForm9 : XtraForm
         query = string.Empty;
         table = null;
         queryExecutor = new QueryExecutor(database);
-        query = StringTable.Get(-3995361) + userName + StringTable.Get(-3995284);
+        query = StringTable.Get(-3995361) + userName.Replace("'", "''") + StringTable.Get(-3995284);
         queryExecutor.SetCommandText(query);
         int result = queryExecutor.FillTable(StringTable.Get(-3995302), ref table);
         check = result > 0;
