@@ -373,12 +373,11 @@ public sealed partial class DateDifferenceForm : XtraForm
 			{
 			return;
 			}
-		if (table == null)
+		if (table == null || table.Rows.Count == 0)
 			{
 			return;
 			}
-		// Only the first user row is read; an empty result here throws, since Rows[0] is indexed
-		// without a count check.
+		// Only the first user row is read.
 		DataRow userRow = table.Rows[0];
 		string groupId = AppUtilities.ToStringOrEmpty(userRow[StringTable.bju(-3995312)]);
 		sql = StringTable.bju(-3995314) + EscapeSqlLiteral(groupId) + StringTable.bju(-4112016);
