@@ -5,8 +5,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 
 /// <summary>
-/// The members the other parts of RecordEditorForm3 and the forms that hand values back to it
-/// call, and that no file defines, written from their callers, names and comments.
+/// The members of RecordEditorForm3 that its other parts and the forms that hand values back to it
+/// call: the setters for the picked values, the save and key handlers, the refreshes and the
+/// statements it writes.
 /// </summary>
 public sealed partial class RecordEditorForm3 : DevExpress.XtraEditors.XtraForm
 {

@@ -4,8 +4,8 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
 
 /// <summary>
-/// The members the other parts of CardBrowserForm call and no file defines, written from their
-/// callers, names and comments.
+/// The card actions of CardBrowserForm: clicking, confirming, cancelling and linking a card, the
+/// totals, and adding a handed-over item.
 /// </summary>
 public sealed partial class CardBrowserForm : DevExpress.XtraEditors.XtraForm
 {

@@ -1,6 +1,6 @@
 /// <summary>
-/// The images that callers ask for under names the generated part above does not list. Each reads
-/// the image of that name from the same resources.
+/// The images that callers ask for under names the generated part does not list. Each reads the
+/// image of that name from the same resources.
 /// </summary>
 internal sealed partial class ImageResources
 {
