@@ -1,6 +1,6 @@
 using System.IO;
 
-// Stand-in for the runtime of the method bodies that the first commit's files hide: those files
+// Stand-in for the runtime of the method bodies that the program's files hide: those files
 // hand their arguments to ApplicationHost under a scrambled name. That code is not part of this
 // source, so every call here does nothing and returns null.
 internal static class ApplicationHost

@@ -1,4 +1,4 @@
-// Stand-in for the program's hidden string table. The first commit's files ask it for their texts
+// Stand-in for the program's hidden string table. The program's files ask it for their texts
 // by number; those texts are not part of this source. This stand-in holds no text and decodes
 // nothing: every call answers string.Empty.
 internal static class StringTable
