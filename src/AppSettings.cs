@@ -24,13 +24,13 @@ internal static class AppSettings
     /// <summary>
     /// The database password (callers hand it to the server as the password).
     /// </summary>
-    public static string InstallFolder = "apppass";
+    public static string DatabasePassword = "apppass";
 
     /// <summary>
     /// The prefix of the database names the program connects to, and the catalog whose tables
     /// list the projects.
     /// </summary>
-    public static string ServerUrl = "appdb";
+    public static string DatabaseNamePrefix = "appdb";
 
     /// <summary>
     /// 0 connects to a database on a server, 1 to a local one.
@@ -43,24 +43,16 @@ internal static class AppSettings
 
     public static string ServerName { get { return DatabaseHost; } set { DatabaseHost = value; } }
 
-    public static string dkp { get { return DatabaseHost; } set { DatabaseHost = value; } }
-
     public static int Port { get { return DatabasePort; } set { DatabasePort = value; } }
 
     public static int DefaultPort { get { return DatabasePort; } set { DatabasePort = value; } }
 
-    public static int dkk { get { return DatabasePort; } set { DatabasePort = value; } }
-
     public static string UserName { get { return DatabaseUser; } set { DatabaseUser = value; } }
-
-    public static string dkm { get { return DatabaseUser; } set { DatabaseUser = value; } }
-
-    public static string dko { get { return DatabaseName; } set { DatabaseName = value; } }
 
     /// <summary>
     /// How the local settings reach the server (SettingsDialog's connection type).
     /// </summary>
-    public static string dks = string.Empty;
+    public static string ConnectionType = string.Empty;
 
     #endregion
 
@@ -70,8 +62,6 @@ internal static class AppSettings
     /// The number of the user who logged in (usernr); the start's user is number 1.
     /// </summary>
     public static string CurrentUser = "1";
-
-    public static string dkj { get { return CurrentUser; } set { CurrentUser = value; } }
 
     public static string UserLogin { get { return CurrentUser; } set { CurrentUser = value; } }
 
@@ -124,15 +114,9 @@ internal static class AppSettings
 
     public static int DecimalDigits = 2;
 
-    public static int djp { get { return PriceDigits; } set { PriceDigits = value; } }
-
-    public static int djr { get { return DecimalDigits; } set { DecimalDigits = value; } }
-
     public static string DefaultPeriod = string.Empty;
 
     public static string DefaultRecord = string.Empty;
-
-    public static string dms { get { return DefaultRecord; } set { DefaultRecord = value; } }
 
     public static string DefaultCustomer = string.Empty;
 
@@ -163,16 +147,16 @@ internal static class AppSettings
     /// <summary>
     /// The two price codes that pick which price column an entry line uses.
     /// </summary>
-    public static string dka = "1";
+    public static string PriceCode1 = "1";
 
-    public static string dkb = "2";
+    public static string PriceCode2 = "2";
 
     /// <summary>
     /// Whether the pending-entries check runs, and the pause between checks in milliseconds.
     /// </summary>
-    public static bool dkq = false;
+    public static bool PendingCheckEnabled = false;
 
-    public static int dkr = 60000;
+    public static int PendingCheckInterval = 60000;
 
     /// <summary>
     /// Server settings without a known use elsewhere, kept as SettingsStore2 loads them.
@@ -186,7 +170,7 @@ internal static class AppSettings
     /// <summary>
     /// The closing month of the business year.
     /// </summary>
-    public static int dju = 12;
+    public static int BusinessYearEndMonth = 12;
 
     public static int djv = 0;
 
@@ -211,13 +195,11 @@ internal static class AppSettings
     /// <summary>
     /// The report format chosen in the local settings; it decides the report file extension.
     /// </summary>
-    public static string dmt = string.Empty;
+    public static string ReportFormat = string.Empty;
 
     public static string ReportFileExtension = ".repx";
 
     public static string ReportExtension { get { return ReportFileExtension; } set { ReportFileExtension = value; } }
-
-    public static string dmu { get { return ReportFileExtension; } set { ReportFileExtension = value; } }
 
     public static string DefaultReportName = string.Empty;
 
@@ -226,27 +208,21 @@ internal static class AppSettings
     /// </summary>
     public static string ExportAction = string.Empty;
 
-    public static string dnm { get { return ExportAction; } set { ExportAction = value; } }
-
     public static string dnn = string.Empty;
 
     #endregion
 
     #region Customer display
 
-    public static bool dkt = false;
+    public static bool CustomerDisplayEnabled = false;
 
-    public static string dku = string.Empty;
+    public static string CustomerDisplayDevice = string.Empty;
 
-    public static string dkv = string.Empty;
+    public static string CustomerDisplayPort = string.Empty;
 
     public static string DisplayLineOne = string.Empty;
 
     public static string DisplayLineTwo = string.Empty;
-
-    public static string dkw { get { return DisplayLineOne; } set { DisplayLineOne = value; } }
-
-    public static string dkx { get { return DisplayLineTwo; } set { DisplayLineTwo = value; } }
 
     public static string IdleLine1 { get { return DisplayLineOne; } set { DisplayLineOne = value; } }
 
@@ -256,7 +232,7 @@ internal static class AppSettings
 
     #region Receipt printer port
 
-    public static bool dky = false;
+    public static bool ReceiptPortUsed = false;
 
     public static string dkz = string.Empty;
 
@@ -286,7 +262,7 @@ internal static class AppSettings
     /// <summary>
     /// The port type whose control codes ConfigLoader loads.
     /// </summary>
-    public static string dll = string.Empty;
+    public static string PortType = string.Empty;
 
     #endregion
 

@@ -291,17 +291,17 @@ public sealed partial class AppUtilities
     }
 
     /// <summary>
-    /// The number of decimals in the mask follows AppSettings.djr. Changing that setting changes
+    /// The number of decimals in the mask follows AppSettings.DecimalDigits. Changing that setting changes
     /// every editor formatted here the next time this runs.
     /// </summary>
     public static void ApplyTextEditMask(TextEdit CustomerId)
     {
         CustomerId.Properties.DisplayFormat.FormatType = FormatType.Numeric;
-        CustomerId.Properties.DisplayFormat.FormatString = "Bc12" + AppSettings.djr;
+        CustomerId.Properties.DisplayFormat.FormatString = "Bc12" + AppSettings.DecimalDigits;
         CustomerId.Properties.EditFormat.FormatType = FormatType.Numeric;
-        CustomerId.Properties.EditFormat.FormatString = "Bc12" + AppSettings.djr;
+        CustomerId.Properties.EditFormat.FormatString = "Bc12" + AppSettings.DecimalDigits;
         CustomerId.Properties.Mask.MaskType = MaskType.Numeric;
-        CustomerId.Properties.Mask.EditMask = "Bc12" + AppSettings.djr;
+        CustomerId.Properties.Mask.EditMask = "Bc12" + AppSettings.DecimalDigits;
         CustomerId.Properties.AppearanceDisabled.ForeColor = Color.Black;
     }
     public static void ApplyCodeMaskEdit(TextEdit CustomerId)
@@ -347,9 +347,9 @@ public sealed partial class AppUtilities
     public static void ApplyRepositoryMask(RepositoryItemTextEdit CustomerId)
     {
         CustomerId.DisplayFormat.FormatType = FormatType.Numeric;
-        CustomerId.DisplayFormat.FormatString = "Bc12" + AppSettings.djr;
+        CustomerId.DisplayFormat.FormatString = "Bc12" + AppSettings.DecimalDigits;
         CustomerId.Mask.MaskType = MaskType.Numeric;
-        CustomerId.Mask.EditMask = "Bc12" + AppSettings.djr;
+        CustomerId.Mask.EditMask = "Bc12" + AppSettings.DecimalDigits;
     }
     /// <summary>
     /// Sets only the format and mask types and leaves any existing format string and edit mask in
@@ -370,7 +370,7 @@ public sealed partial class AppUtilities
     public static void ApplyColumnMask(GridColumn CustomerId)
     {
         CustomerId.DisplayFormat.FormatType = FormatType.Numeric;
-        CustomerId.DisplayFormat.FormatString = "Bc12" + AppSettings.djr;
+        CustomerId.DisplayFormat.FormatString = "Bc12" + AppSettings.DecimalDigits;
     }
     public static void ApplyColumnFormatType(GridColumn CustomerId)
     {
@@ -728,7 +728,7 @@ public sealed partial class AppUtilities
         {
             case "Bc12":
                 CreateCol1.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-                CreateCol1.DisplayFormat.FormatString = "Bc12" + AppSettings.djr;
+                CreateCol1.DisplayFormat.FormatString = "Bc12" + AppSettings.DecimalDigits;
                 CreateCol1.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
                 break;
             case "BlMnpYMnov":
@@ -1718,7 +1718,7 @@ public sealed partial class AppUtilities
         }
     }
     /// <summary>
-    /// For example, 10 percent of 250 gives 25. The result is rounded to AppSettings.djr decimals.
+    /// For example, 10 percent of 250 gives 25. The result is rounded to AppSettings.DecimalDigits decimals.
     /// </summary>
     public static double CalculatePercentOf(double value, double percent)
     {
@@ -1726,7 +1726,7 @@ public sealed partial class AppUtilities
         try
         {
             total = (percent / 100) * value;
-            total = Math.Round(total, AppSettings.djr);
+            total = Math.Round(total, AppSettings.DecimalDigits);
         }
         catch (Exception ex)
         {

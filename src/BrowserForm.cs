@@ -383,7 +383,7 @@ public sealed partial class BrowserForm : DevExpress.XtraEditors.XtraForm
        BrowserForm.ScanContext context = new BrowserForm.ScanContext();
        context.Form = this;
        context.ErrorMessage = String.Empty;
-    ArrayList names =    PostgresDatabase.QueryNames(this.serverCombo.Text,AppSettings.DatabasePort,AppSettings.DatabaseUser,AppSettings.InstallFolder,out context.ErrorMessage);
+    ArrayList names =    PostgresDatabase.QueryNames(this.serverCombo.Text,AppSettings.DatabasePort,AppSettings.DatabaseUser,AppSettings.DatabasePassword,out context.ErrorMessage);
 
        if (names == null)
        {

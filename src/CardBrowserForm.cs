@@ -244,7 +244,7 @@ public sealed partial class CardBrowserForm : XtraForm
     private void ResetStatusLog()
     {
         SerialSender.SendControlCharacter();
-        SerialSender.SendPadded(AppSettings.dkw, AppSettings.dkx);
+        SerialSender.SendPadded(AppSettings.DisplayLineOne, AppSettings.DisplayLineTwo);
     }
 
     private void LogPageSizeEdit()
@@ -256,7 +256,7 @@ public sealed partial class CardBrowserForm : XtraForm
     private static int ValidateRecordCode(string code, QueryExecutor query)
     {
         int result = -1;
-        string settingsKey = AppSettings.dkj;
+        string settingsKey = AppSettings.CurrentUser;
         string sql = string.Empty;
         System.Data.DataTable dt = null;
 
@@ -310,7 +310,7 @@ public sealed partial class CardBrowserForm : XtraForm
 
     private void RefreshUnresolvedFlag()
     {
-        string settingsKey = AppSettings.dkj;
+        string settingsKey = AppSettings.CurrentUser;
         string sql = string.Empty;
         System.Data.DataTable dt = null;
 
@@ -423,13 +423,13 @@ public sealed partial class CardBrowserForm : XtraForm
             }
             else
             {
-                if (AppSettings.dms == StringTable.bju(-4042144))
+                if (AppSettings.DefaultRecord == StringTable.bju(-4042144))
                 {
                     sql = StringTable.bju(-4184515);
                 }
                 else
                 {
-                    sql = StringTable.bju(-4184801) + AppSettings.dms + StringTable.bju(-4185079);
+                    sql = StringTable.bju(-4184801) + AppSettings.DefaultRecord + StringTable.bju(-4185079);
                 }
             }
             Query.SetCommandText(sql);
@@ -475,13 +475,13 @@ public sealed partial class CardBrowserForm : XtraForm
         }
         else
         {
-            if (AppSettings.dms == StringTable.bju(-4042144))
+            if (AppSettings.DefaultRecord == StringTable.bju(-4042144))
             {
                 sql = StringTable.bju(-4185255);
             }
             else
             {
-                sql = StringTable.bju(-4184801) + AppSettings.dms + StringTable.bju(-4185529);
+                sql = StringTable.bju(-4184801) + AppSettings.DefaultRecord + StringTable.bju(-4185529);
             }
         }
         Query.SetCommandText(sql);

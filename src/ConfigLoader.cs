@@ -3,7 +3,7 @@ using System.Data;
 using System.Text;
 
 /// <summary>
-/// Holds the printer control codes for the current port type (AppSettings.dll), stored as code
+/// Holds the printer control codes for the current port type (AppSettings.PortType), stored as code
 /// point lists such as "27,105", and turns them back into the characters sent to the printer.
 /// </summary>
 internal sealed class ConfigLoader
@@ -24,7 +24,7 @@ internal sealed class ConfigLoader
     /// </summary>
     public void LoadSettings()
     {
-        string portType = AppSettings.dll;
+        string portType = AppSettings.PortType;
         SqliteDatabase2 database = new SqliteDatabase2();
         try
         {

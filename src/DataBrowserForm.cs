@@ -224,7 +224,7 @@ public sealed class DataBrowserForm : DevExpress.XtraEditors.XtraForm {
         // Data is rebuilt for the current filters on every click, before the report file is
         // opened.
         mGenerarDatos();
-        ReportHelper.OpenReportForm(Application.StartupPath + StringTable.bju(-3955846) + mArch + AppSettings.dmu, mDataSet);
+        ReportHelper.OpenReportForm(Application.StartupPath + StringTable.bju(-3955846) + mArch + AppSettings.ReportFileExtension, mDataSet);
     }
 
     private void btVistaPrevia_Click(object sender, EventArgs e) {
@@ -234,7 +234,7 @@ public sealed class DataBrowserForm : DevExpress.XtraEditors.XtraForm {
         mGenerarDatos();
         // The report path is the startup folder, a fixed part, the selected file name and a fixed
         // suffix.
-        ReportHelper.ShowReportPreview(Application.StartupPath + StringTable.bju(-3955846) + mArch + AppSettings.dmu, mDataSet);
+        ReportHelper.ShowReportPreview(Application.StartupPath + StringTable.bju(-3955846) + mArch + AppSettings.ReportFileExtension, mDataSet);
     }
 
     private void btCerrar_Click(object sender, EventArgs e) {

@@ -106,15 +106,15 @@ internal sealed class DatabaseManager
         }
         else if (key == StringTable.bju(-3971530))
         {
-            AppSettings.dkt = value.Equals(StringTable.bju(-3991041));
+            AppSettings.CustomerDisplayEnabled = value.Equals(StringTable.bju(-3991041));
         }
         else if (key == StringTable.bju(-3971567))
         {
-            AppSettings.dku = value;
+            AppSettings.CustomerDisplayDevice = value;
         }
         else if (key == StringTable.bju(-3971471))
         {
-            AppSettings.dkv = value;
+            AppSettings.CustomerDisplayPort = value;
         }
         else if (key == StringTable.bju(-3971501))
         {
@@ -136,13 +136,13 @@ internal sealed class DatabaseManager
         {
             // The companion setting ReportFileExtension is set only for the two recognised values; for any other
             // value it keeps what it held before.
-            AppSettings.dmt = value;
+            AppSettings.ReportFormat = value;
 
-            if (AppSettings.dmt.Equals(StringTable.bju(-3972402)))
+            if (AppSettings.ReportFormat.Equals(StringTable.bju(-3972402)))
             {
                 AppSettings.ReportFileExtension = StringTable.bju(-3972409);
             }
-            else if (AppSettings.dmt.Equals(StringTable.bju(-3972814)))
+            else if (AppSettings.ReportFormat.Equals(StringTable.bju(-3972814)))
             {
                 AppSettings.ReportFileExtension = StringTable.bju(-3972821);
             }
@@ -197,7 +197,7 @@ internal sealed class DatabaseManager
         }
         else if (key == StringTable.bju(-3971615))
         {
-            AppSettings.dll = value;
+            AppSettings.PortType = value;
             // The loader is rerun right after this key is stored so settings that depend on it are
             // refreshed; with several such keys it runs once for each.
             new ConfigLoader().LoadSettings();
@@ -334,7 +334,7 @@ internal sealed class DatabaseManager
         }
         else if (key == StringTable.bju(-3972373))
         {
-            AppSettings.dks = value;
+            AppSettings.ConnectionType = value;
         }
     }
 

@@ -34,7 +34,7 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
         // Repopulates the grid's category repository each reset so the in-grid dropdown matches
         // the current lookup data.
         this.lookupService.PopulateRepositoryColumnsAltTwo(this.CategoryRepository, bc.bju(-3998054));
-        this.ReferenceEdit.EditValue = AppSettings.dkj;
+        this.ReferenceEdit.EditValue = AppSettings.CurrentUser;
         AppUtilities.FillYesNoItems(this.statusCombo);
         this.BuildItemTable();
         this.ClearSummaryItems();

@@ -360,7 +360,7 @@ public sealed partial class DateDifferenceForm : XtraForm
 
 	void RefreshActionButtons()
 	{
-		string userCode = AppSettings.dkj;
+		string userCode = AppSettings.CurrentUser;
 		string sql = string.Empty;
 		DataTable table = null;
 		dataAccess = new QueryExecutor(connection);
@@ -656,7 +656,7 @@ public sealed partial class DateDifferenceForm : XtraForm
 		UnitEdit.EditValue = string.Empty;
 		TaxEdit.EditValue = new decimal(0);
 		// The count spinner is reset to a value from the application settings, not to zero.
-		CountSpin.Value = (decimal)AppSettings.djp;
+		CountSpin.Value = (decimal)AppSettings.PriceDigits;
 	}
 
 	void LockCommonFields()

@@ -174,7 +174,7 @@ public sealed class DocumentEditForm : XtraForm
 
     private void ApplyPermissions()
     {
-        string user = AppSettings.dkj;
+        string user = AppSettings.CurrentUser;
         string sql = string.Empty;
         DataTable table = null;
         query = new QueryExecutor(database);
@@ -444,7 +444,7 @@ public sealed class DocumentEditForm : XtraForm
         batch.AddColumn(StringTable.bju(-4084830), partyNameText.EditValue);
         batch.AddColumn(StringTable.bju(-4087080), Convert.ToDouble(detailView.Columns[StringTable.bju(-3964124)].SummaryText));
         batch.AddColumn(StringTable.bju(-4095665), partyLookUp.EditValue);
-        batch.AddColumn(StringTable.bju(-4091568), AppSettings.dkj);
+        batch.AddColumn(StringTable.bju(-4091568), AppSettings.CurrentUser);
         batch.AddWhere(StringTable.bju(-4042675), StringTable.bju(-3990232), documentNumberText.EditValue, string.Empty);
         batch.Commit();
     }
@@ -467,7 +467,7 @@ public sealed class DocumentEditForm : XtraForm
         batch.AddColumn(StringTable.bju(-4087080), Convert.ToDouble(detailView.Columns[StringTable.bju(-3964124)].SummaryText));
         batch.AddColumn(StringTable.bju(-4042675), documentNumberText.EditValue);
         batch.AddColumn(StringTable.bju(-4095665), partyLookUp.EditValue);
-        batch.AddColumn(StringTable.bju(-4091568), AppSettings.dkj);
+        batch.AddColumn(StringTable.bju(-4091568), AppSettings.CurrentUser);
         batch.Commit();
         DataTable table = (DataTable)detailGrid.DataSource;
         int sequence = 0;

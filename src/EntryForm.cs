@@ -59,7 +59,7 @@ public sealed class EntryForm : DevExpress.XtraEditors.XtraForm
     private void ApplyPermissions()
     {
         System.Data.DataTable table = null;
-        string positionId = AppSettings.dkj;
+        string positionId = AppSettings.CurrentUser;
         string query = string.Empty;
         queryExecutor = new QueryExecutor(database);
 

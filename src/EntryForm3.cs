@@ -169,7 +169,7 @@ public sealed class EntryForm3 : XtraForm
 	}
 	private void ApplyPermissions()
 	{
-		string userId = AppSettings.dkj;
+		string userId = AppSettings.CurrentUser;
 		string sql_str = string.Empty;
 		DataTable dt_Rights = null;
 		this.dconn5 = new QueryExecutor(this.dconn);
@@ -818,7 +818,7 @@ public sealed class EntryForm3 : XtraForm
 		else
 		{
 			this._DatabaseManager.LoadSettings();
-			this._CurrentUser = AppSettings.dkj;
+			this._CurrentUser = AppSettings.CurrentUser;
 			AppUtilities.NotifyMainForm(DataHelpers.ConstantText04);
 			if (!AppSettings.IsExportAllowed)
 			{
@@ -1155,10 +1155,10 @@ public sealed class EntryForm3 : XtraForm
 				return;
 			}
 		}
-		AppSettings.dnm = string.Empty;
+		AppSettings.ExportAction = string.Empty;
 		ExportDialog export = new ExportDialog(this.txtCode.Text.Trim(), StringTable.bju(-3955533), StringTable.bju(-4093546), Convert.ToDateTime(this.dateEdit1.EditValue));
 		export.ShowDialog();
-		string result = AppSettings.dnm;
+		string result = AppSettings.ExportAction;
 		if (result == StringTable.bju(-3955862) || result == StringTable.bju(-3955868))
 		{
 			this.MarkPrinted();

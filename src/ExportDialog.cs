@@ -212,7 +212,7 @@ public sealed class ExportDialog : DevExpress.XtraEditors.XtraForm
 
         // Path is the startup folder plus a fixed part, the report name and an extension held in
         // settings.
-        ReportHelper.OpenReportForm(System.Windows.Forms.Application.StartupPath + StringTable.bju(-3955846) + reportFile + AppSettings.dmu, this.reportData);
+        ReportHelper.OpenReportForm(System.Windows.Forms.Application.StartupPath + StringTable.bju(-3955846) + reportFile + AppSettings.ReportFileExtension, this.reportData);
     }
 
 
@@ -222,9 +222,9 @@ public sealed class ExportDialog : DevExpress.XtraEditors.XtraForm
 
         LoadReportData(reportFile);
 
-        ReportHelper.ShowReportPreview(System.Windows.Forms.Application.StartupPath + StringTable.bju(-3955846) + reportFile + AppSettings.dmu, this.reportData);
+        ReportHelper.ShowReportPreview(System.Windows.Forms.Application.StartupPath + StringTable.bju(-3955846) + reportFile + AppSettings.ReportFileExtension, this.reportData);
 
-        AppSettings.dnm = StringTable.bju(-3955862);
+        AppSettings.ExportAction = StringTable.bju(-3955862);
 
         // For the case-data report type the dialog stays open after preview; every other type
         // closes it.
@@ -242,9 +242,9 @@ public sealed class ExportDialog : DevExpress.XtraEditors.XtraForm
 
         LoadReportData(reportFile);
 
-        ReportHelper.PrintReportDirect(System.Windows.Forms.Application.StartupPath + StringTable.bju(-3955846) + reportFile + AppSettings.dmu, this.reportData);
+        ReportHelper.PrintReportDirect(System.Windows.Forms.Application.StartupPath + StringTable.bju(-3955846) + reportFile + AppSettings.ReportFileExtension, this.reportData);
 
-        AppSettings.dnm = StringTable.bju(-3955868);
+        AppSettings.ExportAction = StringTable.bju(-3955868);
 
         this.Close();
     }

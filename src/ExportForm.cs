@@ -53,7 +53,7 @@ public sealed partial class ExportForm : XtraForm
 
         // This must be set before the tool is launched, because a child process inherits the
         // environment it starts with.
-        Environment.SetEnvironmentVariable(StringTable.GetString(-3980853), AppSettings.InstallFolder);
+        Environment.SetEnvironmentVariable(StringTable.GetString(-3980853), AppSettings.DatabasePassword);
         string sProcessFile = Application.StartupPath + StringTable.GetString(-3981256);
         string sProcessFolder = Application.StartupPath + StringTable.GetString(-4015020);
         string sArguments = string.Concat(new object[]
@@ -67,7 +67,7 @@ public sealed partial class ExportForm : XtraForm
             StringTable.GetString(-4014925),
             poKorisnikovomNazivuTabele.Text.Trim(),
             StringTable.GetString(-4014962),
-            AppSettings.ServerUrl,
+            AppSettings.DatabaseNamePrefix,
             koriTabela_TextEdit.Text.Trim(),
             StringTable.GetString(-3984996)
         });

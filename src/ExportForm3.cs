@@ -58,7 +58,7 @@ public sealed class ExportForm3 : XtraForm
         this.SetStatus(status);
         // This is process-wide, so the child process started below inherits it. It is cleared
         // again after the run.
-        Environment.SetEnvironmentVariable("PGPASSWORD", AppSettings.InstallFolder);
+        Environment.SetEnvironmentVariable("PGPASSWORD", AppSettings.DatabasePassword);
         string fileName = Application.StartupPath + StringTable.Get(-3981256);
         string workingFolder = Application.StartupPath + StringTable.Get(-4015020);
         // Each table string comes before its own value. The database name follows the server
@@ -69,7 +69,7 @@ public sealed class ExportForm3 : XtraForm
             StringTable.Get(-3981308), AppSettings.DatabasePort,
             StringTable.Get(-3981193), AppSettings.DatabaseUser,
             StringTable.Get(-4014925), this.txtDbPath.Text.Trim(),
-            StringTable.Get(-4014962), AppSettings.ServerUrl,
+            StringTable.Get(-4014962), AppSettings.DatabaseNamePrefix,
             this.txtDb.Text.Trim(), StringTable.Get(-3984996) });
         // Blocks this worker thread until the tool exits, which keeps the UI responsive.
         AppUtilities.RunProcess(fileName, workingFolder, arguments, ref output, ref log);

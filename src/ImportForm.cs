@@ -164,7 +164,7 @@ public sealed partial class ImportForm : XtraForm
         setProgressBarExcuteInfo(strInfo);
 
         PostgresDatabase target = new PostgresDatabase(cbUpdateList.EditValue.ToString(),
-            AppSettings.UserName, AppSettings.InstallFolder, AppSettings.Host, AppSettings.Port);
+            AppSettings.UserName, AppSettings.DatabasePassword, AppSettings.Host, AppSettings.Port);
         // A non-zero result from Open2 counts as failure; the target connection is closed on every
         // exit path below.
         if (target.Open2() != 0)
@@ -231,7 +231,7 @@ public sealed partial class ImportForm : XtraForm
 
         // The variable holds the install folder only while the external tool runs and is cleared
         // right after, so later processes started by this one do not inherit it.
-        Environment.SetEnvironmentVariable(StringTable.Get(-3980853), AppSettings.InstallFolder);
+        Environment.SetEnvironmentVariable(StringTable.Get(-3980853), AppSettings.DatabasePassword);
         string toolPath = Application.StartupPath + StringTable.Get(-3981256);
         string toolFolder = Application.StartupPath + StringTable.Get(-3981272);
         // The argument order must match what the restore tool expects: host, port, user, server
@@ -240,7 +240,7 @@ public sealed partial class ImportForm : XtraForm
             StringTable.Get(-3981302), IPaddrEditor.Text.Trim(),
             StringTable.Get(-3981308), AppSettings.Port,
             StringTable.Get(-3981193), AppSettings.UserName,
-            StringTable.Get(-4028415), AppSettings.ServerUrl, cbUpdateList.Text.Trim(),
+            StringTable.Get(-4028415), AppSettings.DatabaseNamePrefix, cbUpdateList.Text.Trim(),
             StringTable.Get(-3981243), fileEditor.Text.Trim(),
             StringTable.Get(-3981143) });
 
@@ -282,7 +282,7 @@ public sealed partial class ImportForm : XtraForm
         context.Owner = this;
         context.ErrorMessage = string.Empty;
         ArrayList names = PostgresDatabase.QueryNames(IPaddrEditor.Text, AppSettings.Port,
-            AppSettings.UserName, AppSettings.InstallFolder, out context.ErrorMessage);
+            AppSettings.UserName, AppSettings.DatabasePassword, out context.ErrorMessage);
         // A null list means the query failed; the combo box then keeps its previous items.
         if (names == null)
         {

@@ -23,7 +23,7 @@ public sealed partial class ItemBrowserForm2 : DevExpress.XtraEditors.XtraForm
         queryExecutor = new QueryExecutor(database);
         // Single quotes are doubled before the value is spliced into the SQL text, so a quote
         // inside it cannot end the literal early; a null value becomes an empty string first.
-        sqlLine = StringTable.bju(-3995361) + (AppSettings.dkj ?? string.Empty).Replace("'", "''") + StringTable.bju(-3995284);
+        sqlLine = StringTable.bju(-3995361) + (AppSettings.CurrentUser ?? string.Empty).Replace("'", "''") + StringTable.bju(-3995284);
 
         queryExecutor.SetCommandText(sqlLine);
 

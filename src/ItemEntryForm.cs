@@ -233,7 +233,7 @@ public sealed class ItemEntryForm : DevExpress.XtraEditors.XtraForm
 
     private void ApplyPermissions()
     {
-        string user = AppSettings.dkj;
+        string user = AppSettings.CurrentUser;
         DataTable table = null;
         query = new QueryExecutor(database);
         string sql = StringTable.bju(-3995361) + user.Replace("'", "''") + StringTable.bju(-3995284);
@@ -1322,10 +1322,10 @@ public sealed class ItemEntryForm : DevExpress.XtraEditors.XtraForm
             }
         }
 
-        AppSettings.dnm = string.Empty;
+        AppSettings.ExportAction = string.Empty;
         ExportDialog dialog = new ExportDialog(invoiceNumberEdit.Text.Trim(), StringTable.bju(-3955635), "INVOICE", Convert.ToDateTime(dateEdit.EditValue));
         dialog.ShowDialog();
-        if (AppSettings.dnm == StringTable.bju(-3955868) || AppSettings.dnm == StringTable.bju(-3955862))
+        if (AppSettings.ExportAction == StringTable.bju(-3955868) || AppSettings.ExportAction == StringTable.bju(-3955862))
         {
             MarkInvoiceExported();
         }

@@ -53,7 +53,7 @@ public sealed class ItemListForm : DevExpress.XtraEditors.XtraForm
     #region methods
     private void ApplyAccessRights()
     {
-        string userId = AppSettings.dkj;
+        string userId = AppSettings.CurrentUser;
         string sql = string.Empty;
         System.Data.DataTable table = null;
         queryExecutor = new QueryExecutor(database);

@@ -95,7 +95,7 @@ internal sealed class StatusPoller
 		executor = new QueryExecutor(database);
 		ownerForm = owner;
 		showAction = new UpdateAction(ShowRecordsForm);
-		interval = AppSettings.dkr;
+		interval = AppSettings.PendingCheckInterval;
 	}
 
 	public void StartPolling()
@@ -134,7 +134,7 @@ internal sealed class StatusPoller
 				// on the next cycle without a restart. If either is false, no query runs.
 				if (AppSettings.GeneralOption1)
 				{
-					if (AppSettings.dkq)
+					if (AppSettings.PendingCheckEnabled)
 					{
 						pending = CheckPending();
 					}

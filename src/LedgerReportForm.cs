@@ -35,7 +35,7 @@ public sealed class LedgerReportForm : DevExpress.XtraEditors.XtraForm
 
         queryExecutor = new QueryExecutor(SettingsStore.Current);
         lookUpBinder = new LookUpBinder(SettingsStore.Current);
-        tablePrefix = AppSettings.dkj;
+        tablePrefix = AppSettings.CurrentUser;
         reportHelper = new ReportHelper();
         reportKey = StringTable.bju(-3959837);
     }
@@ -338,7 +338,7 @@ public sealed class LedgerReportForm : DevExpress.XtraEditors.XtraForm
 
         // The report file path is the startup folder plus the list item's text plus the configured
         // extension. Renaming the list entry therefore changes which file is opened.
-        ReportHelper.OpenReportForm(Application.StartupPath + StringTable.bju(-3955846) + reportName + AppSettings.dmu, this.reportData);
+        ReportHelper.OpenReportForm(Application.StartupPath + StringTable.bju(-3955846) + reportName + AppSettings.ReportFileExtension, this.reportData);
 
     }
 
@@ -353,7 +353,7 @@ public sealed class LedgerReportForm : DevExpress.XtraEditors.XtraForm
 
         this.PrepareReportData();
 
-        ReportHelper.ShowReportPreview(Application.StartupPath + StringTable.bju(-3955846) + reportName + AppSettings.dmu, this.reportData);
+        ReportHelper.ShowReportPreview(Application.StartupPath + StringTable.bju(-3955846) + reportName + AppSettings.ReportFileExtension, this.reportData);
     }
 
     private void closeButton_Click(object sender, EventArgs e)

@@ -49,8 +49,8 @@ public sealed class LicenseDialog : XtraForm
 	}
 
 	private void yesButton_Click(object sender, EventArgs e) {
-		string path = AppSettings.dkp;
-		ProgressForm progressForm = new ProgressForm(path, AppSettings.dkk);
+		string path = AppSettings.DatabaseHost;
+		ProgressForm progressForm = new ProgressForm(path, AppSettings.DatabasePort);
 		progressForm.SetSilent(false);
 		int result = progressForm.ShowAndGetResult();
 		// On a cancelled or failed run the dialog stays open with its results unchanged, so the

@@ -171,7 +171,7 @@ public sealed class MainForm3 : DevExpress.XtraEditors.XtraForm {
     /// them. If several rows come back, a false in any row wins.
     /// </summary>
     void miseAjourDroits() {
-        string table_droits = AppSettings.dkj;
+        string table_droits = AppSettings.CurrentUser;
         string req = string.Empty;
         DataTable dt_swtch = null;
 

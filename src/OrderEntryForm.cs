@@ -130,7 +130,7 @@ public sealed class OrderEntryForm : DevExpress.XtraEditors.XtraForm {
     }
     //Cập nhật chức năng cho form
     private void UpdatePermissions() {
-        string ls_DB_Key = AppSettings.dkj;
+        string ls_DB_Key = AppSettings.CurrentUser;
         string ls_MaChucNang = "";
         DataTable ldt_RoleCN = null;
         DataTable dtTableState = null;
@@ -263,7 +263,7 @@ public sealed class OrderEntryForm : DevExpress.XtraEditors.XtraForm {
         this.ClearInputs();
         this.SetupSummaries();
         this.ApplyFormats();
-        this.txtInvoiceUser.EditValue = AppSettings.dkj;
+        this.txtInvoiceUser.EditValue = AppSettings.CurrentUser;
         this.lookUpBinder.PopulateRepositoryColumnsAltTwo(this.lkpItem, StringTable.bju(-3998054));
         this.lookUpBinder.LoadLookUpWithBlankRow(this.lkpWarehouse);
         // Tạo dữ liệu trống cho control

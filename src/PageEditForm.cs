@@ -136,7 +136,7 @@ public sealed class PageEditForm : DevExpress.XtraEditors.XtraForm
     /// </summary>
     private void ApplyPermissions()
     {
-        string userName = AppSettings.dkj;
+        string userName = AppSettings.CurrentUser;
         string sql = string.Empty;
         DataTable dtTable = null;
         sqlHelper = new QueryExecutor(dbManager);

@@ -312,7 +312,7 @@ public sealed class ReportForm9 : DevExpress.XtraEditors.XtraForm
 
         LoadReportData();
 
-        ReportHelper.OpenReportForm(System.Windows.Forms.Application.StartupPath + "\\Print\\Rpt" + typ + AppSettings.dmu, reportData);
+        ReportHelper.OpenReportForm(System.Windows.Forms.Application.StartupPath + "\\Print\\Rpt" + typ + AppSettings.ReportFileExtension, reportData);
     }
 
     private void btnPreview_Click(object sender, System.EventArgs e)
@@ -325,7 +325,7 @@ public sealed class ReportForm9 : DevExpress.XtraEditors.XtraForm
 
         LoadReportData();
 
-        ReportHelper.ShowReportPreview(System.Windows.Forms.Application.StartupPath + "\\Print\\Rpt" + typ + AppSettings.dmu, reportData);
+        ReportHelper.ShowReportPreview(System.Windows.Forms.Application.StartupPath + "\\Print\\Rpt" + typ + AppSettings.ReportFileExtension, reportData);
     }
 
     private void btnClose_Click(object sender, System.EventArgs e)

@@ -97,10 +97,10 @@ public sealed class ProgressDialog : XtraForm
     private int CheckConnection()
     {
         // Как только показали форму, проверяем установлено ли соединение
-        string connectionString = AppSettings.ServerUrl + dbPath;
+        string connectionString = AppSettings.DatabaseNamePrefix + dbPath;
 
         // The result of Open2 is treated as success only when it is 0.
-        database = new PostgresDatabase(connectionString, StringTable.bju(-3991165), AppSettings.InstallFolder, serverName, serverPort, false);
+        database = new PostgresDatabase(connectionString, StringTable.bju(-3991165), AppSettings.DatabasePassword, serverName, serverPort, false);
         int can = database.Open2();
         int result = can;
 
@@ -189,7 +189,7 @@ public sealed class ProgressDialog : XtraForm
         tsInitBase.Enabled = false;
 
         // Составляем полный путь
-        dbPath = AppSettings.ServerUrl + dbn;
+        dbPath = AppSettings.DatabaseNamePrefix + dbn;
 
         // Создаем отдельный поток
         worker = new Thread(new ThreadStart(RecreateSchema));

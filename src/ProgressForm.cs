@@ -84,7 +84,7 @@ public sealed class ProgressForm : DevExpress.XtraEditors.XtraForm
     {
         database = new PostgresDatabase("127.0.0.1/Main Server",
                     AppSettings.DatabaseUser,
-                    AppSettings.InstallFolder,
+                    AppSettings.DatabasePassword,
                     projectName,
                     port,
                     false);
@@ -181,7 +181,7 @@ public sealed class ProgressForm : DevExpress.XtraEditors.XtraForm
         exitCode = -1;
         output = string.Empty;
 
-        schemaName = AppSettings.ServerUrl + projectDuplicate;
+        schemaName = AppSettings.DatabaseNamePrefix + projectDuplicate;
 
         workerThread = new Thread(new ThreadStart(RunRestore));
         workerThread.Start();
@@ -211,7 +211,7 @@ public sealed class ProgressForm : DevExpress.XtraEditors.XtraForm
         // executed.
         if (AppSettings.DatabaseMode == 0)
         {
-            // schemaName is ServerUrl followed by the validated alphanumeric name, for example
+            // schemaName is DatabaseNamePrefix followed by the validated alphanumeric name, for example
             // "abc" + "Shop2" gives "abcShop2".
             sql = "CREATE SCHEMA " +
                   schemaName + " AUTHORIZATION " +
@@ -246,7 +246,7 @@ public sealed class ProgressForm : DevExpress.XtraEditors.XtraForm
 
             // The password is set on this process's environment so the child restore process
             // inherits it, and it is cleared again after the run.
-            Environment.SetEnvironmentVariable("PGPASSWORD", AppSettings.InstallFolder);
+            Environment.SetEnvironmentVariable("PGPASSWORD", AppSettings.DatabasePassword);
 
             string pc = Application.StartupPath + "\\Bin\\pg_restore.exe";
             string ma = Application.StartupPath + "\\Library\\pd2.dll";

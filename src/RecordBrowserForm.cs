@@ -145,7 +145,7 @@ public sealed partial class RecordBrowserForm : DevExpress.XtraEditors.XtraForm
 
     private void ApplyPermissions()
     {
-        string settingKey = AppSettings.dkj;
+        string settingKey = AppSettings.CurrentUser;
         DataTable table = null;
 
         query = new QueryExecutor(database);

@@ -284,7 +284,7 @@ public sealed class RecordBrowserForm2 : XtraForm
 
 	private void ApplyPermissions()
 	{
-		string name = AppSettings.dkj;
+		string name = AppSettings.CurrentUser;
 		string text = string.Empty;
 		DataTable dataTable = null;
 		query = new QueryExecutor(database);

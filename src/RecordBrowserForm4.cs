@@ -153,7 +153,7 @@ public sealed class RecordBrowserForm4 : DevExpress.XtraEditors.XtraForm
     private void ApplyReportPermission()
     {
         // Grupa operatera
-        string groupKey = AppSettings.dkj;
+        string groupKey = AppSettings.CurrentUser;
 
         // String kveri za upit
         string query = string.Empty;
@@ -212,7 +212,7 @@ public sealed class RecordBrowserForm4 : DevExpress.XtraEditors.XtraForm
     private void ApplyEditPermissions()
     {
         // Grupa operatera
-        string groupKey = AppSettings.dkj;
+        string groupKey = AppSettings.CurrentUser;
 
         // String kveri za upit
         string query = string.Empty;

@@ -46,7 +46,7 @@ public sealed class RecordEditForm : XtraForm
         lookUpBinder = new LookUpBinder(database);
         mode = AppUtilities.FormMode.Add;
         ClearFields();
-        txtBranch.EditValue = AppSettings.dkj;
+        txtBranch.EditValue = AppSettings.CurrentUser;
         dtDate.EditValue = DateTime.Now;
         SetNewState();
         ApplyPermissions();
@@ -72,7 +72,7 @@ public sealed class RecordEditForm : XtraForm
     /// </summary>
     private void ApplyPermissions()
     {
-        string userCode = AppSettings.dkj;
+        string userCode = AppSettings.CurrentUser;
         string sql = string.Empty;
         DataTable table = null;
         query = new QueryExecutor(database);
@@ -232,7 +232,7 @@ public sealed class RecordEditForm : XtraForm
         txtNumber.EditValue = null;
         dtDate.EditValue = DateTime.Now;
         lkpAccount.EditValue = null;
-        txtBranch.EditValue = AppSettings.dkj;
+        txtBranch.EditValue = AppSettings.CurrentUser;
         txtAmount.EditValue = 0m;
         memoNotes.EditValue = null;
         AppUtilities.ApplyTextEditMask(txtAmount);

@@ -76,7 +76,7 @@ public sealed class RecordEditForm4 : XtraForm
     /// </summary>
     private void CargarPermisos()
     {
-        string strUsuario = AppSettings.dkj;
+        string strUsuario = AppSettings.CurrentUser;
         string strSql = string.Empty;
         DataTable dtbRegistros = null;
         objEjecutarSentencia = new QueryExecutor(objBancada);
@@ -133,7 +133,7 @@ public sealed class RecordEditForm4 : XtraForm
     /// </summary>
     private void CargarPermisosAyuda()
     {
-        string strUsuario = AppSettings.dkj;
+        string strUsuario = AppSettings.CurrentUser;
         string strSql = string.Empty;
         DataTable dtbRegistros = null;
         objEjecutarSentencia = new QueryExecutor(objBancada);

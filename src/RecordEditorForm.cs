@@ -49,7 +49,7 @@ public sealed class RecordEditorForm : DevExpress.XtraEditors.XtraForm
 
     private void sp()
     {
-        string query = AppSettings.dkj;
+        string query = AppSettings.CurrentUser;
         string sql = string.Empty;
         DataTable dt = null;
         main_db = new QueryExecutor(dao_db);

@@ -47,7 +47,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
         AppUtilities.ApplyRepositoryMask(NoteRepository);
         AppUtilities.ApplyRepositoryBasicMask(CommentRepository);
         AppUtilities.ApplyColumnFormatType(ShipColumn);
-        Description = AppSettings.dkj;
+        Description = AppSettings.CurrentUser;
         CheckCustomerEligibility();
         AppUtilities.NotifyMainForm(DataHelpers.ConstantText03);
         LinesView.OptionsCustomization.AllowColumnMoving = false;
@@ -75,7 +75,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
     /// </summary>
     private void CheckCustomerEligibility()
     {
-        string userCode = AppSettings.dkj;
+        string userCode = AppSettings.CurrentUser;
         DataTable table = null;
 
         // Each lookup or check builds a new QueryExecutor on the shared Connection. Later methods
@@ -173,13 +173,13 @@ public sealed partial class RecordEditorForm3 : XtraForm
     private void LoadSelectedProduct()
     {
         string priceColumn;
-        // Price level: the dkb code reads the hargaj6 column. Every other code, including dka,
-        // reads hrgsatuan.
-        if (Code == AppSettings.dka)
+        // Price level: the PriceCode2 code reads the hargaj6 column. Every other code, including
+        // PriceCode1, reads hrgsatuan.
+        if (Code == AppSettings.PriceCode1)
         {
             priceColumn = "hrgsatuan";
         }
-        else if (Code == AppSettings.dkb)
+        else if (Code == AppSettings.PriceCode2)
         {
             priceColumn = "hargaj6";
         }
@@ -223,11 +223,11 @@ public sealed partial class RecordEditorForm3 : XtraForm
     private void ApplyItemSelection(string productCode)
     {
         string priceColumn;
-        if (Code == AppSettings.dka)
+        if (Code == AppSettings.PriceCode1)
         {
             priceColumn = "hrgsatuan";
         }
-        else if (Code == AppSettings.dkb)
+        else if (Code == AppSettings.PriceCode2)
         {
             priceColumn = "hargaj6";
         }
@@ -280,11 +280,11 @@ public sealed partial class RecordEditorForm3 : XtraForm
     private void UpdateRowPrice(string productCode, int rowHandle)
     {
         string priceColumn;
-        if (Code == AppSettings.dka)
+        if (Code == AppSettings.PriceCode1)
         {
             priceColumn = "hrgsatuan";
         }
-        else if (Code == AppSettings.dkb)
+        else if (Code == AppSettings.PriceCode2)
         {
             priceColumn = "hargaj6";
         }

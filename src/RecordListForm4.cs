@@ -251,7 +251,7 @@ public sealed class RecordListForm4 : DevExpress.XtraEditors.XtraForm {
     /// </summary>
     private void Load_pos_si() {
         // 설정값
-        string settingValue = AppSettings.dkj;
+        string settingValue = AppSettings.CurrentUser;
 
         // SQL 명령어 저장 변수
         string SqlStr = string.Empty;

@@ -70,7 +70,7 @@ public sealed class RecordPickerForm2 : DevExpress.XtraEditors.XtraForm
 
     private void ApplyGuideRestrictions()
     {
-        string tripCode = AppSettings.dkj;
+        string tripCode = AppSettings.CurrentUser;
         string sql = "";
         DataTable table = null;
         this.queryExecutor = new QueryExecutor(this.database);

@@ -59,7 +59,7 @@ public sealed class RecordsForm2 : DevExpress.XtraEditors.XtraForm
 
         // The designer enables the timer at 200 ms, so the first ticks can fire before this value
         // is applied. Every tick reruns both queries.
-        refreshInterval = AppSettings.dkr;
+        refreshInterval = AppSettings.PendingCheckInterval;
         refreshTimer.Interval = refreshInterval;
     
         database = db;
@@ -153,7 +153,7 @@ public sealed class RecordsForm2 : DevExpress.XtraEditors.XtraForm
         answer = System.Windows.Forms.MessageBox.Show(this, StringTable.bju(-4119547), Messages.ProductTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         if (answer == System.Windows.Forms.DialogResult.No)
         {
-            AppSettings.dkq = false;
+            AppSettings.PendingCheckEnabled = false;
         }
     }
 

@@ -277,10 +277,10 @@ public sealed class ReportFilterForm : XtraForm
                   return;
             // The item name is read before the data is prepared. The same name is used to build
             // the report file path: "reportes" under the startup folder, plus the suffix held in
-            // AppSettings.dmu.
+            // AppSettings.ReportFileExtension.
             string icontent = lstReports.SelectedItem.ToString();
             this.PrepareReport();
-            ReportHelper.OpenReportForm(Application.StartupPath + "\\reportes\\" + icontent + AppSettings.dmu, reportData);
+            ReportHelper.OpenReportForm(Application.StartupPath + "\\reportes\\" + icontent + AppSettings.ReportFileExtension, reportData);
       }
 
       private void btnPreview_Click(object sender, EventArgs e)
@@ -291,7 +291,7 @@ public sealed class ReportFilterForm : XtraForm
             this.PrepareReport();
             // Preview uses the same data and path as opening a report, but it is never switched
             // off by the setting.
-            ReportHelper.ShowReportPreview(Application.StartupPath + "\\reportes\\" + icontent + AppSettings.dmu, reportData);
+            ReportHelper.ShowReportPreview(Application.StartupPath + "\\reportes\\" + icontent + AppSettings.ReportFileExtension, reportData);
       }
 
       private void btnClose_Click(object sender, EventArgs e)

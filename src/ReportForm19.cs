@@ -251,8 +251,8 @@ public sealed class ReportForm19 : XtraForm
 
         this.fwONLoadStore();
         // The report file path is the startup folder, then a fixed fragment, then the report name,
-        // then the AppSettings.dmu suffix.
-        ReportHelper.OpenReportForm(Application.StartupPath + StringTable.bju(-3955846) + lsReport + AppSettings.dmu, this.dsReport);
+        // then the AppSettings.ReportFileExtension suffix.
+        ReportHelper.OpenReportForm(Application.StartupPath + StringTable.bju(-3955846) + lsReport + AppSettings.ReportFileExtension, this.dsReport);
     }
 
     private void zz_Печать(object sender, EventArgs e)
@@ -261,7 +261,7 @@ public sealed class ReportForm19 : XtraForm
         string lsReport = ((ImageListBoxControl)this.image_ListBoxControlFR).SelectedItem.ToString();
 
         this.fwONLoadStore();
-        ReportHelper.ShowReportPreview(Application.StartupPath + StringTable.bju(-3955846) + lsReport + AppSettings.dmu, this.dsReport);
+        ReportHelper.ShowReportPreview(Application.StartupPath + StringTable.bju(-3955846) + lsReport + AppSettings.ReportFileExtension, this.dsReport);
     }
 
     private void simpleButton1_Click(object sender, EventArgs e)

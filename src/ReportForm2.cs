@@ -166,7 +166,7 @@ public sealed class ReportForm2 : DevExpress.XtraEditors.XtraForm {
     /// is enough to disable it.
     /// </summary>
     private void CheckShowPermission() {
-        string settingValue = AppSettings.dkj;
+        string settingValue = AppSettings.CurrentUser;
         string str = string.Empty;
         System.Data.DataTable table = null;
         // A new executor is made here, so parameters or command text left on the shared one by

@@ -64,7 +64,7 @@ public sealed class ReportForm20 : DevExpress.XtraEditors.XtraForm
         InitializeComponent();
         _consultas = new QueryExecutor(SettingsStore.Current);
         _funciones = new LookUpBinder(SettingsStore.Current);
-        v_Sql = AppSettings.dkj;
+        v_Sql = AppSettings.CurrentUser;
         _comm = new ReportHelper();
 
         v_esquema_db = StringTable.bju(-3956802);
@@ -336,7 +336,7 @@ public sealed class ReportForm20 : DevExpress.XtraEditors.XtraForm
 
         // The report file path is the startup folder plus a fixed subfolder, the list item's text
         // and a configured extension, so the item text must match a file name.
-        ReportHelper.OpenReportForm(System.Windows.Forms.Application.StartupPath + StringTable.bju(-3955846) + v_nombre + AppSettings.dmu, v_Dataset);
+        ReportHelper.OpenReportForm(System.Windows.Forms.Application.StartupPath + StringTable.bju(-3955846) + v_nombre + AppSettings.ReportFileExtension, v_Dataset);
 
     }
 
@@ -359,7 +359,7 @@ public sealed class ReportForm20 : DevExpress.XtraEditors.XtraForm
 
         preparar_datos();
 
-        ReportHelper.ShowReportPreview(System.Windows.Forms.Application.StartupPath + StringTable.bju(-3955846) + v_nombre + AppSettings.dmu, v_Dataset);
+        ReportHelper.ShowReportPreview(System.Windows.Forms.Application.StartupPath + StringTable.bju(-3955846) + v_nombre + AppSettings.ReportFileExtension, v_Dataset);
 
     }
 

@@ -220,8 +220,8 @@ public sealed partial class ReportForm22 : DevExpress.XtraEditors.XtraForm {
             string nome_buffer_relatorio = ((object)this.lbxListBox.SelectedItem).ToString();
             preparar_relatorio();
             // The report file path is the startup folder, then Assets, then the selected item
-            // text, then the AppSettings.dmu suffix.
-            ReportHelper.ShowReportPreview(Application.StartupPath + "\\Assets\\" + nome_buffer_relatorio + AppSettings.dmu, this.dsDataSet);
+            // text, then the AppSettings.ReportFileExtension suffix.
+            ReportHelper.ShowReportPreview(Application.StartupPath + "\\Assets\\" + nome_buffer_relatorio + AppSettings.ReportFileExtension, this.dsDataSet);
         }
     }
 
@@ -229,7 +229,7 @@ public sealed partial class ReportForm22 : DevExpress.XtraEditors.XtraForm {
         if (this.lbxListBox.SelectedIndex != -1) {
             string nome_buffer_relatorio = ((object)this.lbxListBox.SelectedItem).ToString();
             preparar_relatorio();
-            ReportHelper.OpenReportForm(Application.StartupPath + "\\Assets\\" + nome_buffer_relatorio + AppSettings.dmu, this.dsDataSet);
+            ReportHelper.OpenReportForm(Application.StartupPath + "\\Assets\\" + nome_buffer_relatorio + AppSettings.ReportFileExtension, this.dsDataSet);
         }
     }
 

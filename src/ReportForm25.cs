@@ -374,7 +374,7 @@ public sealed class ReportForm25 : XtraForm
         // match a file under Reports.
         lbl = lbReports.SelectedItem.ToString();
         LoadSelectedReport();
-        ReportHelper.OpenReportForm(Application.StartupPath + "\\Reports\\" + lbl + AppSettings.dmu, dataSet);
+        ReportHelper.OpenReportForm(Application.StartupPath + "\\Reports\\" + lbl + AppSettings.ReportFileExtension, dataSet);
     }
 
     private void btnPreview_Click(object sender, EventArgs e)
@@ -388,7 +388,7 @@ public sealed class ReportForm25 : XtraForm
 
         lbl = lbReports.SelectedItem.ToString();
         LoadSelectedReport();
-        ReportHelper.ShowReportPreview(Application.StartupPath + "\\Reports\\" + lbl + AppSettings.dmu, dataSet);
+        ReportHelper.ShowReportPreview(Application.StartupPath + "\\Reports\\" + lbl + AppSettings.ReportFileExtension, dataSet);
     }
 
     private void btnClose_Click(object sender, EventArgs e)

@@ -53,7 +53,7 @@ public sealed partial class ReportForm26 : DevExpress.XtraEditors.XtraForm
 		InitializeComponent();
 		getData = new QueryExecutor(SettingsStore.Current);
 		lokasi = new LookUpBinder(SettingsStore.Current);
-		session_lokasi = AppSettings.dkj;
+		session_lokasi = AppSettings.CurrentUser;
 		consumableData = new ReportHelper();
 		kobar = StringTable.bju(-3944284);
 	}
@@ -242,8 +242,8 @@ public sealed partial class ReportForm26 : DevExpress.XtraEditors.XtraForm
 		string style = listBoxControl1.SelectedItem.ToString();
 		loadLaporanPilihan();
 		// The report file path is the startup folder plus the item text, ending with
-		// AppSettings.dmu.
-		ReportHelper.ShowReportPreview(Application.StartupPath + StringTable.bju(-3955846) + style + AppSettings.dmu, dataSet);
+		// AppSettings.ReportFileExtension.
+		ReportHelper.ShowReportPreview(Application.StartupPath + StringTable.bju(-3955846) + style + AppSettings.ReportFileExtension, dataSet);
 	}
 
 	private void cmdCetakPDF_Click(Object sender, EventArgs e)
@@ -257,7 +257,7 @@ public sealed partial class ReportForm26 : DevExpress.XtraEditors.XtraForm
 
 		style = listBoxControl1.SelectedItem.ToString();
 		loadLaporanPilihan();
-		ReportHelper.OpenReportForm(Application.StartupPath + StringTable.bju(-3955846) + style + AppSettings.dmu, dataSet);
+		ReportHelper.OpenReportForm(Application.StartupPath + StringTable.bju(-3955846) + style + AppSettings.ReportFileExtension, dataSet);
 	}
 
 	private void cmdBatal_Click(Object sender, EventArgs e)

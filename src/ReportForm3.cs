@@ -85,7 +85,7 @@ public sealed class ReportForm3 : DevExpress.XtraEditors.XtraForm
 	private void SetReportTitle()
 	{
 		this.Text = "Оборотный баланс счета 19";
-		// The report file name is built from this code plus AppSettings.dmu, so changing it
+		// The report file name is built from this code plus AppSettings.ReportFileExtension, so changing it
 		// changes which layout file is opened.
 		this.reportCode = "19";
 	}
@@ -215,14 +215,14 @@ public sealed class ReportForm3 : DevExpress.XtraEditors.XtraForm
 	{
 		string code = this.reportCode;
 		this.LoadReportData();
-		ReportHelper.ShowReportPreview(Application.StartupPath + "\\" + code + AppSettings.dmu, this.reportData);
+		ReportHelper.ShowReportPreview(Application.StartupPath + "\\" + code + AppSettings.ReportFileExtension, this.reportData);
 	}
 
 	private void simpleButton4_Click(object sender, System.EventArgs e)
 	{
 		string code = this.reportCode;
 		this.LoadReportData();
-		ReportHelper.OpenReportForm(Application.StartupPath + "\\" + code + AppSettings.dmu, this.reportData);
+		ReportHelper.OpenReportForm(Application.StartupPath + "\\" + code + AppSettings.ReportFileExtension, this.reportData);
 	}
 
 	protected override void Dispose(bool disposing)

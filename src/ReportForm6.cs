@@ -24,7 +24,7 @@ public sealed partial class ReportForm6 : XtraForm
         InitializeComponent();
         dsql = new QueryExecutor(SettingsStore.Current);
         mdtc = new LookUpBinder(SettingsStore.Current);
-        sFrom = AppSettings.dkj;
+        sFrom = AppSettings.CurrentUser;
         krs = new ReportHelper();
         skladtype = StringTable.bju(-3946209);
         formname = fname;
@@ -227,7 +227,7 @@ public sealed partial class ReportForm6 : XtraForm
         makeReport();
         // The layout file path is built from the startup folder and the selected item's caption,
         // so captions must match stored layout file names.
-        ReportHelper.OpenReportForm(Application.StartupPath + StringTable.bju(-3955846) + item + AppSettings.dmu, ds);
+        ReportHelper.OpenReportForm(Application.StartupPath + StringTable.bju(-3955846) + item + AppSettings.ReportFileExtension, ds);
     }
 
     private void btnPrintDesign_Click(object sender, EventArgs e)
@@ -236,7 +236,7 @@ public sealed partial class ReportForm6 : XtraForm
             return;
         string item = imageListBoxControl1.SelectedItem.ToString();
         makeReport();
-        ReportHelper.ShowReportPreview(Application.StartupPath + StringTable.bju(-3955846) + item + AppSettings.dmu, ds);
+        ReportHelper.ShowReportPreview(Application.StartupPath + StringTable.bju(-3955846) + item + AppSettings.ReportFileExtension, ds);
     }
 
     private void btnExit_Click(object sender, EventArgs e)

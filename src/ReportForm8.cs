@@ -278,7 +278,7 @@ public sealed partial class ReportForm8 : DevExpress.XtraEditors.XtraForm {
         loadParams();
         
         // _ show/preview report
-        ReportHelper.ShowReportPreview(System.Windows.Forms.Application.StartupPath + StringTable.bju(-3955846) + strFileName + AppSettings.dmu, dstRpt);
+        ReportHelper.ShowReportPreview(System.Windows.Forms.Application.StartupPath + StringTable.bju(-3955846) + strFileName + AppSettings.ReportFileExtension, dstRpt);
     }
     
     // _ BUTTON PROPERTIES
@@ -296,7 +296,7 @@ public sealed partial class ReportForm8 : DevExpress.XtraEditors.XtraForm {
         loadParams();
         
         // _ open report
-        ReportHelper.OpenReportForm(System.Windows.Forms.Application.StartupPath + StringTable.bju(-3955846) + strFileName + AppSettings.dmu, dstRpt);
+        ReportHelper.OpenReportForm(System.Windows.Forms.Application.StartupPath + StringTable.bju(-3955846) + strFileName + AppSettings.ReportFileExtension, dstRpt);
     }
     
     // _ BUTTON CLOSE

@@ -55,7 +55,7 @@ public sealed class ReportListForm : XtraForm
 
     private void ApplyRights()
     {
-        string _user = AppSettings.dkj;
+        string _user = AppSettings.CurrentUser;
         string query = string.Empty;
         DataTable dtb = null;
 

@@ -57,7 +57,7 @@ public sealed class ScriptListForm : XtraForm
 
 	private void LoadDatabases()
 	{
-		this.serverEdit.Text = AppSettings.dkp;
+		this.serverEdit.Text = AppSettings.DatabaseHost;
 		this.StartRefresh();
 	}
 
@@ -89,7 +89,7 @@ public sealed class ScriptListForm : XtraForm
 	private void QueryDatabases()
 	{
 		string errorText = String.Empty;
-		ArrayList names = PostgresDatabase.QueryNames(this.serverEdit.Text, AppSettings.dkk, AppSettings.dkm, AppSettings.InstallFolder, out errorText);
+		ArrayList names = PostgresDatabase.QueryNames(this.serverEdit.Text, AppSettings.DatabasePort, AppSettings.DatabaseUser, AppSettings.DatabasePassword, out errorText);
 		// A null result means the query failed and errorText holds the reason.
 		if (names == null)
 		{
@@ -142,7 +142,7 @@ public sealed class ScriptListForm : XtraForm
 		String databaseName = this.databaseList.Text;
 		
 		// The default database cannot be deleted from this dialog.
-		if (AppSettings.dko.Equals(databaseName))
+		if (AppSettings.DatabaseName.Equals(databaseName))
 		{
 			MessageBox.Show(StringTable.bju(-4001928), Messages.Caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			return;
@@ -161,7 +161,7 @@ public sealed class ScriptListForm : XtraForm
 		
 		// Doubling embedded double quotes keeps a name containing a quote from ending the quoted
 		// identifier early.
-		sql = StringTable.bju(-4002250) + AppSettings.ServerUrl + databaseName.Replace("\"", "\"\"") + StringTable.bju(-4002280);
+		sql = StringTable.bju(-4002250) + AppSettings.DatabaseNamePrefix + databaseName.Replace("\"", "\"\"") + StringTable.bju(-4002280);
 		this.queryExecutor.SetCommandText(sql);
 		
 		try
@@ -199,7 +199,7 @@ public sealed class ScriptListForm : XtraForm
 			server = StringTable.bju(-3979495);
 		}
 
-		ProgressForm progressForm = new ProgressForm(server, AppSettings.dkk);
+		ProgressForm progressForm = new ProgressForm(server, AppSettings.DatabasePort);
 		progressForm.SetSilent(false);
 
 		int result = progressForm.ShowAndGetResult();
@@ -228,7 +228,7 @@ public sealed class ScriptListForm : XtraForm
 		
 		// The last argument selects which of the three maintenance operations runs; the other two
 		// buttons pass 0 and 2.
-		ProgressDialog dialog = new ProgressDialog(server, AppSettings.dkk, databaseName, 1);
+		ProgressDialog dialog = new ProgressDialog(server, AppSettings.DatabasePort, databaseName, 1);
 		dialog.ShowAndGetResult();
 	}
 
@@ -243,7 +243,7 @@ public sealed class ScriptListForm : XtraForm
 		String server = this.serverEdit.Text.Trim();
 		String databaseName = this.databaseList.Text;
 		
-		ProgressDialog dialog = new ProgressDialog(server, AppSettings.dkk, databaseName, 0);
+		ProgressDialog dialog = new ProgressDialog(server, AppSettings.DatabasePort, databaseName, 0);
 		dialog.ShowAndGetResult();
 	}
 
@@ -258,7 +258,7 @@ public sealed class ScriptListForm : XtraForm
 		String server = this.serverEdit.Text.Trim();
 		String databaseName = this.databaseList.Text;
 
-		ProgressDialog dialog = new ProgressDialog(server, AppSettings.dkk, databaseName, 2);
+		ProgressDialog dialog = new ProgressDialog(server, AppSettings.DatabasePort, databaseName, 2);
 		dialog.ShowAndGetResult();
 	}
 

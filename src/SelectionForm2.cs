@@ -87,7 +87,7 @@ public sealed partial class SelectionForm2 : DevExpress.XtraEditors.XtraForm
 	{
 		bool lb_insert,
 			lb_edit;
-		string path = AppSettings.dkj;
+		string path = AppSettings.CurrentUser;
 
 		//---
 

@@ -74,7 +74,7 @@ public sealed class SelectionForm3 : DevExpress.XtraEditors.XtraForm
         string sql;
         DataTable dtb = null;
 
-        string aNamaTabel = AppSettings.dkj;
+        string aNamaTabel = AppSettings.CurrentUser;
 
         sql = string.Empty;
         dtb = null;

@@ -224,12 +224,12 @@ internal sealed class SerialSender
 	}
 
 	/// <summary>
-	/// Does nothing unless AppSettings.dkt is set. In serial mode the port is opened for each call
+	/// Does nothing unless AppSettings.CustomerDisplayEnabled is set. In serial mode the port is opened for each call
 	/// at 8N1, and every error is swallowed so the display can never fail the caller.
 	/// </summary>
 	public static void SendToSerialPort(string first, string second)
 	{
-		if (!AppSettings.dkt)
+		if (!AppSettings.CustomerDisplayEnabled)
 		{
 			return;
 		}
@@ -283,7 +283,7 @@ internal sealed class SerialSender
 
 	public static void SendControlCharacter()
 	{
-		if (!AppSettings.dkt)
+		if (!AppSettings.CustomerDisplayEnabled)
 		{
 			return;
 		}

@@ -114,7 +114,7 @@ public sealed class ServerPickerForm : DevExpress.XtraEditors.XtraForm
     private int OpenSelectedDatabase()
     {
       int code = -1;
-      this.database = new PostgresDatabase(this.databaseListBox.SelectedValue.ToString(), AppSettings.UserName, AppSettings.InstallFolder, this.serverComboBox.Text.Trim(), Convert.ToInt32(this.portSpinEdit.Value));
+      this.database = new PostgresDatabase(this.databaseListBox.SelectedValue.ToString(), AppSettings.UserName, AppSettings.DatabasePassword, this.serverComboBox.Text.Trim(), Convert.ToInt32(this.portSpinEdit.Value));
       // Server and item are recorded even when Open2 fails, so the getters reflect the last
       // attempt, not the last success.
       code = this.database.Open2();
@@ -134,7 +134,7 @@ public sealed class ServerPickerForm : DevExpress.XtraEditors.XtraForm
       int connectResult = -1;
       int openResult = -1;
       // This path ignores the port editor and always uses AppSettings.DefaultPort.
-      this.database = new PostgresDatabase(barkod, AppSettings.UserName, AppSettings.InstallFolder, stok, AppSettings.DefaultPort);
+      this.database = new PostgresDatabase(barkod, AppSettings.UserName, AppSettings.DatabasePassword, stok, AppSettings.DefaultPort);
       openResult = this.database.Open2();
       if(openResult == 0)
       {
@@ -231,7 +231,7 @@ public sealed class ServerPickerForm : DevExpress.XtraEditors.XtraForm
       string message = string.Empty;
       // This runs on the worker thread and reads serverComboBox and portSpinEdit from it; a null
       // list means the query failed, and message holds the reason.
-      ArrayList names = PostgresDatabase.QueryNames(this.serverComboBox.Text, Convert.ToInt32(this.portSpinEdit.Value), AppSettings.UserName, AppSettings.InstallFolder, out message);
+      ArrayList names = PostgresDatabase.QueryNames(this.serverComboBox.Text, Convert.ToInt32(this.portSpinEdit.Value), AppSettings.UserName, AppSettings.DatabasePassword, out message);
       if(names == null)
       {
         if(this.InvokeRequired)

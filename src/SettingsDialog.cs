@@ -44,12 +44,12 @@ public sealed class SettingsDialog : XtraForm
         // Setting the connection type may raise SelectedIndexChanged, which clears the port and
         // refills its list. The port is assigned after this line so the handler does not wipe the
         // stored value.
-        this.connectionTypeComboBox.EditValue = AppSettings.dks;
-        this.deviceComboBox.EditValue = AppSettings.dku;
-        this.portComboBox.EditValue = AppSettings.dkv;
-        this.firstLineTextEdit.EditValue = AppSettings.dkw;
-        this.secondLineTextEdit.EditValue = AppSettings.dkx;
-        this.enabledCheckEdit.Checked = AppSettings.dkt;
+        this.connectionTypeComboBox.EditValue = AppSettings.ConnectionType;
+        this.deviceComboBox.EditValue = AppSettings.CustomerDisplayDevice;
+        this.portComboBox.EditValue = AppSettings.CustomerDisplayPort;
+        this.firstLineTextEdit.EditValue = AppSettings.DisplayLineOne;
+        this.secondLineTextEdit.EditValue = AppSettings.DisplayLineTwo;
+        this.enabledCheckEdit.Checked = AppSettings.CustomerDisplayEnabled;
         // The device list is refilled after its EditValue is set, so the stored device shows even
         // when it is not yet in the list.
         this.sqliteDatabase.FillComboBox(this.deviceComboBox);
@@ -99,20 +99,20 @@ public sealed class SettingsDialog : XtraForm
                     if (!flag)
                     {
                         this.databaseManager.QueueEntry(StringTable.bju(-3971530), StringTable.bju(-3991041));
-                        AppSettings.dkt = true;
+                        AppSettings.CustomerDisplayEnabled = true;
                     }
                     else
                     {
                         this.databaseManager.QueueEntry(StringTable.bju(-3971530), StringTable.bju(-3983504));
-                        AppSettings.dkt = false;
+                        AppSettings.CustomerDisplayEnabled = false;
                     }
                     // AppSettings is updated before the write result is known. The in-memory
                     // values change even if FlushBatch reports a failure.
-                    AppSettings.dku = this.deviceComboBox.Text;
-                    AppSettings.dkv = this.portComboBox.Text;
-                    AppSettings.dkw = this.firstLineTextEdit.Text;
-                    AppSettings.dkx = this.secondLineTextEdit.Text;
-                    AppSettings.dks = this.connectionTypeComboBox.Text;
+                    AppSettings.CustomerDisplayDevice = this.deviceComboBox.Text;
+                    AppSettings.CustomerDisplayPort = this.portComboBox.Text;
+                    AppSettings.DisplayLineOne = this.firstLineTextEdit.Text;
+                    AppSettings.DisplayLineTwo = this.secondLineTextEdit.Text;
+                    AppSettings.ConnectionType = this.connectionTypeComboBox.Text;
                     result = this.databaseManager.FlushBatch();
                     // The session is reloaded with the new device, port and connection type
                     // whatever FlushBatch returns.

@@ -151,7 +151,7 @@ public sealed partial class SettingsForm : DevExpress.XtraEditors.XtraForm
     /// </summary>
     public void LoadSettingsRows()
     {
-        var portType = AppSettings.dll;
+        var portType = AppSettings.PortType;
         var query = string.Empty;
 
         // Single quotes are doubled so a port type containing an apostrophe stays inside the SQL
@@ -181,7 +181,7 @@ public sealed partial class SettingsForm : DevExpress.XtraEditors.XtraForm
         int result = -1;
 
         // Использовать порт
-        AppSettings.dky = chPortUsed.Checked;
+        AppSettings.ReceiptPortUsed = chPortUsed.Checked;
 
         // Порт для сообщений
         AppSettings.dkz = cbTypePort.Text;
@@ -202,7 +202,7 @@ public sealed partial class SettingsForm : DevExpress.XtraEditors.XtraForm
         // Таймаут
         AppSettings.dlj = Convert.ToInt32(eClientTimeout4.EditValue);
         // Тип порта
-        AppSettings.dll = cbPrinterPortType.Text;
+        AppSettings.PortType = cbPrinterPortType.Text;
 
         // Starts a new batch so that entries queued by an earlier save are not written again.
         databaseManager.RestartBatch();
@@ -224,7 +224,7 @@ public sealed partial class SettingsForm : DevExpress.XtraEditors.XtraForm
         databaseManager.QueueEntry(StringTable.bju(-3971615), cbPrinterPortType.Text);
 
         result = databaseManager.FlushBatch();
-        // Runs after AppSettings.dll has been updated, so ConfigLoader picks up the codes for the
+        // Runs after AppSettings.PortType has been updated, so ConfigLoader picks up the codes for the
         // newly chosen port type. It runs whatever result the flush gave.
         LoadSettingsRows();
 

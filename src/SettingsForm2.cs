@@ -206,13 +206,13 @@ public sealed class SettingsForm2 : XtraForm
 	}
 
 	/// <summary>
-	/// Loads the code strings for the current AppSettings.dll value into ConfigLoader. If several
+	/// Loads the code strings for the current AppSettings.PortType value into ConfigLoader. If several
 	/// rows match, the last row wins. If no row matches, the previous ConfigLoader values stay
 	/// unchanged.
 	/// </summary>
 	public void LoadConnectionInfo()
 	{
-		string dll = AppSettings.dll;
+		string dll = AppSettings.PortType;
 		string format = string.Empty;
 		// Single quotes are doubled so that the value stays inside the SQL string literal. For
 		// example, ab'c becomes ab''c. A null value is treated as empty.

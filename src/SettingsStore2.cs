@@ -168,7 +168,7 @@ internal sealed class SettingsStore2
                         AppSettings.djw = Convert.ToInt32(value);
                         return;
                     case 6:
-                        AppSettings.dju = Convert.ToInt32(value);
+                        AppSettings.BusinessYearEndMonth = Convert.ToInt32(value);
                         return;
                     case 7:
                         AppSettings.djs = Convert.ToInt32(value);

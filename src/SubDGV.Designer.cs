@@ -198,7 +198,7 @@ public sealed partial class PostgresDatabase
     /// </summary>
     public PostgresDatabase(string Base, string user, string pass, string ip, int port)
     {
-        this.database = AppSettings.ServerUrl + Base;
+        this.database = AppSettings.DatabaseNamePrefix + Base;
         this.user = user;
         this.password = pass;
         this.server = ip;
@@ -210,7 +210,7 @@ public sealed partial class PostgresDatabase
     {
         if (IsPath)
         {
-            this.database = AppSettings.ServerUrl + Base;
+            this.database = AppSettings.DatabaseNamePrefix + Base;
         }
         else
         {
@@ -374,7 +374,7 @@ public sealed partial class PostgresDatabase
 
             // Traemos los datos con NpgsqlDataAdapter.
             Npgsql.NpgsqlDataAdapter itbDap = new Npgsql.NpgsqlDataAdapter(@"SELECT table_name FROM information_schema.tables WHERE TABLE_TYPE = 'BASE TABLE' AND TABLE_CATALOG = @catalogo;", Conn);
-            itbDap.SelectCommand.Parameters.AddWithValue(@"@catalogo", AppSettings.ServerUrl);
+            itbDap.SelectCommand.Parameters.AddWithValue(@"@catalogo", AppSettings.DatabaseNamePrefix);
 
             // Pasamos los datos traídos al itb.
             itbDap.Fill(itb);

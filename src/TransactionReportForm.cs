@@ -71,7 +71,7 @@ sealed partial class TransactionReportForm : DevExpress.XtraEditors.XtraForm
 
     void LoadPermissions()//مجوز ها
     {
-        var PerCode = AppSettings.dkj;
+        var PerCode = AppSettings.CurrentUser;
         string CmdText = "";
         DataTable Tbl = null;
 

@@ -37,7 +37,7 @@ static class Program
         // dialog (ServerPickerForm) would otherwise have made, from the program's settings.
         if (args.Length > 0 && SettingsStore.Current == null)
         {
-            PostgresDatabase database = new PostgresDatabase(AppSettings.DatabaseName, AppSettings.DatabaseUser, AppSettings.InstallFolder, AppSettings.DatabaseHost, AppSettings.DatabasePort, false);
+            PostgresDatabase database = new PostgresDatabase(AppSettings.DatabaseName, AppSettings.DatabaseUser, AppSettings.DatabasePassword, AppSettings.DatabaseHost, AppSettings.DatabasePort, false);
             if (database.Open2() == 0)
                 SettingsStore.Current = database;
         }

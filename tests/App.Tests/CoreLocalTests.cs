@@ -249,10 +249,10 @@ namespace App.Tests
         {
             string target = Path.Combine(folder, "display.txt");
             string token = StringTable.bju(-3967116);
-            bool savedOn = AppSettings.dkt;
+            bool savedOn = AppSettings.CustomerDisplayEnabled;
             try
             {
-                AppSettings.dkt = true;
+                AppSettings.CustomerDisplayEnabled = true;
                 SerialSender.SendMode = "file";
                 SerialSender.PortName = target;
                 SerialSender.AsciiCodeText = "12";
@@ -266,7 +266,7 @@ namespace App.Tests
                 SerialSender.SendToSerialPort("Tea", "2.50");
                 Assert.False(File.Exists(SerialSender.PortName));
 
-                AppSettings.dkt = false;
+                AppSettings.CustomerDisplayEnabled = false;
                 SerialSender.SendMode = "file";
                 SerialSender.PortName = target;
                 SerialSender.SendControlCharacter();
@@ -274,7 +274,7 @@ namespace App.Tests
             }
             finally
             {
-                AppSettings.dkt = savedOn;
+                AppSettings.CustomerDisplayEnabled = savedOn;
                 SerialSender.SendMode = string.Empty;
                 SerialSender.PortName = string.Empty;
             }

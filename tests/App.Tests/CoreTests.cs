@@ -23,7 +23,7 @@ namespace App.Tests
             if (SettingsStore.Source != null && SettingsStore.Source.GetConnection() != null
                 && SettingsStore.Source.GetConnection().State == ConnectionState.Open)
                 return SettingsStore.Source;
-            PostgresDatabase database = new PostgresDatabase(string.Empty, AppSettings.UserName, AppSettings.InstallFolder,
+            PostgresDatabase database = new PostgresDatabase(string.Empty, AppSettings.UserName, AppSettings.DatabasePassword,
                 AppSettings.DatabaseHost, AppSettings.DatabasePort);
             Assert.Equal(0, database.Open2());
             SettingsStore.Source = database;
@@ -80,7 +80,7 @@ namespace App.Tests
         private static void Sql(string text, params object[] pairs)
         {
             using (NpgsqlConnection connection = new NpgsqlConnection(new PostgresDatabase(string.Empty, AppSettings.UserName,
-                AppSettings.InstallFolder, AppSettings.DatabaseHost, AppSettings.DatabasePort).GetConnectionString()))
+                AppSettings.DatabasePassword, AppSettings.DatabaseHost, AppSettings.DatabasePort).GetConnectionString()))
             {
                 connection.Open();
                 using (NpgsqlCommand command = new NpgsqlCommand(text, connection))

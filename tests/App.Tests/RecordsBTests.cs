@@ -23,7 +23,7 @@ namespace App.Tests
     {
         private const string Conn = "Server=127.0.0.1;Port=5432;Database=appdb;User Id=appuser;Password=apppass";
         private readonly List<string> cleanup = new List<string>();
-        private readonly string savedUser = AppSettings.dkj;
+        private readonly string savedUser = AppSettings.CurrentUser;
 
         public RecordsBTests()
         {
@@ -36,7 +36,7 @@ namespace App.Tests
         {
             foreach (string sql in cleanup)
                 Sql(sql);
-            AppSettings.dkj = savedUser;
+            AppSettings.CurrentUser = savedUser;
         }
 
         private static void Sql(string sql, params object[] pairs)
@@ -420,9 +420,9 @@ namespace App.Tests
         {
             // The user's code names a trip; a guide of another trip on its route is not yet in the
             // yard, so the new dispatch button is switched off.
-            string user = AppSettings.dkj;
-            AppSettings.dkj = Trips();
-            int other = int.Parse(AppSettings.dkj) + 1;
+            string user = AppSettings.CurrentUser;
+            AppSettings.CurrentUser = Trips();
+            int other = int.Parse(AppSettings.CurrentUser) + 1;
             cleanup.Add("DELETE FROM manfleteguia WHERE fletecod = " + other);
             Sql("INSERT INTO manfleteguia (fletecod, finroutacod, manfleteguiapatio, manfleteguiaoe) VALUES (@f, 'R1', false, true)", "@f", other);
             bool dispatch = true;
@@ -435,7 +435,7 @@ namespace App.Tests
                         dispatch = Field<SimpleButton>(picker, "newDispatchButton").Enabled;
                 });
             }
-            finally { AppSettings.dkj = user; }
+            finally { AppSettings.CurrentUser = user; }
             Assert.DoesNotContain(Screens.Messages, t => t.Contains("syntax error"));
             Assert.False(dispatch);
         }

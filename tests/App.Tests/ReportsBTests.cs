@@ -224,7 +224,7 @@ namespace App.Tests
             if (SettingsStore.Current != null && SettingsStore.Current.GetConnection() != null
                 && SettingsStore.Current.GetConnection().State == ConnectionState.Open)
                 return;
-            PostgresDatabase database = new PostgresDatabase("", AppSettings.UserName, AppSettings.InstallFolder,
+            PostgresDatabase database = new PostgresDatabase("", AppSettings.UserName, AppSettings.DatabasePassword,
                 AppSettings.DatabaseHost, AppSettings.DatabasePort);
             Assert.Equal(0, database.Open2());
             SettingsStore.Current = database;
@@ -289,7 +289,7 @@ namespace App.Tests
         private static string SettingsStoreConnectionString()
         {
             return string.Format("Server={0};User id={1};Password={2};Database={3};Port={4}", AppSettings.DatabaseHost,
-                AppSettings.UserName, AppSettings.InstallFolder, AppSettings.ServerUrl, AppSettings.DatabasePort);
+                AppSettings.UserName, AppSettings.DatabasePassword, AppSettings.DatabaseNamePrefix, AppSettings.DatabasePort);
         }
 
         private static void AddAccount()

@@ -175,7 +175,7 @@ namespace App.Tests
         [Fact]
         public void DeviceSettingsAreCheckedInOrderAndTakeEffectWhenComplete()
         {
-            string device = AppSettings.dku, port = AppSettings.dkv, type = AppSettings.dks;
+            string device = AppSettings.CustomerDisplayDevice, port = AppSettings.CustomerDisplayPort, type = AppSettings.ConnectionType;
             try
             {
                 using (Answers answers = new Answers())
@@ -191,33 +191,33 @@ namespace App.Tests
                         deviceBox.EditValue = string.Empty;
                         save.PerformClick();
                         Assert.Single(answers.Texts);
-                        Assert.Equal(device, AppSettings.dku);
+                        Assert.Equal(device, AppSettings.CustomerDisplayDevice);
 
                         // Device given, connection type missing: still refused.
                         deviceBox.EditValue = "Display 1";
                         typeBox.EditValue = string.Empty;
                         save.PerformClick();
                         Assert.Equal(2, answers.Texts.Count);
-                        Assert.Equal(device, AppSettings.dku);
+                        Assert.Equal(device, AppSettings.CustomerDisplayDevice);
 
                         typeBox.EditValue = "Serial";
                         portBox.EditValue = "COM3";
                         Field<TextEdit>(form, "firstLineTextEdit").EditValue = "Welcome";
                         save.PerformClick();
                         Assert.Equal(3, answers.Texts.Count);
-                        Assert.Equal("Display 1", AppSettings.dku);
-                        Assert.Equal("COM3", AppSettings.dkv);
-                        Assert.Equal("Serial", AppSettings.dks);
-                        Assert.Equal("Welcome", AppSettings.dkw);
+                        Assert.Equal("Display 1", AppSettings.CustomerDisplayDevice);
+                        Assert.Equal("COM3", AppSettings.CustomerDisplayPort);
+                        Assert.Equal("Serial", AppSettings.ConnectionType);
+                        Assert.Equal("Welcome", AppSettings.DisplayLineOne);
                     });
                 }
             }
             finally
             {
-                AppSettings.dku = device;
-                AppSettings.dkv = port;
-                AppSettings.dks = type;
-                AppSettings.dkw = string.Empty;
+                AppSettings.CustomerDisplayDevice = device;
+                AppSettings.CustomerDisplayPort = port;
+                AppSettings.ConnectionType = type;
+                AppSettings.DisplayLineOne = string.Empty;
             }
         }
 

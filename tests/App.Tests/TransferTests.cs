@@ -373,7 +373,7 @@ namespace App.Tests
             Screens.Start(new[] { "ScriptListForm" }, form =>
             {
                 ImageListBoxControl list = Field<ImageListBoxControl>(form, "databaseList");
-                Assert.Equal(AppSettings.dkp, Field<TextEdit>(form, "serverEdit").Text);
+                Assert.Equal(AppSettings.DatabaseHost, Field<TextEdit>(form, "serverEdit").Text);
                 WaitFor(() => Field<System.Threading.Thread>(form, "loadThread").Join(0));
                 Application.DoEvents();
                 Assert.Equal(0, list.Items.Count);
