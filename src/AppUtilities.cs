@@ -980,12 +980,12 @@ public sealed partial class AppUtilities
     {
         if (dt != null)
         {
-            int iang = 0;
+            int rowNumber = 0;
             foreach (System.Data.DataRow dr in dt.Rows)
             {
                 if (dr.RowState == DataRowState.Deleted) continue;
-                iang++;
-                dr["BcFasdfdcxdf2dcdff"] = iang;
+                rowNumber++;
+                dr["BcFasdfdcxdf2dcdff"] = rowNumber;
             }
         }
     }
@@ -1067,14 +1067,14 @@ public sealed partial class AppUtilities
     /// <summary>
     /// Compares the value exactly, after mapping DBNull to an empty string.
     /// </summary>
-    public static void DeleteRowsMatching(System.Data.DataTable dt, string humber, string target)
+    public static void DeleteRowsMatching(System.Data.DataTable dt, string columnName, string target)
     {
         if (dt != null)
         {
             int objcount;
             for (objcount = 0; objcount < dt.Rows.Count; objcount++)
             {
-                if (dt.Rows[objcount].RowState != DataRowState.Deleted && AppUtilities.ToStringOrEmpty(dt.Rows[objcount][humber]).Equals(target))
+                if (dt.Rows[objcount].RowState != DataRowState.Deleted && AppUtilities.ToStringOrEmpty(dt.Rows[objcount][columnName]).Equals(target))
                 {
                     dt.Rows[objcount].Delete();
                 }
@@ -1944,8 +1944,7 @@ public sealed partial class AppUtilities
     /// </summary>
     public static void NotifyMainForm(string menu1)
     {
-        EditorMainForm fsdf = ((EditorMainForm)(Application.OpenForms["XtraForm1"]));
-        fsdf.duv(menu1);
+        ((EditorMainForm)Application.OpenForms["XtraForm1"]).ShowStatusText(menu1);
     }
 
     /// <summary>

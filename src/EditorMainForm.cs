@@ -952,7 +952,7 @@ public sealed class EditorMainForm : RibbonForm
         ApplicationHost.GetInvoker().Invoke(ApplicationHost.GetInstance(), "\"psJUjQ5Oe", Params);
     }
     /// <summary>Shows the given text on the main window's status bar; an empty text clears it.</summary>
-    public void duv(string text)
+    public void ShowStatusText(string text)
     {
         // The status bar is made by the designer code, which is hidden.
         if (ribbonStatusBar != null)
