@@ -20,7 +20,7 @@ public sealed class RecordEditorForm : DevExpress.XtraEditors.XtraForm
         dao_db = SettingsStore.Source;
         main_db = new QueryExecutor(dao_db);
         client_status = AppUtilities.FormMode.Create;
-        sp();
+        ApplyUserRights();
     }
 
     /// <summary>
@@ -42,12 +42,12 @@ public sealed class RecordEditorForm : DevExpress.XtraEditors.XtraForm
         btn_edit.Enabled= true;
         btn_edit.ImageIndex = 2;
         btn_edit.Text = StringTable.bju(-3989590);
-        // The record is loaded before sp so that sp sees the captions set above.
-        eb();
-        sp();
+        // The record is loaded before ApplyUserRights so that ApplyUserRights sees the captions set above.
+        LoadRecord();
+        ApplyUserRights();
     }
 
-    private void sp()
+    private void ApplyUserRights()
     {
         string query = AppSettings.CurrentUser;
         string sql = string.Empty;
@@ -83,7 +83,7 @@ public sealed class RecordEditorForm : DevExpress.XtraEditors.XtraForm
             AppUtilities.ToBoolOrFalse(client_dr[StringTable.bju(-3991760)]);
 
             // Button states change only when a flag is false, and which state applies depends on
-            // the button's current caption, so sp must run after the captions have been set.
+            // the button's current caption, so ApplyUserRights must run after the captions have been set.
             if (!Finalstatus)
             {
                 if (this.btn_create.Text == StringTable.bju(-3989673))
@@ -109,7 +109,7 @@ public sealed class RecordEditorForm : DevExpress.XtraEditors.XtraForm
         }
     }
 
-    private void eb()
+    private void LoadRecord()
     {
         try
         {
@@ -131,13 +131,13 @@ public sealed class RecordEditorForm : DevExpress.XtraEditors.XtraForm
         }
     }
 
-    private void cr()
+    private void SaveClient()
     {
         string result_client_uuid = string.Empty;
         SqlBatch drr = new SqlBatch();
         int result = 0;
         // The insert or update path is chosen by btn_edit's caption, not by client_status, so the
-        // captions must be updated before cr is called again.
+        // captions must be updated before SaveClient is called again.
         if(btn_edit.Text == StringTable.bju(-3989575))
         {
             //new client record
@@ -203,8 +203,8 @@ public sealed class RecordEditorForm : DevExpress.XtraEditors.XtraForm
         {
             if (client_status == AppUtilities.FormMode.Create)
             {
-                gsf();
-                // exists_client_uuid is set only by gsf and, when gsf returns early or its count
+                FindExistingClient();
+                // exists_client_uuid is set only by FindExistingClient and, when FindExistingClient returns early or its count
                 // is positive, keeps its previous value.
                 if (exists_client_uuid != string.Empty)
                 {
@@ -258,9 +258,9 @@ public sealed class RecordEditorForm : DevExpress.XtraEditors.XtraForm
                     return;
                 }
 
-                cr();
+                SaveClient();
 
-                // cr sets Exists when the save succeeds, so this close runs only when the save
+                // SaveClient sets Exists when the save succeeds, so this close runs only when the save
                 // left the mode at Update.
                 if (client_status == AppUtilities.FormMode.Update)
                 {
@@ -280,7 +280,7 @@ public sealed class RecordEditorForm : DevExpress.XtraEditors.XtraForm
             {
                 if (btn_edit.Text == StringTable.bju(-3989575))
                 {
-                    cr();
+                    SaveClient();
                     if (client_status != AppUtilities.FormMode.Exists)
                         return;
                     this.btn_edit.Text = StringTable.bju(-3989694);
@@ -294,11 +294,11 @@ public sealed class RecordEditorForm : DevExpress.XtraEditors.XtraForm
         }
         // After any save or mode change, refresh every open list form and recheck the button
         // rights, in that order.
-        rm();
-        sp();
+        RefreshListForms();
+        ApplyUserRights();
     }
 
-    private void rm()
+    private void RefreshListForms()
     {
         RecordListForm5 fo;
 
@@ -368,10 +368,10 @@ public sealed class RecordEditorForm : DevExpress.XtraEditors.XtraForm
         }
         // The name field is enabled only in Create mode, because updates use it as the row key.
         txb_fio.Enabled = client_status == AppUtilities.FormMode.Create;
-        sp();
+        ApplyUserRights();
     }
 
-    private void gsf()
+    private void FindExistingClient()
     {
         string gs_uuid = string.Empty;
         // With no connection the lookup is skipped, and exists_client_uuid keeps its last value.
