@@ -113,7 +113,7 @@ public sealed partial class CardBrowserForm : DevExpress.XtraEditors.XtraForm
     /// Adds the item that ItemBrowserForm has just handed over through the Set accessors as a new
     /// line of the open order: key, name, price, amount, quantity and note.
     /// </summary>
-    public void mbi()
+    public void AddHandedOverItem()
     {
         DataTable table = (DataTable)dataGrid.DataSource;
         DataRow row = table.NewRow();

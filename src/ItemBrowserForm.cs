@@ -195,7 +195,7 @@ public sealed class ItemBrowserForm : DevExpress.XtraEditors.XtraForm
             Results.SetFilterAmount(amount);
             Results.SetFilterKey(filterKey);
             Results.SetFilterLabel(filterText);
-            Results.mbi();
+            Results.AddHandedOverItem();
         }
     }
 
