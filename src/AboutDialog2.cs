@@ -26,8 +26,8 @@ public sealed partial class AboutDialog2 : DevExpress.XtraEditors.XtraForm {
         string strText = string.Empty;
         
         // _ system information
-        strText = strText + StringTable.bju(-4017484) + BitnessDetector.fde() + StringTable.bju(-3984996) + BitnessDetector.mkv() + StringTable.bju(-4017509) + BitnessDetector.fdd() + StringTable.bju(-4017520);
-        strText = strText + StringTable.bju(-4017524) + BitnessDetector.fdf() + StringTable.bju(-3981783);
+        strText = strText + StringTable.bju(-4017484) + BitnessDetector.GetOsPlatform() + StringTable.bju(-3984996) + BitnessDetector.GetOsVersion() + StringTable.bju(-4017509) + BitnessDetector.GetOsBitsText() + StringTable.bju(-4017520);
+        strText = strText + StringTable.bju(-4017524) + BitnessDetector.GetRuntimeVersion() + StringTable.bju(-3981783);
         
         // _ product information
         strText = strText + StringTable.bju(-4017422) + System.Windows.Forms.Application.ProductName + StringTable.bju(-3984996) + System.Windows.Forms.Application.ProductVersion + StringTable.bju(-4017437);

@@ -23,25 +23,25 @@ internal static class BitnessDetector
     }
 
     /// <summary>Operating system name, e.g. "Win32NT" or "Unix".</summary>
-    public static string fde()
+    public static string GetOsPlatform()
     {
         return Environment.OSVersion.Platform.ToString();
     }
 
     /// <summary>Operating system version, e.g. "6.1.7601.65536".</summary>
-    public static string mkv()
+    public static string GetOsVersion()
     {
         return Environment.OSVersion.Version.ToString();
     }
 
     /// <summary>Operating system bitness as text, e.g. "64".</summary>
-    public static string fdd()
+    public static string GetOsBitsText()
     {
         return GetPlatformBits().ToString();
     }
 
     /// <summary>Runtime version, with the process bitness, e.g. "4.0.30319.42000 (32)".</summary>
-    public static string fdf()
+    public static string GetRuntimeVersion()
     {
         return Environment.Version.ToString() + " (" + GetBitness().ToString() + ")";
     }
