@@ -18,7 +18,7 @@ internal sealed class BalanceReport
         this.code = code;
     }
 
-    public DataSet hsa()
+    public DataSet BuildReportData()
     {
         this.reportSet.Relations.Clear();
         this.reportSet.Tables.Clear();

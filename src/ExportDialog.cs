@@ -163,7 +163,7 @@ public sealed class ExportDialog : DevExpress.XtraEditors.XtraForm
         else if (this.reportType == StringTable.bju(-3955909))
         {
             BalanceReport balanceReport = new BalanceReport(source);
-            this.reportData = balanceReport.hsa();
+            this.reportData = balanceReport.BuildReportData();
         }
         else if (this.reportType == StringTable.bju(-3955600))
         {
