@@ -1377,11 +1377,11 @@ public sealed class EntryForm3 : XtraForm
 		{
 			text = text + item + StringTable.bju(-3981783);
 		}
-		FileWriter.lmy(this._PrintPort, text);
+		FileWriter.WriteText(this._PrintPort, text);
 		if (this._PrinterName.EndsWith(StringTable.bju(-4022024)))
 		{
 			string cutCode = ConfigLoader.DecodeCodePointsSecondary();
-			FileWriter.lmy(this._PrintPort, cutCode);
+			FileWriter.WriteText(this._PrintPort, cutCode);
 		}
 	}
 	private void gridLineView_RowUpdated(object sender, RowObjectEventArgs e)

@@ -26,12 +26,4 @@ internal static class FileWriter
             stream.Write(bytes, 0, bytes.Length);
         }
     }
-
-    /// <summary>
-    /// The name some callers use for WriteText.
-    /// </summary>
-    public static void lmy(string target, string text)
-    {
-        WriteText(target, text);
-    }
 }

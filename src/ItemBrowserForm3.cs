@@ -846,12 +846,12 @@ public sealed class ItemBrowserForm3 : DevExpress.XtraEditors.XtraForm
             text = text + lineText + StringTable.bju(-3981783);
         }
 
-        FileWriter.lmy(outputTarget, text);
+        FileWriter.WriteText(outputTarget, text);
 
         if (printerName.EndsWith(StringTable.bju(-4022024)))
         {
             string cutCode = ConfigLoader.DecodeCodePointsSecondary();
-            FileWriter.lmy(outputTarget, cutCode);
+            FileWriter.WriteText(outputTarget, cutCode);
         }
     }
     #endregion Impresion

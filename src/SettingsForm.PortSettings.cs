@@ -296,7 +296,7 @@ public sealed partial class SettingsForm : DevExpress.XtraEditors.XtraForm
             if (eB4Custom.Text.Equals(StringTable.bju(-4022031)))
             {
                 data = ConfigLoader.DecodeCodePointsPrimary();
-                FileWriter.lmy(port, data);
+                FileWriter.WriteText(port, data);
             }
             else
             {
@@ -322,7 +322,7 @@ public sealed partial class SettingsForm : DevExpress.XtraEditors.XtraForm
                 data = data + ConfigLoader.DecodeCodePointsSecondary() + StringTable.bju(-3981783);
             }
 
-            FileWriter.lmy(port, data);
+            FileWriter.WriteText(port, data);
         }
     }
 

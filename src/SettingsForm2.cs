@@ -388,7 +388,7 @@ public sealed class SettingsForm2 : XtraForm
 			if (this.resetModeCombo1.Text.Equals(StringTable.bju(-4022031)))
 			{
 				text = ConfigLoader.DecodeCodePointsPrimary();
-				FileWriter.lmy(printerName, text);
+				FileWriter.WriteText(printerName, text);
 			}
 			else
 			{
@@ -405,7 +405,7 @@ public sealed class SettingsForm2 : XtraForm
 			{
 				text = text + ConfigLoader.DecodeCodePointsSecondary() + StringTable.bju(-3981783);
 			}
-			FileWriter.lmy(printerName, text);
+			FileWriter.WriteText(printerName, text);
 		}
 	}
 
