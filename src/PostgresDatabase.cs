@@ -1,13 +1,8 @@
 /// <summary>
-/// The names some callers use for the connection and its connection string.
+/// The name some callers use for the connection string.
 /// </summary>
 public sealed partial class PostgresDatabase
 {
-    public Npgsql.NpgsqlConnection of()
-    {
-        return GetConnection();
-    }
-
     public string GetConnectionString()
     {
         return this.connectionString;

@@ -686,7 +686,7 @@ public sealed partial class RecordEditorForm3 : XtraForm
     private void LoadGrid(string code)
     {
         // Without a connection the grid is left as it was and the user is told.
-        if (Connection.of() == null)
+        if (Connection.GetConnection() == null)
         {
             MessageBox.Show(StringTable.bju(-3992001), Messages.Caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
             return;
