@@ -56,7 +56,7 @@ public sealed class AmountDialog : XtraForm
 		SqlBatch hash = new SqlBatch();
 		hash.Start(SqlBatch.StatementKind.SP, "UPDATE_PLU_CANASTA_MIX");
 		hash.AddColumn("@Cantidad", txtPluCanastaMix.EditValue);
-		hash.AddWhere(Messages.mcl.heb, Messages.mcl.hel, Messages.mcl.hek, string.Empty);
+		hash.AddWhere(Messages.BasketMixKey.Column, Messages.BasketMixKey.Comparison, Messages.BasketMixKey.Value, string.Empty);
 		hash.Commit();
 
 		int result = hash.Execute(out error);
@@ -76,7 +76,7 @@ public sealed class AmountDialog : XtraForm
 			SqlBatch hash = new SqlBatch();
 			hash.Start(SqlBatch.StatementKind.SP, "UPDATE_PLU_CANASTA_MIX");
 			hash.AddColumn("@Cantidad", txtPluCanastaMix.EditValue);
-			hash.AddWhere(Messages.mcl.heb, Messages.mcl.hel, Messages.mcl.hek, string.Empty);
+			hash.AddWhere(Messages.BasketMixKey.Column, Messages.BasketMixKey.Comparison, Messages.BasketMixKey.Value, string.Empty);
 			hash.Commit();
 
 			int result = hash.Execute(out error);

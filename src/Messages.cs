@@ -29,12 +29,12 @@ internal static class Messages
     /// <summary>
     /// The key condition of the basket-mix update: column, comparison and value.
     /// </summary>
-    public static class mcl
+    public static class BasketMixKey
     {
-        public static string heb = "Codigo";
+        public static string Column = "Codigo";
 
-        public static string hel = "=";
+        public static string Comparison = "=";
 
-        public static string hek = "1";
+        public static string Value = "1";
     }
 }
