@@ -167,7 +167,7 @@ public sealed class FileCipher
 						// padding error, before any bytes are written.
 						if (18158797384510146255uL != num5)
 						{
-							throw new id(StringTable.bju(-4117396));
+							throw new DecryptionException(StringTable.bju(-4117396));
 						}
 						// The stored length drives the reads. For example, 300000 bytes gives 2
 						// full 131072-byte reads and one of 37856.
@@ -198,7 +198,7 @@ public sealed class FileCipher
 						num = cryptoStream.Read(array4, 0, array4.Length);
 						if (array4.Length != num || !FileCipher.BytesEqual(array4, hash))
 						{
-							throw new id(StringTable.bju(-4117396));
+							throw new DecryptionException(StringTable.bju(-4117396));
 						}
 					}
 				}
@@ -206,7 +206,7 @@ public sealed class FileCipher
 				// the stored length.
 				if (num3 != num4)
 				{
-					throw new id(StringTable.bju(-4117418));
+					throw new DecryptionException(StringTable.bju(-4117418));
 				}
 			}
 		}

@@ -3,9 +3,9 @@ using System;
 /// <summary>
 /// A file that cannot be decrypted: a wrong password, a damaged file or a length mismatch.
 /// </summary>
-internal sealed class id : Exception
+internal sealed class DecryptionException : Exception
 {
-    public id(string message)
+    public DecryptionException(string message)
         : base(message)
     {
     }
