@@ -14,7 +14,7 @@ using Npgsql;
 
 public sealed partial class CardBrowserForm : XtraForm
 {
-    private void WriteActiveRows(SqlBatch lh)
+    private void WriteActiveRows(SqlBatch batch)
     {
         string type = string.Empty;
         foreach (DataRow dr in (dataGrid.DataSource as DataTable).Rows)
@@ -26,19 +26,19 @@ public sealed partial class CardBrowserForm : XtraForm
                 // percentage row.
                 if (AppUtilities.ToStringOrEmpty(dr["IsTax"]) == string.Empty) { type = "ColSum"; } else { type = "PercSum"; }
 
-                lh.Start(SqlBatch.StatementKind.Insert, "SpaceBetweenRows");
+                batch.Start(SqlBatch.StatementKind.Insert, "SpaceBetweenRows");
                 // Rows here are keyed by imageKey, while WriteFlaggedRows keys them by ItemCode.
-                lh.AddColumn("HeadID", imageKey);
-                lh.AddColumn("DataType", type);
-                lh.AddColumn("DataCaption", AppUtilities.ToStringOrEmpty(dr["Caption"]));
-                lh.AddColumn("ComputeValue", AppUtilities.ToDoubleOrZero(dr["ComputeValue"]));
-                lh.AddColumn("IsTaxCaption", AppUtilities.ToStringOrEmpty(dr["IsTaxCaption"]));
-                lh.Commit();
+                batch.AddColumn("HeadID", imageKey);
+                batch.AddColumn("DataType", type);
+                batch.AddColumn("DataCaption", AppUtilities.ToStringOrEmpty(dr["Caption"]));
+                batch.AddColumn("ComputeValue", AppUtilities.ToDoubleOrZero(dr["ComputeValue"]));
+                batch.AddColumn("IsTaxCaption", AppUtilities.ToStringOrEmpty(dr["IsTaxCaption"]));
+                batch.Commit();
             }
         }
     }
 
-    private void WriteFlaggedRows(SqlBatch lh)
+    private void WriteFlaggedRows(SqlBatch batch)
     {
         string type = string.Empty;
         string Target = string.Empty;
@@ -58,13 +58,13 @@ public sealed partial class CardBrowserForm : XtraForm
                 // TOTALINIT rows are left out of this insert. Every other target is written.
                 if (Target != "TOTALINIT")
                 {
-                    lh.Start(SqlBatch.StatementKind.Insert, "SpaceBetweenRows");
-                    lh.AddColumn("HeadID", ItemCode);
-                    lh.AddColumn("DataType", type);
-                    lh.AddColumn("DataCaption", AppUtilities.ToStringOrEmpty(dr["Caption"]));
-                    lh.AddColumn("ComputeValue", AppUtilities.ToDoubleOrZero(dr["ComputeValue"]));
-                    lh.AddColumn("IsTaxCaption", AppUtilities.ToStringOrEmpty(dr["IsTaxCaption"]));
-                    lh.Commit();
+                    batch.Start(SqlBatch.StatementKind.Insert, "SpaceBetweenRows");
+                    batch.AddColumn("HeadID", ItemCode);
+                    batch.AddColumn("DataType", type);
+                    batch.AddColumn("DataCaption", AppUtilities.ToStringOrEmpty(dr["Caption"]));
+                    batch.AddColumn("ComputeValue", AppUtilities.ToDoubleOrZero(dr["ComputeValue"]));
+                    batch.AddColumn("IsTaxCaption", AppUtilities.ToStringOrEmpty(dr["IsTaxCaption"]));
+                    batch.Commit();
                 };
             };
         };
@@ -145,42 +145,42 @@ public sealed partial class CardBrowserForm : XtraForm
         ItemCode = res;
     }
 
-    private void WriteSummary(SqlBatch lh)
+    private void WriteSummary(SqlBatch batch)
     {
-        lh.Start(SqlBatch.StatementKind.Update, "Forms");
-        lh.AddColumn("DataType", "ON");
-        lh.AddColumn("COLInit", ItemCode);
-        lh.AddColumn("statusco", "ON");
-        lh.AddColumn("print_", "OFF");
-        lh.AddColumn("tc", ((TextEdit)NameEdit).Text.Trim());
+        batch.Start(SqlBatch.StatementKind.Update, "Forms");
+        batch.AddColumn("DataType", "ON");
+        batch.AddColumn("COLInit", ItemCode);
+        batch.AddColumn("statusco", "ON");
+        batch.AddColumn("print_", "OFF");
+        batch.AddColumn("tc", ((TextEdit)NameEdit).Text.Trim());
 
         // Both conditions are added to the same update, with "nohead" passed only on the first.
-        lh.AddWhere("Caption", "comporder", imageKey, "nohead");
-        lh.AddWhere("Caption", "comporder", "ON", string.Empty);
+        batch.AddWhere("Caption", "comporder", imageKey, "nohead");
+        batch.AddWhere("Caption", "comporder", "ON", string.Empty);
 
-        lh.Commit();
+        batch.Commit();
     }
 
-    private void WriteDetailedSummary(SqlBatch lh)
+    private void WriteDetailedSummary(SqlBatch batch)
     {
         // The two images are stored as PNG bytes together with the card's key and status fields.
-        lh.Start(SqlBatch.StatementKind.Insert, "Int3");
+        batch.Start(SqlBatch.StatementKind.Insert, "Int3");
 
-        lh.AddColumn("Caption", "cols");
-        lh.AddColumn("headid", ItemCode);
-        lh.AddColumn("DataType", "ON");
+        batch.AddColumn("Caption", "cols");
+        batch.AddColumn("headid", ItemCode);
+        batch.AddColumn("DataType", "ON");
 
-        lh.AddColumn("COLInit", ItemCode);
-        lh.AddColumn("statusco", "ON");
-        lh.AddColumn("print_", "OFF");
+        batch.AddColumn("COLInit", ItemCode);
+        batch.AddColumn("statusco", "ON");
+        batch.AddColumn("print_", "OFF");
 
-        lh.AddColumn("tc", ((TextEdit)NameEdit).Text.Trim());
+        batch.AddColumn("tc", ((TextEdit)NameEdit).Text.Trim());
 
-        lh.AddColumn("CWDivider", AppUtilities.ImageToPngBytes((System.Drawing.Image)ImageResources.yl()));
+        batch.AddColumn("CWDivider", AppUtilities.ImageToPngBytes((System.Drawing.Image)ImageResources.yl()));
 
-        lh.AddColumn("CWHor", AppUtilities.ImageToPngBytes((System.Drawing.Image)ImageResources.xy()));
+        batch.AddColumn("CWHor", AppUtilities.ImageToPngBytes((System.Drawing.Image)ImageResources.xy()));
 
-        lh.Commit();
+        batch.Commit();
     }
 
     private void OnRefreshClick(object sender, EventArgs e)
@@ -428,12 +428,12 @@ public sealed partial class CardBrowserForm : XtraForm
 
         if (qk)
         {
-            RecordEditorForm3 ff16 = new RecordEditorForm3(ItemCode, ViewMode, false);
-            ff16.WindowState = FormWindowState.Maximized;
+            RecordEditorForm3 editor = new RecordEditorForm3(ItemCode, ViewMode, false);
+            editor.WindowState = FormWindowState.Maximized;
 
             // The grid and entry fields are rebuilt only after the modal editor closes, so they
             // pick up its changes.
-            ff16.ShowDialog();
+            editor.ShowDialog();
             BuildGridTable();
             ItemName = string.Empty;
             LastCode = string.Empty;
@@ -447,69 +447,69 @@ public sealed partial class CardBrowserForm : XtraForm
         };
     }
     
-    private void WriteHeader(SqlBatch lh)
+    private void WriteHeader(SqlBatch batch)
     {
-        lh.Start(SqlBatch.StatementKind.Delete, "rows");
-        lh.AddWhere("COLInit", "comporder", ItemCode, string.Empty);
-        lh.Commit();
+        batch.Start(SqlBatch.StatementKind.Delete, "rows");
+        batch.AddWhere("COLInit", "comporder", ItemCode, string.Empty);
+        batch.Commit();
     }
     
-    private void WriteFooter(SqlBatch lh)
+    private void WriteFooter(SqlBatch batch)
     {
-        lh.Start(SqlBatch.StatementKind.Delete, "comporder");
-        lh.AddWhere("COLInit", "comporder", ItemCode, string.Empty);
-        lh.Commit();
+        batch.Start(SqlBatch.StatementKind.Delete, "comporder");
+        batch.AddWhere("COLInit", "comporder", ItemCode, string.Empty);
+        batch.Commit();
     }
     
-    private void WriteTotals(SqlBatch lh)
+    private void WriteTotals(SqlBatch batch)
     {
-        lh.Start(SqlBatch.StatementKind.Delete, "headers");
+        batch.Start(SqlBatch.StatementKind.Delete, "headers");
         // Header rows are removed only for this card's menu under the Mts3 template.
-        lh.AddWhere("HeadMenu", "comporder", ItemCode, "nohead");
-        lh.AddWhere("HeadTemplate", "comporder", "Mts3", string.Empty);
-        lh.Commit();
+        batch.AddWhere("HeadMenu", "comporder", ItemCode, "nohead");
+        batch.AddWhere("HeadTemplate", "comporder", "Mts3", string.Empty);
+        batch.Commit();
     }
     
-    private void WriteTextLine(SqlBatch lh)
+    private void WriteTextLine(SqlBatch batch)
     {
-        lh.Start(SqlBatch.StatementKind.Delete, "SpaceBetweenRows");
+        batch.Start(SqlBatch.StatementKind.Delete, "SpaceBetweenRows");
         // This removes rows keyed by ItemName, while WriteNameLine removes those keyed by
         // ItemCode.
-        lh.AddWhere("HeadID", "comporder", ItemName, string.Empty);
-        lh.Commit();
+        batch.AddWhere("HeadID", "comporder", ItemName, string.Empty);
+        batch.Commit();
     }
 
-    private void WriteNameLine(SqlBatch lh)
+    private void WriteNameLine(SqlBatch batch)
     {
-        lh.Start(SqlBatch.StatementKind.Delete, "SpaceBetweenRows");
-        lh.AddWhere("HeadID", "comporder", ItemCode, string.Empty);
-        lh.Commit();
+        batch.Start(SqlBatch.StatementKind.Delete, "SpaceBetweenRows");
+        batch.AddWhere("HeadID", "comporder", ItemCode, string.Empty);
+        batch.Commit();
     }
 
-    private void WriteCodeLine(SqlBatch lh)
+    private void WriteCodeLine(SqlBatch batch)
     {
-        lh.Start(SqlBatch.StatementKind.Delete, "Int3");
-        lh.AddWhere("COLInit", "comporder", ItemCode, string.Empty);
-        lh.Commit();
+        batch.Start(SqlBatch.StatementKind.Delete, "Int3");
+        batch.AddWhere("COLInit", "comporder", ItemCode, string.Empty);
+        batch.Commit();
     }
 
-    private void WriteBlankPage(SqlBatch lh)
+    private void WriteBlankPage(SqlBatch batch)
     {
         // Any failure while building the update is swallowed, so the statement may not be
         // committed.
         try
         {
-            lh.Start(SqlBatch.StatementKind.Update, "Forms");
-            lh.AddColumn("COLInit", "OFF");
-            lh.AddColumn("DataType", "OFF");
-            lh.AddColumn("nom_", "OFF");
-            lh.AddColumn("head_", "OFF");
-            lh.AddColumn("statusco", "OFF");
-            lh.AddColumn("memo_", string.Empty);
-            lh.AddColumn("tc", string.Empty);
+            batch.Start(SqlBatch.StatementKind.Update, "Forms");
+            batch.AddColumn("COLInit", "OFF");
+            batch.AddColumn("DataType", "OFF");
+            batch.AddColumn("nom_", "OFF");
+            batch.AddColumn("head_", "OFF");
+            batch.AddColumn("statusco", "OFF");
+            batch.AddColumn("memo_", string.Empty);
+            batch.AddColumn("tc", string.Empty);
 
-            lh.AddWhere("COLInit", "comporder", ItemCode, string.Empty);
-            lh.Commit();
+            batch.AddWhere("COLInit", "comporder", ItemCode, string.Empty);
+            batch.Commit();
         }
         catch (Exception) { }
         
@@ -593,8 +593,8 @@ public sealed partial class CardBrowserForm : XtraForm
             else
             { id = ItemCode; };
             
-            ExportDialog gdgf = new ExportDialog(id, "face", "gf7", DateTime.Now);
-            gdgf.ShowDialog();
+            ExportDialog exportDialog = new ExportDialog(id, "face", "gf7", DateTime.Now);
+            exportDialog.ShowDialog();
         }
         else
         {
@@ -631,25 +631,25 @@ public sealed partial class CardBrowserForm : XtraForm
         OutputName = AppSettings.dle;
         footerTitle = AppSettings.dlf;
         footerNote = AppSettings.dlg;
-        string ad = AppSettings.dlh;
-        string if2 = string.Empty;
+        string outputMode = AppSettings.dlh;
+        string result = string.Empty;
 
         // "NONE" builds the full ticket and "OnlyKitchen" builds the kitchen one. Any other value
         // prints nothing.
-        if (ad.Equals("NONE"))
+        if (outputMode.Equals("NONE"))
         {
-            GenerateReport(ref if2);
+            GenerateReport(ref result);
             // A non-empty message from the builder means nothing was found, so the batches are not
             // run.
-            if (if2 == string.Empty)
+            if (result == string.Empty)
                 RunBatches();
         }
         else
         {
-            if (ad.Equals("OnlyKitchen"))
+            if (outputMode.Equals("OnlyKitchen"))
             {
-                BuildReport(ref if2);
-                if (if2 == string.Empty)
+                BuildReport(ref result);
+                if (result == string.Empty)
                     RunBatches();
             }
         };
@@ -666,21 +666,21 @@ public sealed partial class CardBrowserForm : XtraForm
         footerTitle = AppSettings.dlu;
         footerNote = AppSettings.dlv;
         Category = AppSettings.dln;
-        string ad = AppSettings.dlw;
-        string if2 = string.Empty;
+        string outputMode = AppSettings.dlw;
+        string result = string.Empty;
 
-        if (ad.Equals("NONE"))
+        if (outputMode.Equals("NONE"))
         {
-            GenerateReport(ref if2);
-            if (if2 == string.Empty)
+            GenerateReport(ref result);
+            if (result == string.Empty)
                 RunBatches();
         }
         else
         {
-            if (ad.Equals("OnlyKitchen"))
+            if (outputMode.Equals("OnlyKitchen"))
             {
-                BuildReport(ref if2);
-                if (if2 == string.Empty)
+                BuildReport(ref result);
+                if (result == string.Empty)
                     RunBatches();
             }
         }
@@ -698,55 +698,55 @@ public sealed partial class CardBrowserForm : XtraForm
         footerTitle = AppSettings.dmk;
         footerNote = AppSettings.dml;
         Category = AppSettings.dmd;
-        string ad = AppSettings.dmm;
-        string if2 = string.Empty;
+        string outputMode = AppSettings.dmm;
+        string result = string.Empty;
 
-        if (ad.Equals("NONE"))
+        if (outputMode.Equals("NONE"))
         {
-            GenerateReport(ref if2);
-            if (if2 == string.Empty)
+            GenerateReport(ref result);
+            if (result == string.Empty)
                 RunBatches();
         }
         else
         {
-            if (ad.Equals("OnlyKitchen"))
+            if (outputMode.Equals("OnlyKitchen"))
             {
-                BuildReport(ref if2);
-                if (if2 == string.Empty)
+                BuildReport(ref result);
+                if (result == string.Empty)
                     RunBatches();
             }
         }
     }
     
-    private void GenerateReport(ref string aa)
+    private void GenerateReport(ref string result)
     {
         string rs1, ong, pick, key;
         string med = string.Empty;
         string quant = string.Empty;
-        string cweare = string.Empty;
-        string icmd = string.Empty;
+        string caption = string.Empty;
+        string taxCaption = string.Empty;
         double sum = 0;
 
         double p = 1;
-        System.Data.DataTable ff20 = null;
-        System.Data.DataTable ff21 = null;
+        System.Data.DataTable taxData = null;
+        System.Data.DataTable orderLines = null;
         Query = new QueryExecutor(Database);
 
         Query.SetCommandText("selTaxanalyzerData");
-        int err = Query.FillTable("selTaxAnalyzer", ref ff20);
+        int err = Query.FillTable("selTaxAnalyzer", ref taxData);
         if (err > 0)
         { return; }
 
         // Only the last row's ProductID and QWeight are kept for the heading lines.
-        foreach (DataRow zz in ff20.Rows)
+        foreach (DataRow zz in taxData.Rows)
         {
             med = AppUtilities.ToStringOrEmpty(zz["ProductID"]);
             quant = AppUtilities.ToStringOrEmpty(zz["QWeight"]);
         }
 
-        string s13, lo1;
-        s13 = string.Empty;
-        lo1 = string.Empty;
+        string line, timeText;
+        line = string.Empty;
+        timeText = string.Empty;
 
         // The ticket width is 40 characters. The column widths below (5+7+20+8) add up to exactly
         // 40.
@@ -771,44 +771,44 @@ public sealed partial class CardBrowserForm : XtraForm
                 if (OperationKind.Equals("pusk"))
                 {
                     minten = PrintBuffer.WrapMode.None;
-                    s13 = Report.GetInitCodes();
-                    Report.AddLine(s13);
+                    line = Report.GetInitCodes();
+                    Report.AddLine(line);
                 }
         }
-        s13 = med;
-        Report.AddWrapped(s13, PrintBuffer.Alignment.Left, minten);
-        s13 = quant;
+        line = med;
+        Report.AddWrapped(line, PrintBuffer.Alignment.Left, minten);
+        line = quant;
         // maxten is never changed, so every line after the first is written without wrapping.
-        Report.AddWrapped(s13, PrintBuffer.Alignment.Left, maxten);
-        s13 = string.Empty;
-        Report.AddWrapped(s13, PrintBuffer.Alignment.Left, maxten);
+        Report.AddWrapped(line, PrintBuffer.Alignment.Left, maxten);
+        line = string.Empty;
+        Report.AddWrapped(line, PrintBuffer.Alignment.Left, maxten);
 
-        DateTime ff22 = System.DateTime.Now;
-        lo1 = ff22.ToString("yyyy-MM-dd HH:mm:ss");
+        DateTime now = System.DateTime.Now;
+        timeText = now.ToString("yyyy-MM-dd HH:mm:ss");
         // The timestamp line is padded to 30 characters, not to the 40-character width.
-        s13 = Report.PadRight("  " + lo1, 30);
-        Report.AddLine(s13);
+        line = Report.PadRight("  " + timeText, 30);
+        Report.AddLine(line);
 
-        lo1 = ff22.ToString("HH:mm");
-        s13 = Report.PadRight(" " + lo1, 30);
-        Report.AddLine(s13);
+        timeText = now.ToString("HH:mm");
+        line = Report.PadRight(" " + timeText, 30);
+        Report.AddLine(line);
 
         if (ViewMode == "NEW")
         {
-            s13 = Report.PadRight(" " + NameEdit.EditValue, 30);
-            Report.AddLine(s13);
+            line = Report.PadRight(" " + NameEdit.EditValue, 30);
+            Report.AddLine(line);
         }
         else
         {
-            s13 = Report.PadRight(" " + codeEdit.Text, 30);
-            Report.AddLine(s13);
+            line = Report.PadRight(" " + codeEdit.Text, 30);
+            Report.AddLine(line);
         }
 
-        s13 = "_______________________________________";
-        Report.AddLine(s13);
+        line = "_______________________________________";
+        Report.AddLine(line);
 
-        s13 = Report.PadRight("     ", 5) + Report.PadRight("", 7) + Report.PadRight("", 20) + Report.PadRight("", 8);
-        Report.AddLine(s13);
+        line = Report.PadRight("     ", 5) + Report.PadRight("", 7) + Report.PadRight("", 20) + Report.PadRight("", 8);
+        Report.AddLine(line);
 
         rs1 = "SELECT b.productid, sum(b.quantity) as ComputeValue, a.categoryname, c.dname, d.caption , a.icm as IsTaxCaption, a.bliid FROM public.products a, public.backline b, public.orders c, public.datatypes d " +
               "WHERE c.ordtable = b.ordtable " +
@@ -862,50 +862,50 @@ public sealed partial class CardBrowserForm : XtraForm
         Query.SetCommandText(rs1);
         // When Group is neither NEW nor NOM, key stays null and no parameter is added.
         if (key != null) { Query.AddParameter("@checknum", key); }
-        err = Query.FillTable("selCheckALL", ref ff21);
+        err = Query.FillTable("selCheckALL", ref orderLines);
 
         if (err > 0)
         { return; }
 
         // No lines sets the message the caller checks to skip printing. The header already written
         // stays in Report.
-        if (ff21 == null || ff21.Rows.Count == 0)
+        if (orderLines == null || orderLines.Rows.Count == 0)
         {
-            aa = "     ";
+            result = "     ";
             return;
         };
-        foreach (DataRow zz in ff21.Rows)
+        foreach (DataRow zz in orderLines.Rows)
         {
             ong = AppUtilities.ToStringOrEmpty(zz["ProductID"]);
             sum = AppUtilities.ToDoubleOrZero(zz["ComputeValue"]);
-            cweare = AppUtilities.ToStringOrEmpty(zz["Caption"]);
-            icmd = AppUtilities.ToStringOrEmpty(zz["IsTaxCaption"]);
+            caption = AppUtilities.ToStringOrEmpty(zz["Caption"]);
+            taxCaption = AppUtilities.ToStringOrEmpty(zz["IsTaxCaption"]);
 
             // The counter p numbers the lines 1, 2, 3 and so on. A quantity of 2 is printed as
             // "2.00".
-            s13 = Report.PadRight(p.ToString(), 5) + Report.PadRight(cweare, 7) + Report.PadRight(ong, 20) + Report.PadRight(sum.ToString("0.00"), 8);
-            Report.AddLine(s13);
+            line = Report.PadRight(p.ToString(), 5) + Report.PadRight(caption, 7) + Report.PadRight(ong, 20) + Report.PadRight(sum.ToString("0.00"), 8);
+            Report.AddLine(line);
 
             // A non-empty IsTaxCaption adds a full-width line under its item.
-            if (icmd != "")
+            if (taxCaption != "")
             {
-                s13 = Report.PadRight(icmd, 40);
-                Report.AddLine(s13);
+                line = Report.PadRight(taxCaption, 40);
+                Report.AddLine(line);
             }
 
             ++p;
         }
 
-        s13 = string.Empty;
-        Report.AddLine(s13);
-        s13 = "_______________________________________";
-        Report.AddLine(s13);
+        line = string.Empty;
+        Report.AddLine(line);
+        line = "_______________________________________";
+        Report.AddLine(line);
         Report.AddWrapped(Footer, PrintBuffer.Alignment.Left, PrintBuffer.WrapMode.None);
         // Adds RepeatCount blank lines of 40 spaces. Zero or a negative count adds none.
         for (int let = 1; let <= RepeatCount; ++let)
         {
-            s13 = Report.Spaces(mlen1);
-            Report.AddLine(s13);
+            line = Report.Spaces(mlen1);
+            Report.AddLine(line);
         }
     }
 }
