@@ -114,7 +114,7 @@ public sealed partial class CardBrowserForm : XtraForm
             // rather than growing a fifth digit.
             string lastnum = strOrderNum.Substring(strOrderNum.Length - 4);
             double invnum = Convert.ToDouble(lastnum);
-            string resnum = "0000" + Convert.ToString((invnum + 1));
+            string resnum = "0000" + Convert.ToString(invnum + 1);
             nextOrderNumber = d1s + d1e + resnum.Substring(resnum.Length - 4);
         }
     }
@@ -133,16 +133,13 @@ public sealed partial class CardBrowserForm : XtraForm
         // Only the last row's ordtable is kept. With no rows, firstCode keeps its previous value.
         foreach (DataRow dr in newOrder.Rows)
         {
-            string ss = AppUtilities.ToStringOrEmpty(dr["ordtable"]);
-            firstCode = ss;
+            firstCode = AppUtilities.ToStringOrEmpty(dr["ordtable"]);
         }
     }
 
     private void ComputeReference()
     {
-        string xo = firstCode;
-        string res = UiHelpers.BuildKeyedDocumentNumber("@TView#OrdTable#", xo, Database, Query);
-        ItemCode = res;
+        ItemCode = UiHelpers.BuildKeyedDocumentNumber("@TView#OrdTable#", firstCode, Database, Query);
     }
 
     private void WriteSummary(SqlBatch batch)
@@ -152,7 +149,7 @@ public sealed partial class CardBrowserForm : XtraForm
         batch.AddColumn("COLInit", ItemCode);
         batch.AddColumn("statusco", "ON");
         batch.AddColumn("print_", "OFF");
-        batch.AddColumn("tc", ((TextEdit)NameEdit).Text.Trim());
+        batch.AddColumn("tc", NameEdit.Text.Trim());
 
         // Both conditions are added to the same update, with "nohead" passed only on the first.
         batch.AddWhere("Caption", "comporder", imageKey, "nohead");
@@ -174,11 +171,11 @@ public sealed partial class CardBrowserForm : XtraForm
         batch.AddColumn("statusco", "ON");
         batch.AddColumn("print_", "OFF");
 
-        batch.AddColumn("tc", ((TextEdit)NameEdit).Text.Trim());
+        batch.AddColumn("tc", NameEdit.Text.Trim());
 
-        batch.AddColumn("CWDivider", AppUtilities.ImageToPngBytes((System.Drawing.Image)ImageResources.yl()));
+        batch.AddColumn("CWDivider", AppUtilities.ImageToPngBytes(ImageResources.yl()));
 
-        batch.AddColumn("CWHor", AppUtilities.ImageToPngBytes((System.Drawing.Image)ImageResources.xy()));
+        batch.AddColumn("CWHor", AppUtilities.ImageToPngBytes(ImageResources.xy()));
 
         batch.Commit();
     }
@@ -330,7 +327,7 @@ public sealed partial class CardBrowserForm : XtraForm
         // The form is cleared unless the stored order status is exactly "ON".
         if (ong != "ON")
         {
-            ((TextEdit)codeEdit).Text = string.Empty;
+            codeEdit.Text = string.Empty;
             this.BuildGridTable();
 
             cancelButton.Enabled = false;
@@ -413,7 +410,7 @@ public sealed partial class CardBrowserForm : XtraForm
         // Opening the editor is refused when the code in the box is the one just handled.
         if (!(LastCode.Trim().Equals(string.Empty)))
         {
-            if (LastCode.Trim() == ((TextEdit)codeEdit).Text.Trim())
+            if (LastCode.Trim() == codeEdit.Text.Trim())
             {
                 st1 = "     . <" + LastCode.Trim() + "> ?";
                 MessageBox.Show(st1, Messages.Caption, 
@@ -438,7 +435,7 @@ public sealed partial class CardBrowserForm : XtraForm
             ItemName = string.Empty;
             LastCode = string.Empty;
             amountEdit.EditValue = 0m;
-            ((TextEdit)codeEdit).Text = "";
+            codeEdit.Text = "";
         }
         else
         {
@@ -523,14 +520,13 @@ public sealed partial class CardBrowserForm : XtraForm
         {
             // Callers below EditCheck access must pass validation, which has to return exactly 1
             // to continue.
-            int zzzq = ValidateRecordCode("TaxAnalyzer", Query);
-            if (zzzq != 1) { return; };
+            if (ValidateRecordCode("TaxAnalyzer", Query) != 1) { return; };
         }
 
         if (Status == "ON")
         {
-            st1 = "   <" + ((TextEdit)codeEdit).Text.Trim() + "> "
-                + "   <" + ((TextEdit)NameEdit).Text.Trim() + "> ?";
+            st1 = "   <" + codeEdit.Text.Trim() + "> "
+                + "   <" + NameEdit.Text.Trim() + "> ?";
             
             DialogResult dr3 = MessageBox.Show(st1, Messages.Caption,
                         MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -544,7 +540,7 @@ public sealed partial class CardBrowserForm : XtraForm
             {
                 ItemName = string.Empty;
                 LastCode = string.Empty;
-                ((TextEdit)codeEdit).Text = "";
+                codeEdit.Text = "";
                 this.BuildGridTable();
                 amountEdit.EditValue = 0m;
                 this.SetActionButtonsEnabled(false);
@@ -554,7 +550,7 @@ public sealed partial class CardBrowserForm : XtraForm
         {
             ItemName = string.Empty;
             LastCode = string.Empty;
-            ((TextEdit)codeEdit).Text = "";
+            codeEdit.Text = "";
             this.BuildGridTable();
             amountEdit.EditValue = 0m;
             this.SetActionButtonsEnabled(false);
@@ -568,10 +564,10 @@ public sealed partial class CardBrowserForm : XtraForm
         KeyEntryForm ff2 = new KeyEntryForm();
         int err = ff2.ShowPrompt(seeust);
 
-        ((TextEdit)NameEdit).Text = string.Empty;
+        NameEdit.Text = string.Empty;
         if (err == 2) { return; };
         if (err == 0) { return; };
-        ((TextEdit)NameEdit).Text = ff2.GetEnteredText();
+        NameEdit.Text = ff2.GetEnteredText();
     }
 
     private void OnLoadClick(object sender, EventArgs e)
