@@ -142,12 +142,12 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
                 classKPitem.AddColumn(StringTable.Get(-3993072), ReferenceNoEdit.Text);
                 classKPitem.Commit();
 
-                DataTable kjk = (DataTable)itemGrid.DataSource;
+                DataTable lines = (DataTable)itemGrid.DataSource;
                 int idKP = 0;
                 // idKP numbers the lines 1, 2, 3 in grid order. The same number is appended to the
                 // code to form the memo key (for example code + separator + 2 for the second
                 // line), and that key links the detail row to its ledger row.
-                foreach (DataRow item in kjk.Rows)
+                foreach (DataRow item in lines.Rows)
                 {
                     idKP++;
                     string memoKP = codeEdit.Text + StringTable.Get(-3981584) + idKP.ToString();
@@ -177,7 +177,7 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
                     classKPitem.AddColumn(StringTable.Get(-3992536), memoKP);
                     classKPitem.Commit();
 
-                    string brrg = AppUtilities.ToStringOrEmpty(item[StringTable.Get(-3951424)]);
+                    string itemKey = AppUtilities.ToStringOrEmpty(item[StringTable.Get(-3951424)]);
                     // The stock column is overwritten with the line's new value only when that
                     // value is non-zero. A zero leaves the stored stock as it is, so zero cannot
                     // be written through this path.
@@ -185,7 +185,7 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
                     if (ddd != 0d)
                     {
                         classKPitem.Start(StatementKind.Update, StringTable.Get(-4044973));
-                        classKPitem.AddWhere(StringTable.Get(-3951424), StringTable.Get(-3990232), brrg, string.Empty);
+                        classKPitem.AddWhere(StringTable.Get(-3951424), StringTable.Get(-3990232), itemKey, string.Empty);
                         classKPitem.AddColumn(StringTable.Get(-4045340), AppUtilities.ToDoubleOrZero(item[StringTable.Get(-4108393)]));
                         classKPitem.Commit();
                     }
@@ -292,7 +292,7 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
                 classKPitem.Commit();
 
                 DataTable do1 = (DataTable)itemGrid.DataSource;
-                int idtx = 0;
+                int newLineCount = 0;
                 int toFocus = 0;
                 int issue = 0;
                 foreach (DataRow item in do1.Rows)
@@ -309,12 +309,12 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
                         state = AppUtilities.ToStringOrEmpty(item[StringTable.Get(-3992536)]).Equals(string.Empty);
                         if (state)
                         {
-                            idtx++;
+                            newLineCount++;
                             // toFocus holds the highest stored line number seen so far, so new
                             // lines are numbered after it. For example, after a stored line 3, the
                             // first new line becomes 3 + 1 = 4. Because the grid order decides
                             // this, a new line placed before stored lines can reuse a number.
-                            int lineNo = toFocus + idtx;
+                            int lineNo = toFocus + newLineCount;
                             string dd = codeEdit.Text + StringTable.Get(-3981584) + lineNo.ToString();
                             classKPitem.Start(StatementKind.Insert, StringTable.Get(-4109143));
                             classKPitem.AddColumn(StringTable.Get(-3951424), AppUtilities.ToStringOrEmpty(item[StringTable.Get(-3951424)]));
@@ -365,12 +365,12 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
                             classKPitem.Commit();
                         }
 
-                        string brrg = AppUtilities.ToStringOrEmpty(item[StringTable.Get(-3951424)]);
+                        string itemKey = AppUtilities.ToStringOrEmpty(item[StringTable.Get(-3951424)]);
                         double ddd = AppUtilities.ToDoubleOrZero(item[StringTable.Get(-4108393)]);
                         if (ddd != 0d)
                         {
                             classKPitem.Start(StatementKind.Update, StringTable.Get(-4044973));
-                            classKPitem.AddWhere(StringTable.Get(-3951424), StringTable.Get(-3990232), brrg, string.Empty);
+                            classKPitem.AddWhere(StringTable.Get(-3951424), StringTable.Get(-3990232), itemKey, string.Empty);
                             classKPitem.AddColumn(StringTable.Get(-4045340), AppUtilities.ToDoubleOrZero(item[StringTable.Get(-4108393)]));
                             classKPitem.Commit();
                         }
@@ -515,9 +515,9 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
         }
 
         DataRow dataRow = dt2.Rows[0];
-        string jjk = AppUtilities.ToStringOrEmpty(dataRow[StringTable.Get(-4126325)]);
+        string lastNumber = AppUtilities.ToStringOrEmpty(dataRow[StringTable.Get(-4126325)]);
         // An empty stored value starts the period with the configured starting suffix.
-        if (jjk == string.Empty)
+        if (lastNumber == string.Empty)
         {
             a = a3 + text + StringTable.Get(-3998563);
         }
@@ -525,7 +525,7 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
         {
             // The last four characters of the stored number are parsed as the counter, so the
             // stored number must end in four digits. A shorter value makes Substring throw.
-            string dp = jjk.Substring(jjk.Length - 4);
+            string dp = lastNumber.Substring(lastNumber.Length - 4);
             num = Convert.ToDouble(dp);
             // The counter is padded on the left by concatenating it after a fixed string and
             // keeping the last four characters. For example, stored 0041 gives 41 + 1 = 42, which
