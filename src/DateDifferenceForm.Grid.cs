@@ -1,5 +1,4 @@
 using System;
-using bc = StringTable;
 using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
@@ -33,7 +32,7 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
         this.lookupService.LoadLookUpWithBlankRow(this.itemLookup);
         // Repopulates the grid's category repository each reset so the in-grid dropdown matches
         // the current lookup data.
-        this.lookupService.PopulateRepositoryColumnsAltTwo(this.CategoryRepository, bc.bju(-3998054));
+        this.lookupService.PopulateRepositoryColumnsAltTwo(this.CategoryRepository, StringTable.bju(-3998054));
         this.ReferenceEdit.EditValue = AppSettings.CurrentUser;
         AppUtilities.FillYesNoItems(this.statusCombo);
         this.BuildItemTable();
@@ -51,7 +50,7 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
         this.SaveButton.Enabled = true;
         this.RefreshButton.Enabled = false;
 
-        AppUtilities.NotifyMainForm(bc.bju(-4108737));
+        AppUtilities.NotifyMainForm(StringTable.bju(-4108737));
 
         // Grid.Columns' customization
         this.MainView.OptionsCustomization.AllowColumnMoving = false;
@@ -63,7 +62,7 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
             this.cancelButton2.Enabled = true;
             this.cancelButton.Enabled = true;
             this.RefreshButton.Enabled = false;
-            this.editButton.Text = bc.bju(-3989590);
+            this.editButton.Text = StringTable.bju(-3989590);
             this.SaveButton.Enabled = false;
             this.RateEdit.Properties.ReadOnly = false;
             this.BuildItemTable();
@@ -83,12 +82,12 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
         lookExpense.EditValue = string.Empty;
 
         QueryExecutor rc = new QueryExecutor(this.connection);
-        rc.SetCommandText(bc.bju(-4108631));
+        rc.SetCommandText(StringTable.bju(-4108631));
 
         DataTable dtbl = null;
         // A positive return from FillTable aborts the load and leaves the old columns and data
         // source in place.
-        int lastR = rc.FillTable(bc.bju(-3995302), ref dtbl);
+        int lastR = rc.FillTable(StringTable.bju(-3995302), ref dtbl);
         if (lastR > 0)
         {
             return;
@@ -101,17 +100,17 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
         lookExpense.Properties.DataSource = null;
 
         // Set the DisplayMember property, i.e.the column that will be shown.
-        lookExpense.Properties.DisplayMember = bc.bju(-4101958);
+        lookExpense.Properties.DisplayMember = StringTable.bju(-4101958);
 
         // Set the ValueMember property, i.e.the column whose value will be set to EditValue.
-        lookExpense.Properties.ValueMember = bc.bju(-4101958);
+        lookExpense.Properties.ValueMember = StringTable.bju(-4101958);
 
         // Set the data source
         lookExpense.Properties.DataSource = dtbl;
 
         // Set the columns that will be available in drop-down.
         lookExpense.Properties.Columns.AddRange(new LookUpColumnInfo[] {
-                                    new LookUpColumnInfo(bc.bju(-4101958), bc.bju(-4102008),30)});
+                                    new LookUpColumnInfo(StringTable.bju(-4101958), StringTable.bju(-4102008),30)});
     }
 
     /// <summary>
@@ -121,22 +120,22 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
     private void ClearSummaryItems()
     {
         ColumnUnit.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-        ColumnUnit.SummaryItem.DisplayFormat = bc.bju(-4096618);
+        ColumnUnit.SummaryItem.DisplayFormat = StringTable.bju(-4096618);
 
         ColumnPrice.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-        ColumnPrice.SummaryItem.DisplayFormat = bc.bju(-4096618);
+        ColumnPrice.SummaryItem.DisplayFormat = StringTable.bju(-4096618);
 
         this.ColumnTotal.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-        this.ColumnTotal.SummaryItem.DisplayFormat = bc.bju(-4096618);
+        this.ColumnTotal.SummaryItem.DisplayFormat = StringTable.bju(-4096618);
 
         this.ColumnId.SummaryItem.SummaryType =  DevExpress.Data.SummaryItemType.Sum;
-        this.ColumnId.SummaryItem.DisplayFormat = bc.bju(-4096618);
+        this.ColumnId.SummaryItem.DisplayFormat = StringTable.bju(-4096618);
 
         this.ColumnShipping.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-        this.ColumnShipping.SummaryItem.DisplayFormat = bc.bju(-4096618);
+        this.ColumnShipping.SummaryItem.DisplayFormat = StringTable.bju(-4096618);
 
         this.ColumnCategory.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-        this.ColumnCategory.SummaryItem.DisplayFormat = bc.bju(-4096618);
+        this.ColumnCategory.SummaryItem.DisplayFormat = StringTable.bju(-4096618);
     }
 
     private void OnFocusedRowChanged(object sender, EventArgs e)
@@ -158,23 +157,23 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
             return;
         }
 
-        object ekspenseID = lookUpEditName.GetColumnValue(bc.bju(-3951424));
-        object ekspenseTypeID = lookUpEditName.GetColumnValue(bc.bju(-3992728));
-        object CostIDType = lookUpEditName.GetColumnValue(bc.bju(-4045340));
-        object Procent = lookUpEditName.GetColumnValue(bc.bju(-3951352));
+        object ekspenseID = lookUpEditName.GetColumnValue(StringTable.bju(-3951424));
+        object ekspenseTypeID = lookUpEditName.GetColumnValue(StringTable.bju(-3992728));
+        object CostIDType = lookUpEditName.GetColumnValue(StringTable.bju(-4045340));
+        object Procent = lookUpEditName.GetColumnValue(StringTable.bju(-3951352));
 
-        this.MainView.SetFocusedRowCellValue(this.MainView.Columns[bc.bju(-3951424)], ekspenseID);
-        this.MainView.SetFocusedRowCellValue(this.MainView.Columns[bc.bju(-3992728)], ekspenseTypeID);
-        this.MainView.SetFocusedRowCellValue(this.MainView.Columns[bc.bju(-4045340)], CostIDType);
-        this.MainView.SetFocusedRowCellValue(this.MainView.Columns[bc.bju(-3951352)], Procent);
+        this.MainView.SetFocusedRowCellValue(this.MainView.Columns[StringTable.bju(-3951424)], ekspenseID);
+        this.MainView.SetFocusedRowCellValue(this.MainView.Columns[StringTable.bju(-3992728)], ekspenseTypeID);
+        this.MainView.SetFocusedRowCellValue(this.MainView.Columns[StringTable.bju(-4045340)], CostIDType);
+        this.MainView.SetFocusedRowCellValue(this.MainView.Columns[StringTable.bju(-3951352)], Procent);
         // This cell is cleared every time a new entry is chosen.
-        this.MainView.SetFocusedRowCellValue(this.MainView.Columns[bc.bju(-4108393)], null);
+        this.MainView.SetFocusedRowCellValue(this.MainView.Columns[StringTable.bju(-4108393)], null);
 
         // The entry's ID is concatenated into the query text, so its format reaches the SQL as is.
-        string query = bc.bju(-4108666) + ekspenseID + bc.bju(-3992239);
+        string query = StringTable.bju(-4108666) + ekspenseID + StringTable.bju(-3992239);
         this.dataAccess.SetCommandText(query);
         DataTable dtbl = null;
-        int lastR = this.dataAccess.FillTable(bc.bju(-3995302), ref dtbl);
+        int lastR = this.dataAccess.FillTable(StringTable.bju(-3995302), ref dtbl);
         if (lastR > 0)
         {
             return;
@@ -190,14 +189,14 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
             {
                 DataRow dr = dtbl.Rows[0];
 
-                object expId = AppUtilities.ToStringOrEmpty(dr[bc.bju(-3951424)]);
+                object expId = AppUtilities.ToStringOrEmpty(dr[StringTable.bju(-3951424)]);
 
                 // The cost type is written a second time only when the queried row has the same ID
                 // as the selected entry, compared as strings.
                 allYourBase = Convert.ToString(expId) == Convert.ToString(ekspenseID);
                 if (allYourBase)
                 {
-                    this.MainView.SetFocusedRowCellValue(this.MainView.Columns[bc.bju(-4045340)], CostIDType);
+                    this.MainView.SetFocusedRowCellValue(this.MainView.Columns[StringTable.bju(-4045340)], CostIDType);
                 }
 
                 DataTable datTbl = (DataTable)itemGrid.DataSource;
@@ -207,11 +206,11 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
                 foreach (DataRow dr1 in datTbl.Rows)
                 {
                     string valueState = Convert.ToString(dr1.RowState);
-                    if (valueState == bc.bju(-4121546))
+                    if (valueState == StringTable.bju(-4121546))
                     {
                         return;
                     }
-                    else if (valueState == bc.bju(-4098987))
+                    else if (valueState == StringTable.bju(-4098987))
                     {
                         return;
                     }
@@ -232,7 +231,7 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
         foreach (DataRow dr in dtbl.Rows)
         {
             this.SelectedCode = string.Empty;
-            this.SelectedCode = AppUtilities.ToStringOrEmpty(dr[bc.bju(-3951424)]);
+            this.SelectedCode = AppUtilities.ToStringOrEmpty(dr[StringTable.bju(-3951424)]);
         }
 
         if (this.SelectedCode == string.Empty)
@@ -255,32 +254,32 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
         string st;
         int mom;
 
-        bool allYourBase = e.Column.FieldName.Equals(bc.bju(-3951424));
+        bool allYourBase = e.Column.FieldName.Equals(StringTable.bju(-3951424));
         if (allYourBase)
         {
             // Because ReceivedQty was just zeroed, the total here is unitPrice * quantity from the
             // stored fields. For example, unitPrice 10 and quantity 3 give 30.
-            this.MainView.SetRowCellValue(e.RowHandle, bc.bju(-4045340), unitPrice);
-            this.MainView.SetRowCellValue(e.RowHandle, bc.bju(-3992385), quantity);
-            this.MainView.SetRowCellValue(e.RowHandle, bc.bju(-4039034), ReceivedQty);
-            this.MainView.SetRowCellValue(e.RowHandle, bc.bju(-3964124), (unitPrice - ReceivedQty) * quantity);
+            this.MainView.SetRowCellValue(e.RowHandle, StringTable.bju(-4045340), unitPrice);
+            this.MainView.SetRowCellValue(e.RowHandle, StringTable.bju(-3992385), quantity);
+            this.MainView.SetRowCellValue(e.RowHandle, StringTable.bju(-4039034), ReceivedQty);
+            this.MainView.SetRowCellValue(e.RowHandle, StringTable.bju(-3964124), (unitPrice - ReceivedQty) * quantity);
         }
         else
         {
-            allYourBase = (e.Column.FieldName.Equals(bc.bju(-3992385)) || e.Column.FieldName.Equals(bc.bju(-4039034)));
+            allYourBase = (e.Column.FieldName.Equals(StringTable.bju(-3992385)) || e.Column.FieldName.Equals(StringTable.bju(-4039034)));
             if (allYourBase)
             {
                 try
                 {
                     // The total is recomputed from the row's own cells as (price - received) *
                     // quantity. For example, price 10, received 2 and quantity 3 give 24.
-                    this.quantity = Convert.ToDouble(this.MainView.GetRowCellValue(e.RowHandle, bc.bju(-3992385)));
-                    this.unitPrice = Convert.ToDouble(this.MainView.GetRowCellValue(e.RowHandle, bc.bju(-4045340)));
-                    this.ReceivedQty = Convert.ToDouble(this.MainView.GetRowCellValue(e.RowHandle, bc.bju(-4039034)));
+                    this.quantity = Convert.ToDouble(this.MainView.GetRowCellValue(e.RowHandle, StringTable.bju(-3992385)));
+                    this.unitPrice = Convert.ToDouble(this.MainView.GetRowCellValue(e.RowHandle, StringTable.bju(-4045340)));
+                    this.ReceivedQty = Convert.ToDouble(this.MainView.GetRowCellValue(e.RowHandle, StringTable.bju(-4039034)));
 
                     doc = (unitPrice - ReceivedQty) * quantity;
 
-                    this.MainView.SetRowCellValue(e.RowHandle, bc.bju(-3964124), doc);
+                    this.MainView.SetRowCellValue(e.RowHandle, StringTable.bju(-3964124), doc);
 
                 }
                 catch (Exception)
@@ -288,7 +287,7 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
             }
             else
             {
-                allYourBase = e.Column.FieldName.Equals(bc.bju(-3951352));
+                allYourBase = e.Column.FieldName.Equals(StringTable.bju(-3951352));
                 if (allYourBase)
                 {
                     st = String.Empty;
@@ -298,12 +297,12 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
                         // Uses the first selected row rather than e.RowHandle. A row with an empty
                         // code is reported and removed.
                         mom = this.MainView.GetSelectedRows()[0];
-                        st = this.MainView.GetRowCellValue(mom, bc.bju(-3951424)).ToString();
+                        st = this.MainView.GetRowCellValue(mom, StringTable.bju(-3951424)).ToString();
 
                         allYourBase = st == string.Empty;
                         if (allYourBase)
                         {
-                            MessageBox.Show(bc.bju(-4108599), Messages.Caption,
+                            MessageBox.Show(StringTable.bju(-4108599), Messages.Caption,
                                   MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
                             this.MainView.DeleteSelectedRows();
@@ -356,17 +355,17 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
     {
         bool allYourBase;
 
-        allYourBase = cancelButton2.Text == bc.bju(-3989673);
+        allYourBase = cancelButton2.Text == StringTable.bju(-3989673);
         if (allYourBase)
         {
             ActiveCheck.Checked = false;
-            this.lookupService.PopulateRepositoryColumnsAltTwo(CategoryRepository, bc.bju(-3998054));
+            this.lookupService.PopulateRepositoryColumnsAltTwo(CategoryRepository, StringTable.bju(-3998054));
             this.EnableGridControls();
             this.cancelButton2.Enabled = true;
             this.cancelButton2.ImageIndex = 1;
-            this.cancelButton2.Text = bc.bju(-3997153);
+            this.cancelButton2.Text = StringTable.bju(-3997153);
 
-            this.editButton.Text = bc.bju(-3989575);
+            this.editButton.Text = StringTable.bju(-3989575);
             this.editButton.ImageIndex = 2;
             this.editButton.Enabled = true;
 
@@ -384,14 +383,14 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
         }
         else
         {
-            allYourBase = cancelButton2.Text == bc.bju(-3997153);
+            allYourBase = cancelButton2.Text == StringTable.bju(-3997153);
             if (allYourBase)
             {
                 allYourBase = this.editMode == AppUtilities.FormMode.Edit;
                 if (allYourBase)
                 {
                     // Keyword is set before Close so the caller can read it after the form closes.
-                    this.Keyword = bc.bju(-4109040);
+                    this.Keyword = StringTable.bju(-4109040);
                     this.Close();
                 }
                 else
@@ -405,8 +404,8 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
                     this.cancelButton2.ImageIndex = 0;
                     this.editButton.ImageIndex = 3;
                     this.editButton.Enabled = false;
-                    this.editButton.Text = bc.bju(-3989694);
-                    this.cancelButton2.Text = bc.bju(-3989673);
+                    this.editButton.Text = StringTable.bju(-3989694);
+                    this.cancelButton2.Text = StringTable.bju(-3989673);
 
                     this.RefreshButton.Enabled = false;
                     this.cancelButton.Enabled = false;
@@ -439,9 +438,9 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
         this.ActiveCheck.Checked = false;
         string what;
         SqlBatch ion = new SqlBatch();
-        ion.Start(SqlBatch.StatementKind.Update, bc.bju(-4109047));
-        ion.AddWhere(bc.bju(-4101958), bc.bju(-3990232), (object)GetHint(), string.Empty);
-        ion.AddColumn(bc.bju(-4108943), this.ActiveCheck.EditValue);
+        ion.Start(SqlBatch.StatementKind.Update, StringTable.bju(-4109047));
+        ion.AddWhere(StringTable.bju(-4101958), StringTable.bju(-3990232), (object)GetHint(), string.Empty);
+        ion.AddColumn(StringTable.bju(-4108943), this.ActiveCheck.EditValue);
         ion.Commit();
         // The output text from Execute is not inspected here.
         ion.Execute(out what);
@@ -468,7 +467,7 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
         this.RightPanel.Enabled = false;
         this.RefreshButton.Enabled = false;
 
-        if (this.editButton.Text == bc.bju(-3989694))
+        if (this.editButton.Text == StringTable.bju(-3989694))
         {
             this.editButton.Enabled = true;
         }
@@ -484,17 +483,17 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
     /// </summary>
     private void ToggleCancelButton()
     {
-        if (this.cancelButton2.Text == bc.bju(-3989673))
+        if (this.cancelButton2.Text == StringTable.bju(-3989673))
         {
             this.editMode = AppUtilities.FormMode.None;
-            this.cancelButton2.Text = bc.bju(-3997153);
+            this.cancelButton2.Text = StringTable.bju(-3997153);
             this.cancelButton2.ImageIndex = 1;
         }
         else
         {
-            if (this.cancelButton2.Text == bc.bju(-3997153))
+            if (this.cancelButton2.Text == StringTable.bju(-3997153))
             {
-                this.cancelButton2.Text = bc.bju(-3989673);
+                this.cancelButton2.Text = StringTable.bju(-3989673);
                 this.cancelButton2.ImageIndex = 0;
             }
         }
@@ -506,24 +505,24 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
     /// </summary>
     private void ToggleEditButton()
     {
-        if (this.editButton.Text == bc.bju(-3989575))
+        if (this.editButton.Text == StringTable.bju(-3989575))
         {
-            this.editButton.Text = bc.bju(-3989694);
+            this.editButton.Text = StringTable.bju(-3989694);
             this.editButton.ImageIndex = 3;
         }
         else
         {
-            if (this.editButton.Text == bc.bju(-3989694))
+            if (this.editButton.Text == StringTable.bju(-3989694))
             {
                 this.editMode = AppUtilities.FormMode.Edit;
-                this.editButton.Text = bc.bju(-4108945);
+                this.editButton.Text = StringTable.bju(-4108945);
                 this.editButton.ImageIndex = 2;
             }
             else
             {
-                if (this.editButton.Text == bc.bju(-4108945))
+                if (this.editButton.Text == StringTable.bju(-4108945))
                 {
-                    this.editButton.Text = bc.bju(-3989575);
+                    this.editButton.Text = StringTable.bju(-3989575);
                     this.editButton.ImageIndex = 2;
                 }
             }
@@ -545,15 +544,15 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
 
         // Both date parts come from the same DateTime.Now call pattern. If the call falls across
         // midnight they could come from different days.
-        string FromDate = string.Format(bc.bju(-3998695), DateTime.Now);
-        string ToDate = string.Format(bc.bju(-3998710), DateTime.Now);
+        string FromDate = string.Format(StringTable.bju(-3998695), DateTime.Now);
+        string ToDate = string.Format(StringTable.bju(-3998710), DateTime.Now);
 
-        string QueryString = bc.bju(-4108964) + FromDate + ToDate + bc.bju(-3998655);
+        string QueryString = StringTable.bju(-4108964) + FromDate + ToDate + StringTable.bju(-3998655);
 
         this.dataAccess.SetCommandText(QueryString);
         string lastNumber = String.Empty;
         double doubleLastNumbert = 0;
-        int lastR = this.dataAccess.FillTable(bc.bju(-3995302), ref dt);
+        int lastR = this.dataAccess.FillTable(StringTable.bju(-3995302), ref dt);
         if (lastR > 0)
         {
             return;
@@ -567,11 +566,11 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
 
 
         DataRow dr = dt.Rows[0];
-        lastNumber = AppUtilities.ToStringOrEmpty(dr[bc.bju(-4108899)]);
+        lastNumber = AppUtilities.ToStringOrEmpty(dr[StringTable.bju(-4108899)]);
 
         if (lastNumber == string.Empty)
         {
-            receiveNumber = bc.bju(-4108899) + FromDate + ToDate + bc.bju(-3998563);
+            receiveNumber = StringTable.bju(-4108899) + FromDate + ToDate + StringTable.bju(-3998563);
         }
         else
         {
@@ -582,8 +581,8 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
             doubleLastNumbert = Convert.ToDouble(lastNumber);
             // After the prefix is added, only the last four characters are kept, so a counter of
             // 9999 becomes 10000 and is cut back to its last four characters.
-            string doc = bc.bju(-3983016) + (doubleLastNumbert + 1);
-            receiveNumber = bc.bju(-4108899) + FromDate + ToDate + doc.Substring(doc.Length - 4);
+            string doc = StringTable.bju(-3983016) + (doubleLastNumbert + 1);
+            receiveNumber = StringTable.bju(-4108899) + FromDate + ToDate + doc.Substring(doc.Length - 4);
         }
 
         this.codeEdit.EditValue = receiveNumber;
@@ -603,15 +602,15 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
         this.dataAccess = new QueryExecutor(this.connection);
 
 
-        string FromDate = string.Format(bc.bju(-3998695), DateTime.Now);
-        string ToDate = string.Format(bc.bju(-3998710), DateTime.Now);
+        string FromDate = string.Format(StringTable.bju(-3998695), DateTime.Now);
+        string ToDate = string.Format(StringTable.bju(-3998710), DateTime.Now);
 
-        string QueryString = bc.bju(-4108918) + FromDate + ToDate + bc.bju(-3998655);
+        string QueryString = StringTable.bju(-4108918) + FromDate + ToDate + StringTable.bju(-3998655);
 
         this.dataAccess.SetCommandText(QueryString);
         string lastNymber = String.Empty;
         double dobleLastNymber = 0;
-        int lastR = this.dataAccess.FillTable(bc.bju(-3995302), ref dt);
+        int lastR = this.dataAccess.FillTable(StringTable.bju(-3995302), ref dt);
         if (lastR > 0)
         {
             return;
@@ -624,17 +623,17 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
 
 
         DataRow dr = dt.Rows[0];
-        lastNymber = AppUtilities.ToStringOrEmpty(dr[bc.bju(-4126325)]);
+        lastNymber = AppUtilities.ToStringOrEmpty(dr[StringTable.bju(-4126325)]);
 
         if (lastNymber == string.Empty)
         {
-            receiveNumber = FromDate + ToDate + bc.bju(-3998563);
+            receiveNumber = FromDate + ToDate + StringTable.bju(-3998563);
         }
         else
         {
             lastNymber = lastNymber.Substring(lastNymber.Length - 4);
             dobleLastNymber = Convert.ToDouble(lastNymber);
-            string doc = bc.bju(-3983016) + (dobleLastNymber + 1);
+            string doc = StringTable.bju(-3983016) + (dobleLastNymber + 1);
             receiveNumber = FromDate + ToDate + doc.Substring(doc.Length - 4);
         }
 
@@ -647,13 +646,13 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
     /// </summary>
     private void HandleSaveState()
     {
-        if (this.editButton.Text == bc.bju(-3989694))
+        if (this.editButton.Text == StringTable.bju(-3989694))
         {
             this.editMode = AppUtilities.FormMode.Edit;
             this.editButton.ImageIndex = 2;
             this.EnableGridControls();
-            this.editButton.Text = bc.bju(-3989590);
-            this.cancelButton2.Text = bc.bju(-3997153);
+            this.editButton.Text = StringTable.bju(-3989590);
+            this.cancelButton2.Text = StringTable.bju(-3997153);
             this.cancelButton2.ImageIndex = 1;
             this.RefreshButton.Enabled = false;
             this.cancelButton.Enabled = true;
@@ -662,16 +661,16 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
         }
         else
         {
-            if (this.editButton.Text == bc.bju(-3989575) || this.editButton.Text == bc.bju(-3989590))
+            if (this.editButton.Text == StringTable.bju(-3989575) || this.editButton.Text == StringTable.bju(-3989590))
             {
                 // Both branches set the same states and call SaveRecord. They differ only in
                 // whether cancelButton2 is enabled before or after the save.
-                if (this.editButton.Text == bc.bju(-3989590))
+                if (this.editButton.Text == StringTable.bju(-3989590))
                 {
                     if (this.editMode == AppUtilities.FormMode.Edit)
                     {
                         this.RefreshButton.Enabled = true;
-                        this.cancelButton2.Text = bc.bju(-3989673);
+                        this.cancelButton2.Text = StringTable.bju(-3989673);
                         this.cancelButton2.ImageIndex = 0;
                         this.editMode = AppUtilities.FormMode.Edit;
                         this.SaveRecord();
@@ -681,7 +680,7 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
                     else
                     {
                         this.RefreshButton.Enabled = true;
-                        this.cancelButton2.Text = bc.bju(-3989673);
+                        this.cancelButton2.Text = StringTable.bju(-3989673);
                         this.cancelButton2.ImageIndex = 0;
                         this.cancelButton2.Enabled = true;
                         this.editMode = AppUtilities.FormMode.Edit;
