@@ -203,10 +203,10 @@ public sealed class DateRangeReportForm2 : XtraForm
 
     private DataTable LoadProfileTable()
     {
-        DataTable hak = null;
+        DataTable table = null;
         _access.SetCommandText(StringTable.Get(-3952382));
-        _access.FillTable(StringTable.Get(-3974910), ref hak);
-        return hak;
+        _access.FillTable(StringTable.Get(-3974910), ref table);
+        return table;
     }
 
     private void btnCariBarang_Click(object sender, EventArgs e)
