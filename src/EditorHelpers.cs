@@ -72,10 +72,10 @@ public sealed class EditorHelpers {
     public static LookUpEdit ConfigureLookUp(LookUpEdit lookUpEdit, string queryString) {
         PostgresDatabase obj = SettingsStore.Source;
         lookUpEdit.EditValue = string.Empty;
-        QueryExecutor qrx = new QueryExecutor(obj);
-        qrx.SetCommandText(StringTable.Get(-4126364));
+        QueryExecutor query = new QueryExecutor(obj);
+        query.SetCommandText(StringTable.Get(-4126364));
         DataTable data = null;
-        int num = qrx.FillTable(StringTable.Get(-3995302), ref data);
+        int num = query.FillTable(StringTable.Get(-3995302), ref data);
         // A result of 0 or less means the fill succeeded; on failure the editor keeps its old
         // columns and data source.
         if (num <= 0) {
@@ -101,10 +101,10 @@ public sealed class EditorHelpers {
     public static SearchLookUpEdit ConfigureSearchLookUp(SearchLookUpEdit searchLookUpEdit, string queryString) {
         PostgresDatabase obj = SettingsStore.Source;
         searchLookUpEdit.EditValue = string.Empty;
-        QueryExecutor qrx = new QueryExecutor(obj);
-        qrx.SetCommandText(StringTable.Get(-4126364));
+        QueryExecutor query = new QueryExecutor(obj);
+        query.SetCommandText(StringTable.Get(-4126364));
         DataTable data = null;
-        int IntRecCount = qrx.FillTable(StringTable.Get(-3995302), ref data);
+        int IntRecCount = query.FillTable(StringTable.Get(-3995302), ref data);
         // Here a positive result means failure and returns the editor untouched, which matches the
         // "<= 0 is success" check above.
         if (IntRecCount > 0) {
@@ -146,10 +146,10 @@ public sealed class EditorHelpers {
     /// </summary>
     public static RepositoryItemLookUpEdit ConfigureRepositoryLookUp(RepositoryItemLookUpEdit repositoryItemLookUpEdit, string queryString) {
         PostgresDatabase obj = SettingsStore.Source;
-        QueryExecutor qrx = new QueryExecutor(obj);
-        qrx.SetCommandText(StringTable.Get(-4126364));
+        QueryExecutor query = new QueryExecutor(obj);
+        query.SetCommandText(StringTable.Get(-4126364));
         DataTable data = null;
-        int num = qrx.FillTable(StringTable.Get(-3995302), ref data);
+        int num = query.FillTable(StringTable.Get(-3995302), ref data);
         if (num <= 0) {
             repositoryItemLookUpEdit.Columns.Clear();
             repositoryItemLookUpEdit.DataSource = null;
