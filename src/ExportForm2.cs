@@ -115,7 +115,7 @@ public sealed class ExportForm2 : DevExpress.XtraEditors.XtraForm
     private void LoadData()
     {
         string q = string.Empty;
-        int ert0;
+        int error;
         ds.Tables.Clear();
         q = StringTable.Get(-3950156);
         // The date-range clause is appended only when both date boxes have text; if either is
@@ -157,8 +157,8 @@ public sealed class ExportForm2 : DevExpress.XtraEditors.XtraForm
 
         q = StringTable.Get(-3952382);
         tbl.SetCommandText(q);
-        ert0 = tbl.FillTable(StringTable.Get(-3974910), ref dt);
-        var t3 = ert0 > 0;
+        error = tbl.FillTable(StringTable.Get(-3974910), ref dt);
+        var t3 = error > 0;
         if (t3)
         {
             return;
