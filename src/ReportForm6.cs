@@ -7,8 +7,8 @@ using System.Data;
 public sealed partial class ReportForm6 : XtraForm
 {
     QueryExecutor dsql;
-    LookUpBinder mdtc;
-    ReportHelper krs;
+    LookUpBinder lookUpBinder;
+    ReportHelper reportHelper;
     private DateTime startDate;
     private DateTime selectedDate;
     private DateTime reportDate;
@@ -23,9 +23,9 @@ public sealed partial class ReportForm6 : XtraForm
     {
         InitializeComponent();
         dsql = new QueryExecutor(SettingsStore.Current);
-        mdtc = new LookUpBinder(SettingsStore.Current);
+        lookUpBinder = new LookUpBinder(SettingsStore.Current);
         sFrom = AppSettings.CurrentUser;
-        krs = new ReportHelper();
+        reportHelper = new ReportHelper();
         skladtype = StringTable.bju(-3946209);
         formname = fname;
     }
@@ -64,8 +64,8 @@ public sealed partial class ReportForm6 : XtraForm
         // the same value.
         reportDate = DateTime.Today;
         dtedDate.EditValue = reportDate;
-        mdtc.LoadLookUpWithDateRow(lese);
-        mdtc.LoadLookUpWithDateRow(lese1);
+        lookUpBinder.LoadLookUpWithDateRow(lese);
+        lookUpBinder.LoadLookUpWithDateRow(lese1);
 
         fillimageList();
 
@@ -246,7 +246,7 @@ public sealed partial class ReportForm6 : XtraForm
 
     private void ratingButton1_Click(object sender, EventArgs e)
     {
-        krs.SetEditValueByKey(lese, StringTable.bju(-3955654));
+        reportHelper.SetEditValueByKey(lese, StringTable.bju(-3955654));
         // Copies the start supplier's value into the end box so a single pick covers a
         // one-supplier range.
         lese1.EditValue = lese.EditValue;
@@ -254,7 +254,7 @@ public sealed partial class ReportForm6 : XtraForm
 
     private void ratingButton2_Click(object sender, EventArgs e)
     {
-        krs.SetEditValueByKey(lese1, StringTable.bju(-3955654));
+        reportHelper.SetEditValueByKey(lese1, StringTable.bju(-3955654));
     }
 
     private void lese1_EditValueChanged(object sender, EventArgs e)
