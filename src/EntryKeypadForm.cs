@@ -29,16 +29,16 @@ public sealed class EntryKeypadForm : DevExpress.XtraEditors.XtraForm {
     CheckButton Kb;
     public CardBrowserForm valueStore = null;
     public RecordEditorForm3 resultSink = null;
-    string tcf = string.Empty;
+    string mode = string.Empty;
     private System.ComponentModel.IContainer components = null;
     public EntryKeypadForm() {
         InitializeComponent();
-        this.tcf = string.Empty;
+        this.mode = string.Empty;
     }
 
     public EntryKeypadForm(string Param) {
         InitializeComponent();
-        this.tcf = Param;
+        this.mode = Param;
         pendingRecord = new ItemBrowserForm();
 
         }
@@ -108,9 +108,9 @@ public sealed class EntryKeypadForm : DevExpress.XtraEditors.XtraForm {
     }
 
     private void EntryKeypadForm_Load(object sender, EventArgs e) {
-        if(tcf.Equals(string.Empty)) {
+        if(mode.Equals(string.Empty)) {
             valueStore.SetFilterAmount(0);
-        } else if(!tcf.Equals("Refund")) {
+        } else if(!mode.Equals("Refund")) {
             resultSink.SetEntryAmount(0);
             this.btDesc.Visible = false;
             this.txtDesc.Visible = false;
@@ -129,10 +129,10 @@ public sealed class EntryKeypadForm : DevExpress.XtraEditors.XtraForm {
     }
 
     private void btAccept_Click(object sender, EventArgs e) {
-        if(tcf.Equals(string.Empty)) {
+        if(mode.Equals(string.Empty)) {
             valueStore.SetFilterAmount(Convert.ToDouble(this.txtEntry.Text.Trim()));
             valueStore.SetFilterLabel(this.txtDesc.Text.Trim());
-        } else if(tcf.Equals("Refund")) {
+        } else if(mode.Equals("Refund")) {
             pendingRecord.SetAmount(Convert.ToDouble(this.txtEntry.Text.Trim()));
             pendingRecord.SetFilterText(this.txtDesc.Text.Trim());
         } else {
