@@ -327,10 +327,10 @@ public sealed partial class SelectionForm2 : DevExpress.XtraEditors.XtraForm
 		//---
 		try
 		{
-			int sri = gridView.GetSelectedRows()[0];
+			int rowHandle = gridView.GetSelectedRows()[0];
 			// With no selection or an empty cell this throws. IdEdit then stays empty and the
 			// message below is shown.
-			IdEdit = gridView.GetRowCellValue(sri, StringTable.bju(-4042675)).ToString();
+			IdEdit = gridView.GetRowCellValue(rowHandle, StringTable.bju(-4042675)).ToString();
 		}
 		catch (Exception)
 		{
@@ -368,11 +368,11 @@ public sealed partial class SelectionForm2 : DevExpress.XtraEditors.XtraForm
 		string IdDel = string.Empty;
 
 		//---
-		int sri = -1;
+		int rowHandle = -1;
 		try
 		{
-			sri = gridView.GetSelectedRows()[0];
-			IdDel = gridView.GetRowCellValue(sri, StringTable.bju(-4042675)).ToString();
+			rowHandle = gridView.GetSelectedRows()[0];
+			IdDel = gridView.GetRowCellValue(rowHandle, StringTable.bju(-4042675)).ToString();
 		}
 		catch
 		{
