@@ -82,17 +82,17 @@ public sealed class SearchForm : DevExpress.XtraEditors.XtraForm
         this.cnn = SettingsStore.Source;
         this.cnnObj = new QueryExecutor(this.cnn);
 
-        // The default range covers the current month. fi is the 1st at 00:00:00.000, and fii is
+        // The default range covers the current month. monthStart is the 1st at 00:00:00.000, and monthEnd is
         // one millisecond before the next month starts. In a 30-day month that is the 30th at
         // 23:59:59.999, so the whole last day stays inside the range.
-        DateTime fi = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
-        DateTime fii = fi.AddMonths(1).AddMilliseconds(-1);
+        DateTime monthStart = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+        DateTime monthEnd = monthStart.AddMonths(1).AddMilliseconds(-1);
 
         // Each date assignment fires its EditValueChanged handler, which was wired in
         // InitializeComponent. Each one therefore already runs a search before the explicit
         // RunSearch below.
-        this.dateFrom.EditValue = fi;
-        this.dateTo.EditValue = fii;
+        this.dateFrom.EditValue = monthStart;
+        this.dateTo.EditValue = monthEnd;
 
         // The grid is filled before the three lookups get their data sources. Their Text is still
         // empty at this point, so the first search adds no lookup clauses.
