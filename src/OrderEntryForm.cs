@@ -1545,17 +1545,17 @@ public sealed class OrderEntryForm : DevExpress.XtraEditors.XtraForm {
     private void OrderEntryForm_FormClosing(object sender, FormClosingEventArgs e) {
         if (formMode == AppUtilities.FormMode.Add || formMode == AppUtilities.FormMode.Edit) {
             var ls_1 = string.Format("Lưu nhập hàng '{0}' không?", this.txtInvoiceId.EditValue);
-            DialogResult ldg = MessageBox.Show(ls_1, Messages.Caption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-            if (ldg == DialogResult.Yes) {
+            DialogResult answer = MessageBox.Show(ls_1, Messages.Caption, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            if (answer == DialogResult.Yes) {
                 this.btnEdit_Click(sender, e);
                 e.Cancel = true;
                 return;
             }
-            if (ldg == DialogResult.Cancel) {
+            if (answer == DialogResult.Cancel) {
                 e.Cancel = true;
                 return;
             }
-            if (ldg == DialogResult.No) {
+            if (answer == DialogResult.No) {
                 this.ResetNewFlag();
                 // When reached from the "Lưu" close path, No reloads the stored document read-only
                 // and cancels the close instead of closing the form.
