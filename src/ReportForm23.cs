@@ -229,12 +229,12 @@ public sealed class ReportForm23 : XtraForm
 
         // The tables are added in this order: company info (FirmaBilgi), report header
         // (RaporBilgi) and movements (Table).
-        var tubs = new DataSet("Bilgiler");
-        tubs.Tables.Clear();
-        tubs.Tables.Add(GetTables()); //Firma Bilgisi
-        tubs.Tables.Add(RexDovizForm()); //Cari Bilgisi
-        tubs.Tables.Add(_dt); //Hareket Bilgileri
-        ReportHelper.ShowReportPreview(Application.StartupPath + @"\RaporSablon\DovizKucukCariHareketleri.repx", tubs);
+        var reportData = new DataSet("Bilgiler");
+        reportData.Tables.Clear();
+        reportData.Tables.Add(GetTables()); //Firma Bilgisi
+        reportData.Tables.Add(RexDovizForm()); //Cari Bilgisi
+        reportData.Tables.Add(_dt); //Hareket Bilgileri
+        ReportHelper.ShowReportPreview(Application.StartupPath + @"\RaporSablon\DovizKucukCariHareketleri.repx", reportData);
     }
 
     private void BtnExcelClick(object sender, EventArgs e)
@@ -249,12 +249,12 @@ public sealed class ReportForm23 : XtraForm
 
         CariHareketleriGoster();
 
-        var tubs = new DataSet("Bilgiler");
-        tubs.Tables.Clear();
-        tubs.Tables.Add(GetTables()); //Firma Bilgisi
-        tubs.Tables.Add(RexDovizForm()); //Cari Bilgisi
-        tubs.Tables.Add(_dt); //Hareket Bilgileri
-        ReportHelper.OpenReportForm(Application.StartupPath + @"\RaporSablon\DovizKucukCariHareketleri.repx", tubs);
+        var reportData = new DataSet("Bilgiler");
+        reportData.Tables.Clear();
+        reportData.Tables.Add(GetTables()); //Firma Bilgisi
+        reportData.Tables.Add(RexDovizForm()); //Cari Bilgisi
+        reportData.Tables.Add(_dt); //Hareket Bilgileri
+        ReportHelper.OpenReportForm(Application.StartupPath + @"\RaporSablon\DovizKucukCariHareketleri.repx", reportData);
     }
 
     private void BtnSelectClick(object sender, EventArgs e)
