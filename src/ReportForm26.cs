@@ -183,7 +183,7 @@ public sealed partial class ReportForm26 : DevExpress.XtraEditors.XtraForm
 
 		// Reads only the first row. An empty result throws here.
 		DataRow row = rs.Rows[0];
-		string cuy = "Data waktu awal pemakaian : " + awalDate.ToString("dd MMMM yyyy") + ". Waktu akhir pemakaian : " + akhirDate.ToString("dd MMMM yyyy");
+		string periodText = "Data waktu awal pemakaian : " + awalDate.ToString("dd MMMM yyyy") + ". Waktu akhir pemakaian : " + akhirDate.ToString("dd MMMM yyyy");
 
 		hasil.SetCellText("DELAY", AppUtilities.ToStringOrEmpty(row["DELAY"]));
 		hasil.SetCellText("MASUK", AppUtilities.ToStringOrEmpty(row["MASUK"]));
@@ -195,7 +195,7 @@ public sealed partial class ReportForm26 : DevExpress.XtraEditors.XtraForm
 		hasil.SetCellText("SELISIH", AppUtilities.ToStringOrEmpty(row["SELISIH"]));
 		// The KETERANGAN column goes in as an image in the NILAI cell, not as text.
 		hasil.SetCellImage("NILAI", AppUtilities.ToImageOrNull(row["KETERANGAN"]));
-		hasil.SetCellText("EXTRABARU", cuy);
+		hasil.SetCellText("EXTRABARU", periodText);
 
 		rs = hasil.GetTable();
 
