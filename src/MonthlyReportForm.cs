@@ -131,13 +131,13 @@ public sealed class MonthlyReportForm : DevExpress.XtraEditors.XtraForm {
     }
 
     private string GetRangeMessage() {
-        string lsa = string.Empty;            
+        string message = string.Empty;            
         // The range message is returned only when both cashier boxes hold non-blank text.
         if ( !(leCashierFrom.Text.Trim().Equals(string.Empty) || (leCashierTo.Text.Trim().Equals(string.Empty))) ) {
-            lsa = StringTable.Get(-3960145);
+            message = StringTable.Get(-3960145);
         }
 
-        return lsa;
+        return message;
     }
 
     private void LoadCashierSales() {
@@ -255,7 +255,7 @@ public sealed class MonthlyReportForm : DevExpress.XtraEditors.XtraForm {
         DataTable ldt = null;
         queryExecutor.FillTable(StringTable.Get(-3975795), ref ldt);
 
-        ProfileTable lcj = new ProfileTable();
+        ProfileTable profile = new ProfileTable();
         // The profile query is expected to return at least one row, and only the first row is
         // used.
         DataRow ldr0 = ldt.Rows[0];
@@ -264,16 +264,16 @@ public sealed class MonthlyReportForm : DevExpress.XtraEditors.XtraForm {
         // matches the range the sales query used.
         string lsPeriodeStrip = StringTable.Get(-3954318) + dateFrom.ToString(StringTable.Get(-3954333)) + StringTable.Get(-3954350) + dateTo.ToString(StringTable.Get(-3954333));
 
-        lcj.SetCellText(StringTable.Get(-3955100), AppUtilities.ToStringOrEmpty(ldr0[StringTable.Get(-3992728)]));
-        lcj.SetCellText(StringTable.Get(-3955127), AppUtilities.ToStringOrEmpty(ldr0[StringTable.Get(-3954360)]));
-        lcj.SetCellText(StringTable.Get(-3955013), AppUtilities.ToStringOrEmpty(ldr0[StringTable.Get(-3954363)]));
-        lcj.SetCellText(StringTable.Get(-3955019), AppUtilities.ToStringOrEmpty(ldr0[StringTable.Get(-3954249)]));
-        lcj.SetCellText(StringTable.Get(-3955033), AppUtilities.ToStringOrEmpty(ldr0[StringTable.Get(-3954270)]));
-        lcj.SetCellText(StringTable.Get(-3955043), AppUtilities.ToStringOrEmpty(ldr0[StringTable.Get(-3954280)]));
-        lcj.SetCellText(StringTable.Get(-3955064), AppUtilities.ToStringOrEmpty(ldr0[StringTable.Get(-3954281)]));
-        lcj.SetCellImage(StringTable.Get(-3955066), AppUtilities.ToImageOrNull(ldr0[StringTable.Get(-3954304)]));
-        lcj.SetCellText(StringTable.Get(-3954963), lsPeriodeStrip);
-        ldt = lcj.GetTable();
+        profile.SetCellText(StringTable.Get(-3955100), AppUtilities.ToStringOrEmpty(ldr0[StringTable.Get(-3992728)]));
+        profile.SetCellText(StringTable.Get(-3955127), AppUtilities.ToStringOrEmpty(ldr0[StringTable.Get(-3954360)]));
+        profile.SetCellText(StringTable.Get(-3955013), AppUtilities.ToStringOrEmpty(ldr0[StringTable.Get(-3954363)]));
+        profile.SetCellText(StringTable.Get(-3955019), AppUtilities.ToStringOrEmpty(ldr0[StringTable.Get(-3954249)]));
+        profile.SetCellText(StringTable.Get(-3955033), AppUtilities.ToStringOrEmpty(ldr0[StringTable.Get(-3954270)]));
+        profile.SetCellText(StringTable.Get(-3955043), AppUtilities.ToStringOrEmpty(ldr0[StringTable.Get(-3954280)]));
+        profile.SetCellText(StringTable.Get(-3955064), AppUtilities.ToStringOrEmpty(ldr0[StringTable.Get(-3954281)]));
+        profile.SetCellImage(StringTable.Get(-3955066), AppUtilities.ToImageOrNull(ldr0[StringTable.Get(-3954304)]));
+        profile.SetCellText(StringTable.Get(-3954963), lsPeriodeStrip);
+        ldt = profile.GetTable();
        
         reportData.Tables.Add(ldt);
     }
