@@ -1750,7 +1750,7 @@ public sealed class EntryForm3 : XtraForm
 		this.btnPrint.Appearance.Font = new Font(StringTable.bju(-3981799), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
 		this.btnPrint.Appearance.Options.UseFont = true;
 		this.btnPrint.Enabled = false;
-		this.btnPrint.Image = (Image)ImageResources.ym();
+		this.btnPrint.Image = ImageResources.ym();
 		this.btnPrint.Location = new Point(357, 4);
 		this.btnPrint.Name = StringTable.bju(-3990692);
 		this.btnPrint.Size = new Size(108, 27);
@@ -1764,7 +1764,7 @@ public sealed class EntryForm3 : XtraForm
 		this.btnClose.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 		this.btnClose.Appearance.Font = new Font(StringTable.bju(-3981799), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
 		this.btnClose.Appearance.Options.UseFont = true;
-		this.btnClose.Image = (Image)ImageResources.wu();
+		this.btnClose.Image = ImageResources.wu();
 		this.btnClose.Location = new Point(683, 4);
 		this.btnClose.Name = StringTable.bju(-3990676);
 		this.btnClose.Size = new Size(108, 27);
@@ -1778,7 +1778,7 @@ public sealed class EntryForm3 : XtraForm
 		this.btnDelete.Appearance.Font = new Font(StringTable.bju(-3981799), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
 		this.btnDelete.Appearance.Options.UseFont = true;
 		this.btnDelete.Enabled = false;
-		this.btnDelete.Image = (Image)ImageResources.xh();
+		this.btnDelete.Image = ImageResources.xh();
 		this.btnDelete.Location = new Point(241, 4);
 		this.btnDelete.Name = StringTable.bju(-3990597);
 		this.btnDelete.Size = new Size(108, 27);
@@ -1828,7 +1828,7 @@ public sealed class EntryForm3 : XtraForm
 		this.btnPrintReceipt.Appearance.Font = new Font(StringTable.bju(-3981799), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
 		this.btnPrintReceipt.Appearance.Options.UseFont = true;
 		this.btnPrintReceipt.Enabled = false;
-		this.btnPrintReceipt.Image = (Image)ImageResources.ym();
+		this.btnPrintReceipt.Image = ImageResources.ym();
 		this.btnPrintReceipt.Location = new Point(462, 10);
 		this.btnPrintReceipt.Name = StringTable.bju(-4090703);
 		this.btnPrintReceipt.Size = new Size(91, 27);
@@ -1841,7 +1841,7 @@ public sealed class EntryForm3 : XtraForm
 		// 
 		this.btnReport.Appearance.Font = new Font(StringTable.bju(-3981799), 9F, FontStyle.Bold, GraphicsUnit.Point, 0);
 		this.btnReport.Appearance.Options.UseFont = true;
-		this.btnReport.Image = (Image)ImageResources.aaz();
+		this.btnReport.Image = ImageResources.aaz();
 		this.btnReport.Location = new Point(365, 10);
 		this.btnReport.Name = StringTable.bju(-4057519);
 		this.btnReport.Size = new Size(91, 27);
@@ -2193,7 +2193,7 @@ public sealed class EntryForm3 : XtraForm
 		this.btnDeleteRow.Appearance.Font = new Font(StringTable.bju(-3981799), 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
 		this.btnDeleteRow.Appearance.Options.UseFont = true;
 		this.btnDeleteRow.Enabled = false;
-		this.btnDeleteRow.Image = (Image)ImageResources.xh();
+		this.btnDeleteRow.Image = ImageResources.xh();
 		this.btnDeleteRow.Location = new Point(9, 9);
 		this.btnDeleteRow.Name = StringTable.bju(-4090885);
 		this.btnDeleteRow.Size = new Size(101, 27);
@@ -2267,7 +2267,7 @@ public sealed class EntryForm3 : XtraForm
 		// 
 		// btnAbout
 		// 
-		this.btnAbout.Image = (Image)ImageResources.xj();
+		this.btnAbout.Image = ImageResources.xj();
 		this.btnAbout.Location = new Point(266, 12);
 		this.btnAbout.Name = StringTable.bju(-4091217);
 		this.btnAbout.Size = new Size(33, 21);
