@@ -377,9 +377,9 @@ public sealed partial class CardBrowserForm : XtraForm
     {
         // The lookup is attempted only when a connection object exists. Otherwise the user is
         // told.
-        bool aa = !(Database.GetConnection() == null);
+        bool hasConnection = !(Database.GetConnection() == null);
 
-        if (aa)
+        if (hasConnection)
         {
             Query = new QueryExecutor(Database);
             Query.SetCommandText("SelTaxscl");
