@@ -294,8 +294,8 @@ public sealed class MonthlyReportForm : DevExpress.XtraEditors.XtraForm {
 
         // The chosen report is matched by its display text, which must equal the text added to the
         // list in AddReportsToList.
-        string lsa = ((object)(ilbReport.SelectedItem)).ToString();
-        if (lsa == StringTable.Get(-3941111)) {
+        string selectedReport = ((object)(ilbReport.SelectedItem)).ToString();
+        if (selectedReport == StringTable.Get(-3941111)) {
             LoadCashierSales();
         }
 
