@@ -318,7 +318,7 @@ public sealed partial class DateDifferenceForm : DevExpress.XtraEditors.XtraForm
 
     private void LoadFirstLookupCode(object sender, EventArgs e)
     {
-        dataAccess.SetCommandText(StringTable.bju(-4106479) + Convert.ToString(OwnerEdit.EditValue).Replace("'", "''") + StringTable.bju(-3992239));
+        dataAccess.SetCommandText(StringTable.bju(-4106479) + EscapeSqlLiteral(Convert.ToString(OwnerEdit.EditValue)) + StringTable.bju(-3992239));
         DataTable table = null;
         if (dataAccess.FillTable(StringTable.bju(-3995302), ref table) <= 0)
         {

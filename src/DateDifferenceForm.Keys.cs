@@ -38,7 +38,7 @@ public sealed partial class DateDifferenceForm : XtraForm
 			String price = ((DevExpress.XtraGrid.Views.Base.ColumnView)MainView).GetRowCellValue(rowHandle, StringTable.Get(-4045340)).ToString();
 			String received = ((DevExpress.XtraGrid.Views.Base.ColumnView)MainView).GetRowCellValue(rowHandle, StringTable.Get(-4039034)).ToString();
 			String quantityText = ((DevExpress.XtraGrid.Views.Base.ColumnView)MainView).GetRowCellValue(rowHandle, StringTable.Get(-3992385)).ToString();
-			String query = StringTable.Get(-4108666) + code.Replace("'", "''") + StringTable.Get(-3992239);
+			String query = StringTable.Get(-4108666) + EscapeSqlLiteral(code) + StringTable.Get(-3992239);
 			dataAccess.SetCommandText(query);
 			DataTable table = null;
 			Int32 result = dataAccess.FillTable(StringTable.Get(-3995302), ref table);
