@@ -646,7 +646,7 @@ public sealed partial class CardBrowserForm : XtraForm
         else
         {
             System.Data.DataTable dt = null;
-            string sql = StringTable.bju(-4089785) + code + StringTable.bju(-3991583);
+            string sql = StringTable.bju(-4089785) + EscapeSqlText(code) + StringTable.bju(-3991583);
             Query.SetCommandText(sql);
             int res = Query.FillTable(StringTable.bju(-3995302), ref dt);
             if (res > 0 || dt == null || dt.Rows.Count == 0)
