@@ -129,14 +129,17 @@ public sealed class EntryKeypadForm : DevExpress.XtraEditors.XtraForm {
     }
 
     private void btAccept_Click(object sender, EventArgs e) {
+        // A blank entry or a lone dot is taken as 0, the amount the form starts from.
+        double amount;
+        double.TryParse(this.txtEntry.Text.Trim(), out amount);
         if(mode.Equals(string.Empty)) {
-            valueStore.SetFilterAmount(Convert.ToDouble(this.txtEntry.Text.Trim()));
+            valueStore.SetFilterAmount(amount);
             valueStore.SetFilterLabel(this.txtDesc.Text.Trim());
         } else if(mode.Equals("Refund")) {
-            pendingRecord.SetAmount(Convert.ToDouble(this.txtEntry.Text.Trim()));
+            pendingRecord.SetAmount(amount);
             pendingRecord.SetFilterText(this.txtDesc.Text.Trim());
         } else {
-            resultSink.SetEntryAmount(Convert.ToDouble(this.txtEntry.Text.Trim()));
+            resultSink.SetEntryAmount(amount);
         }
         this.Close();
     }

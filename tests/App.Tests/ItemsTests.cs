@@ -411,6 +411,24 @@ namespace App.Tests
         }
 
         /// <summary>
+        /// The item browser's keypad (its refund mode hands the amount to the browser): Accept with
+        /// nothing typed hands back 0 and closes, as the form starts from 0.
+        /// </summary>
+        [Fact]
+        public void KeypadAcceptWithNothingTypedHandsBackZero()
+        {
+            CoreTests.OpenSource();
+            using (EntryKeypadForm keypad = new EntryKeypadForm("Refund"))
+            {
+                keypad.pendingRecord.SetAmount(5);
+                keypad.Show();
+                Field<SimpleButton>(keypad, "btClear").PerformClick();
+                Assert.Equal(0d, keypad.pendingRecord.GetAmount());
+                Assert.False(keypad.Visible);
+            }
+        }
+
+        /// <summary>
         /// The invoice entry opened on an invoice number (the list's edit does so) refuses to save
         /// an invoice with no item lines: one message, and the screen stays open. (Opened without
         /// a number it stops in its constructor, reading a file whose name is a hidden string.)
