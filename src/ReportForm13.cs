@@ -145,9 +145,9 @@ public sealed class ReportForm13 : XtraForm
 	private String BuildOrderListQuery()
 	{
 		string select = String.Empty;
-		select = "SELECT fields FROM ";
-		select += this.BuildConditions();
+		select = "SELECT * FROM resto_orders";
 		select += " INNER JOIN resto_customer ON resto_customer.customer_id = resto_orders.member_id WHERE resto_orders.isBilled IS TRUE ";
+		select += this.BuildConditions();
 		string result = (string)select;
 		return result;
 	}
@@ -156,8 +156,8 @@ public sealed class ReportForm13 : XtraForm
 	{
 		string Here = String.Empty;
 		// Each optional filter is added only when both ends of its range are filled in; a single
-		// filled end adds nothing. The text is placed straight after FROM, so the fragments start
-		// with "and".
+		// filled end adds nothing. The text follows the WHERE clause, so the fragments start with
+		// "and".
 		if (!billFrom.Text.Trim().Equals(String.Empty) && !billTo.Text.Trim().Equals(String.Empty))
 		{
 			Here += "and resto_orders.orders_billno between :billfrom and :billto";

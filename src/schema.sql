@@ -16,7 +16,7 @@ CREATE TABLE IF NOT EXISTS Product (PrID integer);
 
 -- reports-a
 -- ReportForm2 (rights check), ReportForm3 (account list, balance), ReportForm11 (kitchen report),
--- ReportForm13 (shop header), ReportForm14 (organisation header).
+-- ReportForm13 (shop header, billed orders and their customers), ReportForm14 (organisation header).
 CREATE TABLE IF NOT EXISTS tbl_service_time (uid text, service_time_desc text);
 CREATE TABLE IF NOT EXISTS tbl_currency_exchange (id text, service_time text);
 CREATE TABLE IF NOT EXISTS base_spr (id serial PRIMARY KEY, name text, value_d text, value_s text);
@@ -25,6 +25,9 @@ CREATE TABLE IF NOT EXISTS N_TransactionsTable (id integer);
 CREATE TABLE IF NOT EXISTS N_TransactionDetailsTable (id_d integer);
 CREATE TABLE IF NOT EXISTS resto_settings (settings_name text, settings_value text, settings_value2 text, settings_value3 text,
     settings_value4 text, settings_value5 text, settings_value6 text, settings_value7 text, settings_value8 bytea);
+CREATE TABLE IF NOT EXISTS resto_orders (orders_billno text, lastupdate timestamp, isdeliver boolean, isBilled boolean,
+    member_id text);
+CREATE TABLE IF NOT EXISTS resto_customer (customer_id text);
 CREATE TABLE IF NOT EXISTS DatosOrganizacion (v_razonCial text, v_ruma text, v_direccion text, v_telefonos text,
     v_razonSocial text, v_ciudad text, d_fechaInicio bytea);
 

@@ -136,12 +136,35 @@ namespace App.Tests
                 list.SelectedIndex = 0;
                 Exception stop = null;
                 List<string> messages = CoreTests.Answering(() => stop = Thrown(() => Field<SimpleButton>(form, "btnPreview").PerformClick()));
-                // The order list's query is refused (empty bill range: a null parameter; its FROM names no
-                // table either); the shop query runs.
+                // The order list's query is refused (empty bill range: a null parameter); the shop query
+                // runs.
                 Assert.Contains(messages, m => m.StartsWith(Messages.DatabaseErrorMessage) && m.Contains("billfrom"));
                 Assert.DoesNotContain(messages, m => m.Contains("_get_user_name"));
                 Assert.IsType<ArgumentException>(stop);
                 Assert.Empty(Field<DataSet>(form, "reportData").Tables);
+            });
+        }
+
+        [Fact]
+        public void Report13ListsTheUndeliveredBilledOrdersOfTheBillRange()
+        {
+            Rows("INSERT INTO resto_settings (settings_name, settings_value) VALUES ('shop', 'Test street 13')",
+                "DELETE FROM resto_settings WHERE settings_name = 'shop' AND settings_value = 'Test street 13'");
+            Rows("INSERT INTO resto_customer (customer_id) VALUES ('c13')", "DELETE FROM resto_customer WHERE customer_id = 'c13'");
+            Rows("INSERT INTO resto_orders (orders_billno, lastupdate, isdeliver, isBilled, member_id) VALUES " +
+                "('B13-1', now(), false, true, 'c13'), ('B13-2', now(), true, true, 'c13'), ('B13-3', now(), false, false, 'c13'), " +
+                "('B13-9', now(), false, true, 'c13')", "DELETE FROM resto_orders WHERE member_id = 'c13'");
+            Screens.Start(new[] { "ReportForm13" }, form =>
+            {
+                Field<ImageListBoxControl>(form, "reportList").SelectedIndex = 0;
+                Field<TextEdit>(form, "billFrom").EditValue = "B13-1";
+                Field<TextEdit>(form, "billTo").EditValue = "B13-3";
+                Field<LookUpEdit>(form, "geneFrom").EditValue = DateTime.Today;
+                Field<LookUpEdit>(form, "geneTo").EditValue = DateTime.Today;
+                List<string> messages = CoreTests.Answering(() => Thrown(() => Field<SimpleButton>(form, "btnPreview").PerformClick()));
+                Assert.DoesNotContain(messages, m => m.StartsWith(Messages.DatabaseErrorMessage));
+                DataTable orders = Field<DataSet>(form, "reportData").Tables["_order_list_report"];
+                Assert.Equal(new[] { "B13-1" }, orders.Rows.Cast<DataRow>().Select(r => (string)r["orders_billno"]).ToArray());
             });
         }
 
