@@ -172,6 +172,8 @@ public sealed class DateRangeReportForm2 : XtraForm
     private void ClearForm()
     {
         InkusGetData();
+        // A failed fetch leaves no movement table, or the one an earlier report still holds.
+        if (_kueri == null || _kueri.DataSet != null) return;
         var dataSet = new DataSet(StringTable.Get(-3975193));
         dataSet.Tables.Clear();
         dataSet.Tables.Add(LoadProfileTable());
