@@ -102,8 +102,8 @@ public sealed class EntryDialog : DevExpress.XtraEditors.XtraForm
     }
 
     /// <summary>
-    /// Sets the same column back on every row whose SerTag is "0". On success it closes the dialog,
-    /// and the caller still runs its own statement afterwards.
+    /// Sets the same column back on every row whose SerTag is "0". The dialog stays open: the
+    /// caller's own statement that follows closes it on success.
     /// </summary>
     private void ResetServiceIP()
     {
@@ -115,11 +115,7 @@ public sealed class EntryDialog : DevExpress.XtraEditors.XtraForm
         rh.Commit();
 
         int iRes = rh.Execute(out strXml);
-        if (iRes == 0)
-        {
-            base.Close();
-        }
-        else
+        if (iRes != 0)
         {
             MessageBox.Show("Error:" + strXml, Messages.Caption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
