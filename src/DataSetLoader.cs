@@ -32,6 +32,7 @@ internal sealed class DataSetLoader
         this.executor.SetCommandText(sqlText);
         this.executor.FillTable("exec [dbo].[GetSaleForPrintByCode] @Code", ref Sale);
         this.executor.SetCommandText("exec [dbo].[GetProductsCountForLabel] @Code");
+        this.executor.AddParameter("@Code", this.code);
         this.executor.FillTable("exec [dbo].[GetProductsCountForLabel] @Code", ref Detail);
         // Tables.Add throws if a table is null or already belongs to another DataSet. The caller
         // then gets the message and a partly filled set.
