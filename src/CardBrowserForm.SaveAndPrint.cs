@@ -614,7 +614,8 @@ public sealed partial class CardBrowserForm : XtraForm
     }
 
     /// <summary>
-    /// Unlike the B and C variants, this one leaves Category as set by the previous run.
+    /// Unlike the B and C variants, this one has no category setting, so no category narrows its
+    /// lines.
     /// </summary>
     public void LoadPeriodA()
     {
@@ -627,6 +628,7 @@ public sealed partial class CardBrowserForm : XtraForm
         OutputName = AppSettings.dle;
         footerTitle = AppSettings.dlf;
         footerNote = AppSettings.dlg;
+        Category = string.Empty;
         string outputMode = AppSettings.dlh;
         string result = string.Empty;
 
