@@ -145,8 +145,7 @@ public sealed class ReportForm3 : DevExpress.XtraEditors.XtraForm
 					profileTable.SetCellText("sd_ac", AppUtilities.ToStringOrEmpty(dataRow["sd_ac"]));
 					profileTable.SetCellText("od_ac", AppUtilities.ToStringOrEmpty(dataRow["od_ac"]));
 					profileTable.SetCellText("c_ac", AppUtilities.ToStringOrEmpty(dataRow["c_ac"]));
-					// The kol_ds cell is filled from the kol_dp column, not kol_ds.
-					profileTable.SetCellText("kol_ds", AppUtilities.ToStringOrEmpty(dataRow["kol_dp"]));
+					profileTable.SetCellText("kol_ds", AppUtilities.ToStringOrEmpty(dataRow["kol_ds"]));
 					profileTable.SetCellText("kol_kp", AppUtilities.ToStringOrEmpty(dataRow["kol_kp"]));
 					profileTable.SetCellText("kol_ds_ac", AppUtilities.ToStringOrEmpty(dataRow["kol_ds_ac"]));
 					profileTable.SetCellText("kol_kp_ac", AppUtilities.ToStringOrEmpty(dataRow["kol_kp_ac"]));

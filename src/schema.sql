@@ -20,7 +20,7 @@ CREATE TABLE IF NOT EXISTS Product (PrID integer);
 CREATE TABLE IF NOT EXISTS tbl_service_time (uid text, service_time_desc text);
 CREATE TABLE IF NOT EXISTS tbl_currency_exchange (id text, service_time text);
 CREATE TABLE IF NOT EXISTS base_spr (id serial PRIMARY KEY, name text, value_d text, value_s text);
-CREATE TABLE IF NOT EXISTS saldo_o_19 (sd_ac text, od_ac text, c_ac text, kol_dp text, kol_kp text, kol_ds_ac text, kol_kp_ac text);
+CREATE TABLE IF NOT EXISTS saldo_o_19 (sd_ac text, od_ac text, c_ac text, kol_ds text, kol_kp text, kol_ds_ac text, kol_kp_ac text);
 CREATE TABLE IF NOT EXISTS N_TransactionsTable (id integer);
 CREATE TABLE IF NOT EXISTS N_TransactionDetailsTable (id_d integer);
 CREATE TABLE IF NOT EXISTS resto_settings (settings_name text, settings_value text, settings_value2 text, settings_value3 text,
