@@ -15,7 +15,7 @@ public sealed class EditorHelpers {
 
     /// <summary>
     /// Tries baseName + separator + 1, 2, … up to the row count and stops at the first candidate
-    /// HasRowsWhere reports as 0, or at the first nonzero result. Example: with 3 rows, where
+    /// HasRowsWhere reports as 0 (free), or at a failed check. Example: with 3 rows, where
     /// suffix 1 is taken and 2 is free, it returns "name&lt;sep&gt;2".
     /// </summary>
     public static string MakeUniqueName(DataTable dataTable, string baseName, string tableName, string fieldName, QueryExecutor executor, PostgresDatabase database) {
@@ -35,7 +35,7 @@ public sealed class EditorHelpers {
                     strArray[num] = str;
                     num = dataTable.Rows.Count + 1;
                 }
-            } else {
+            } else if (num2 < 0) {
                 num = dataTable.Rows.Count + 1;
             }
             num++;
