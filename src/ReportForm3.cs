@@ -135,11 +135,10 @@ public sealed class ReportForm3 : DevExpress.XtraEditors.XtraForm
 			flag2 = (num2 <= 0);
 			if (flag2)
 			{
-				flag2 = (dataTable == null);
+				flag2 = (dataTable == null || dataTable.Rows.Count == 0);
 				if (!flag2)
 				{
-					// Row 0 is read without a row-count check; the query's limit 1 returns at most
-					// one row.
+					// The query's limit 1 returns at most one row; an empty table adds no balance.
 					DataRow dataRow = dataTable.Rows[0];
 					ProfileTable profileTable = new ProfileTable();
 					profileTable.SetCellText("sd_ac", AppUtilities.ToStringOrEmpty(dataRow["sd_ac"]));

@@ -94,6 +94,21 @@ namespace App.Tests
         }
 
         [Fact]
+        public void Report3WithNoBalanceRowHandsOnTheAccountsAlone()
+        {
+            Rows("INSERT INTO base_spr (name, value_d, value_s) VALUES ('common','19.901','VAT goods')",
+                "DELETE FROM base_spr WHERE value_d = '19.901'");
+            Screens.Start(new[] { "ReportForm3" }, form =>
+            {
+                Field<TextEdit>(form, "textEdit1").EditValue = "19.901";
+                Field<TextEdit>(form, "textEdit2").EditValue = "19.901";
+                List<string> messages = CoreTests.Answering(() => Field<SimpleButton>(form, "acheckA4").PerformClick());
+                Assert.Contains(messages, m => m.StartsWith("File not Exists."));
+                Assert.Equal(new[] { "rdata" }, Field<DataSet>(form, "reportData").Tables.Cast<DataTable>().Select(t => t.TableName).ToArray());
+            });
+        }
+
+        [Fact]
         public void Report3WithEmptyAccountsShowsTheDatabaseErrorAndHandsOnNoTable()
         {
             Screens.Start(new[] { "ReportForm3" }, form =>
