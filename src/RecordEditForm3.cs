@@ -87,6 +87,11 @@ public sealed class RecordEditForm3 : DevExpress.XtraEditors.XtraForm {
     private void UpdatePeriodLabel() {
         int year;
         year = Convert.ToInt32(yearSpin.EditValue);
+        // While the year box holds a year outside its own range (as it is retyped), the last range stays.
+        if (year >= yearSpin.Properties.MinValue && year <= yearSpin.Properties.MaxValue) {
+            periodStart = new DateTime(year, 1, 1).AddMonths(periodCombo.SelectedIndex);
+            periodEnd = periodStart.AddYears(1).AddDays(-1);
+        }
         rangeLabel.Text = periodStart.ToString( StringTable.Get(-3977577)) + StringTable.Get(-3977596) + periodEnd.ToString( StringTable.Get(-3977577));
         statusLabel.Text = StringTable.Get(-3977488);
         

@@ -110,6 +110,20 @@ namespace App.Tests
         }
 
         [Fact]
+        public void RecordEditForm3RangeFollowsThePeriodMonthAndYear()
+        {
+            CoreTests.OpenSource();
+            Screens.Start(new[] { "RecordEditForm3" }, form =>
+            {
+                Field<ComboBoxEdit>(form, "periodCombo").SelectedIndex = 3;
+                Field<SpinEdit>(form, "yearSpin").Value = 2024;
+                Assert.Equal(new DateTime(2024, 4, 1).ToString("") + new DateTime(2025, 3, 31).ToString(""), Field<LabelControl>(form, "rangeLabel").Text);
+                SetField(form, "closeAllowed", true);
+                Release(form);
+            });
+        }
+
+        [Fact]
         public void RecordEditForm3WithOneCurrencyOpensOnItsLastPage()
         {
             CoreTests.OpenSource();
