@@ -207,7 +207,7 @@ public sealed class ReportForm9 : DevExpress.XtraEditors.XtraForm
 
         int n = 0;
 
-        ss = filter;
+        ss = "SELECT * FROM Trans t WHERE " + filter;
 
         queryExecutor.SetCommandText(ss);
         queryExecutor.AddParameter("StartDate", startDate);
