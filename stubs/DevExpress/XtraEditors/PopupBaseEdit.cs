@@ -88,8 +88,8 @@ namespace DevExpress.XtraEditors
         /// <summary>Closes the drop-down; an accepted value becomes the EditValue.</summary>
         protected void ClosePopup(object value, bool accept)
         {
-            // The closed list is disposed only after the value's change handlers ran: a message
-            // box that they show enables every window again, the closed list too, as it goes.
+            // The picked list is closed but not disposed: Mono still holds it as the window that
+            // takes the next click, and a disposed one ends the program there.
             ToolStripDropDown closing = dropDown;
             dropDown = null;
             closing?.Close();
@@ -97,7 +97,6 @@ namespace DevExpress.XtraEditors
             {
                 SetEditValue(value, true);
             }
-            closing?.Dispose();
             MaskBox.Focus();
         }
 
